@@ -1,0 +1,63 @@
+using System;
+using Sage.Managed.Log.Interop;
+using System.Runtime.CompilerServices;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+using System.Runtime.Versioning;
+
+
+namespace Sage.Managed.Utils
+{
+    public class ScopedLogEntry : IDisposable
+    {
+        private unsafe CAppScopedLogger* m_scopedLogger;
+
+        private void FinalizeLogger()
+        {
+            this.ReleaseLogger();
+        }
+
+        /// <summary>Releases unmanaged and - optionally - managed resources.</summary>
+        /// <param name="disposing">
+        /// <see langword="true" /> to release both managed and unmanaged resources; <see langword="false" /> to release only unmanaged resources.</param>
+        /// <filterpriority>2</filterpriority>
+        [HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        {
+            // Both paths release the logger, because it is unmanaged and must be freed from
+            // Dispose or finalization alike.
+            if (disposing)
+            {
+              this.ReleaseLogger();
+                return;
+            }
+            this.ReleaseLogger();
+        }
+
+        /// <summary>Releases all resources used by this instance.</summary>
+        /// <filterpriority>2</filterpriority>
+        public void Dispose()
+        {
+            this.Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+
+
+        /// <summary>Releases all resources that are used by this instance during Dispose.</summary>
+        private unsafe void ReleaseLogger()
+        {
+            CAppScopedLogger* scopedLogger;
+            scopedLogger = this.m_scopedLogger;
+            if (scopedLogger != null)
+            {
+                Module1.anf(scopedLogger);
+                Module1.delete((void*)scopedLogger, 0x34U);
+            }
+            // Clearing the pointer makes later calls skip the native close and free, so repeated
+            // disposal releases the logger once.
+            this.m_scopedLogger = null;
+            // Keeps this instance reachable until the native calls return.
+            GC.KeepAlive(this);
+        }
+    }
+}

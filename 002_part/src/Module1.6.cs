@@ -1,0 +1,1383 @@
+internal unsafe partial class Module1
+{
+    /// <summary>
+    /// Placement form: returns _Where, allocates nothing and ignores size. The matching placement
+    /// delete does nothing.
+    /// </summary>
+    internal static void* @new(uint size, void* _Where, fe.__clr_placement_new_t tag)
+    {
+        return _Where;
+    }
+
+    /// <summary>
+    /// Allocates 56 bytes and constructs with aeqo. If the constructor throws, constructed is still
+    /// false, so the finally block frees the memory through aaoj before the exception leaves. A
+    /// null allocation returns null without construction.
+    /// </summary>
+    internal static CObject* CharityFundType_CreateObject()
+    {
+        CCharityFundType* memory = (CCharityFundType*)@new(56u);
+        bool constructed = false;
+        CCharityFundType* result;
+        try
+        {
+            // The null check keeps the constructor from running on a failed allocation.
+            result = memory != null ? aeqo(memory) : null;
+            constructed = true;
+        }
+        finally
+        {
+            if (!constructed)
+            {
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+            }
+        }
+        return (CObject*)result;
+    }
+
+    internal static CRuntimeClass* CharityFundType_GetBaseClass()
+    {
+        return ahxr();
+    }
+
+    internal static void CharityFundType_OnFinalRelease(CCharityFundType* h)
+    {
+        ahxw((CSDOBusObj*)h);
+    }
+
+    internal static AFX_MSGMAP* CharityFundType_GetMessageMap(CCharityFundType* h)
+    {
+        return aeqt();
+    }
+
+    /// <summary>
+    /// Fund type from the persistent object that aluq returns for the member at offset 52.
+    /// </summary>
+    internal static int CharityFundType_GetFundType(CCharityFundType* h)
+    {
+        return (int)aluu((CDPersistentFundType*)aluq((axp*)((byte*)h + 52)));
+    }
+
+    internal static int CharityFundType_GetVariant(CCharityFundType* h, tagVARIANT* @var)
+    {
+        return aerd(h, @var) ? 1 : 0;
+    }
+
+    internal static void delete(void* memory, void* _Where, c.__clr_placement_new_t tag)
+    {
+    }
+
+    internal static void* @new(uint size, void* _Where, c.__clr_placement_new_t tag)
+    {
+        return _Where;
+    }
+
+    internal static CObject* GdnData_CreateObject()
+    {
+        CGDNData* memory = (CGDNData*)@new(88u);
+        bool constructed = false;
+        CGDNData* result;
+        try
+        {
+            result = memory != null ? aerk(memory) : null;
+            constructed = true;
+        }
+        finally
+        {
+            if (!constructed)
+            {
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+            }
+        }
+        return (CObject*)result;
+    }
+
+    internal static CRuntimeClass* GdnData_GetBaseClass()
+    {
+        return aiik();
+    }
+
+    internal static void GdnData_OnFinalRelease(CGDNData* h)
+    {
+        akik((CCmdTarget*)h);
+    }
+
+    internal static AFX_MSGMAP* GdnData_GetMessageMap(CGDNData* h)
+    {
+        return aerp();
+    }
+
+    internal static CObject* GdnIndex_CreateObject()
+    {
+        CGDNIndex* memory = (CGDNIndex*)@new(104u);
+        bool constructed = false;
+        CGDNIndex* result;
+        try
+        {
+            result = memory != null ? aesb(memory) : null;
+            constructed = true;
+        }
+        finally
+        {
+            if (!constructed)
+            {
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+            }
+        }
+        return (CObject*)result;
+    }
+
+    internal static CRuntimeClass* GdnIndex_GetBaseClass()
+    {
+        return aewl();
+    }
+
+    internal static void GdnIndex_OnFinalRelease(CGDNIndex* h)
+    {
+        akik((CCmdTarget*)h);
+    }
+
+    internal static AFX_MSGMAP* GdnIndex_GetMessageMap(CGDNIndex* h)
+    {
+        return aesg();
+    }
+
+    internal static CObject* GdnRecord_CreateObject()
+    {
+        CGDNRecord* memory = (CGDNRecord*)@new(100u);
+        bool constructed = false;
+        CGDNRecord* result;
+        try
+        {
+            result = memory != null ? aess(memory) : null;
+            constructed = true;
+        }
+        finally
+        {
+            if (!constructed)
+            {
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+            }
+        }
+        return (CObject*)result;
+    }
+
+    internal static CRuntimeClass* GdnRecord_GetBaseClass()
+    {
+        return ahmp();
+    }
+
+    internal static void GdnRecord_OnFinalRelease(CGDNRecord* h)
+    {
+        ahmu((CSDORecordLinked*)h);
+    }
+
+    internal static AFX_MSGMAP* GdnRecord_GetMessageMap(CGDNRecord* h)
+    {
+        return aesx();
+    }
+
+    internal static void delete(void* memory, void* _Where, ip.__clr_placement_new_t tag)
+    {
+    }
+
+    internal static void* @new(uint size, void* _Where, ip.__clr_placement_new_t tag)
+    {
+        return _Where;
+    }
+
+    internal static CObject* GoodsNotesData_CreateObject()
+    {
+        CGoodsNotesData* memory = (CGoodsNotesData*)@new(88u);
+        bool constructed = false;
+        CGoodsNotesData* result;
+        try
+        {
+            result = memory != null ? aetj(memory) : null;
+            constructed = true;
+        }
+        finally
+        {
+            if (!constructed)
+            {
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+            }
+        }
+        return (CObject*)result;
+    }
+
+    internal static CRuntimeClass* GoodsNotesData_GetBaseClass()
+    {
+        return aiik();
+    }
+
+    internal static void GoodsNotesData_OnFinalRelease(CGoodsNotesData* h)
+    {
+        akik((CCmdTarget*)h);
+    }
+
+    internal static AFX_MSGMAP* GoodsNotesData_GetMessageMap(CGoodsNotesData* h)
+    {
+        return aeto();
+    }
+
+    internal static CObject* GoodsNotesIndex_CreateObject()
+    {
+        CGoodsNotesIndex* memory = (CGoodsNotesIndex*)@new(104u);
+        bool constructed = false;
+        CGoodsNotesIndex* result;
+        try
+        {
+            result = memory != null ? aeua(memory) : null;
+            constructed = true;
+        }
+        finally
+        {
+            if (!constructed)
+            {
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+            }
+        }
+        return (CObject*)result;
+    }
+
+    internal static CRuntimeClass* GoodsNotesIndex_GetBaseClass()
+    {
+        return aewl();
+    }
+
+    internal static void GoodsNotesIndex_OnFinalRelease(CGoodsNotesIndex* h)
+    {
+        akik((CCmdTarget*)h);
+    }
+
+    internal static AFX_MSGMAP* GoodsNotesIndex_GetMessageMap(CGoodsNotesIndex* h)
+    {
+        return aeuf();
+    }
+
+    internal static CObject* GoodsNotesRecord_CreateObject()
+    {
+        CGoodsNotesRecord* memory = (CGoodsNotesRecord*)@new(100u);
+        bool constructed = false;
+        CGoodsNotesRecord* result;
+        try
+        {
+            result = memory != null ? aeur(memory) : null;
+            constructed = true;
+        }
+        finally
+        {
+            if (!constructed)
+            {
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+            }
+        }
+        return (CObject*)result;
+    }
+
+    internal static CRuntimeClass* GoodsNotesRecord_GetBaseClass()
+    {
+        return ahmp();
+    }
+
+    internal static void GoodsNotesRecord_OnFinalRelease(CGoodsNotesRecord* h)
+    {
+        ahmu((CSDORecordLinked*)h);
+    }
+
+    internal static AFX_MSGMAP* GoodsNotesRecord_GetMessageMap(CGoodsNotesRecord* h)
+    {
+        return aeuw();
+    }
+
+    internal static void delete(void* memory, void* _Where, ae.__clr_placement_new_t tag)
+    {
+    }
+
+    internal static void* @new(uint size, void* _Where, ae.__clr_placement_new_t tag)
+    {
+        return _Where;
+    }
+
+    internal static CObject* HeaderData_CreateObject()
+    {
+        CHeaderData* memory = (CHeaderData*)@new(128u);
+        bool constructed = false;
+        CHeaderData* result;
+        try
+        {
+            result = memory != null ? aevi(memory) : null;
+            constructed = true;
+        }
+        finally
+        {
+            if (!constructed)
+            {
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+            }
+        }
+        return (CObject*)result;
+    }
+
+    internal static CRuntimeClass* HeaderData_GetBaseClass()
+    {
+        return ajjs();
+    }
+
+    internal static void HeaderData_OnFinalRelease(CHeaderData* h)
+    {
+        ajjx((CSDOLinkedSubFile*)h);
+    }
+
+    internal static AFX_MSGMAP* HeaderData_GetMessageMap(CHeaderData* h)
+    {
+        return aevn();
+    }
+
+    internal static void delete(void* memory, void* _Where, eu.__clr_placement_new_t tag)
+    {
+    }
+
+    internal static void* @new(uint size, void* _Where, eu.__clr_placement_new_t tag)
+    {
+        return _Where;
+    }
+
+    internal static CRuntimeClass* SdoIndexFileFactory_GetBaseClass()
+    {
+        return aelv();
+    }
+
+    internal static void SdoIndexFileFactory_OnFinalRelease(CSDOIndexFileFactory* h)
+    {
+        aema((CSDOFileFactory*)h);
+    }
+
+    internal static AFX_MSGMAP* SdoIndexFileFactory_GetMessageMap(CSDOIndexFileFactory* h)
+    {
+        return aewc();
+    }
+
+    internal static CSageCmdTarget* SdoIndexFileFactory_CreateSdoInstance(CSDOIndexFileFactory* h, CSDObjects* pObjects, CWorkSpace* pWorkSpace)
+    {
+        return aemi((CSDOFileFactory*)h, pObjects, pWorkSpace);
+    }
+
+    internal static CObject* SdoIndexFile_CreateObject()
+    {
+        CSDOIndexFile* memory = (CSDOIndexFile*)@new(104u);
+        bool constructed = false;
+        CSDOIndexFile* result;
+        try
+        {
+            result = memory != null ? aewn(memory) : null;
+            constructed = true;
+        }
+        finally
+        {
+            if (!constructed)
+            {
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+            }
+        }
+        return (CObject*)result;
+    }
+
+    internal static CRuntimeClass* SdoIndexFile_GetBaseClass()
+    {
+        return aiik();
+    }
+
+    internal static void SdoIndexFile_OnFinalRelease(CSDOIndexFile* h)
+    {
+        aiip((CSDOFile*)h);
+    }
+
+    internal static AFX_MSGMAP* SdoIndexFile_GetMessageMap(CSDOIndexFile* h)
+    {
+        return aews();
+    }
+
+    /// <summary>
+    /// Writes offset 88 with no range check.
+    /// </summary>
+    internal static void SdoIndexFile_SetIndexNumber(CSDOIndexFile* h, int nNewValue)
+    {
+        *(int*)((byte*)h + 88) = nNewValue;
+    }
+
+    internal static int SdoIndexFile_GetRowCount(CSDOIndexFile* h)
+    {
+        return *(int*)((byte*)h + 92);
+    }
+
+    /// <summary>
+    /// Saves the row count (offset 92) and the value at offset 56, then runs aexi. Returns 1 only
+    /// if aexi left the row count unchanged.
+    /// </summary>
+    internal static int SdoIndexFile_Refresh(CSDOIndexFile* h)
+    {
+        uint rowCount = (uint)*(int*)((byte*)h + 92);
+        uint savedValue = (uint)*(int*)((byte*)h + 56);
+        aexi(h);
+        int result = (int)rowCount != *(int*)((byte*)h + 92) ? 0 : 1;
+        *(int*)((byte*)h + 56) = (int)savedValue;
+        aijr((CSDOFile*)h, rowCount);
+        return result;
+    }
+
+    /// <summary>
+    /// Only positive counts are tried. Offsets 92 and 56 are set only after aijc returns nonzero,
+    /// so when it fails the stored counts stay as they were and 0 is returned.
+    /// </summary>
+    internal static int SdoIndexFile_SetRowCount(CSDOIndexFile* h, int lRows)
+    {
+        int result = 0;
+        if (lRows > 0 && aijc((CSDOFile*)h, lRows) != 0)
+        {
+            *(int*)((byte*)h + 92) = lRows;
+            *(int*)((byte*)h + 56) = lRows;
+            // aexr runs only after both offsets 92 and 56 hold the new count.
+            aexr(h);
+            result = 1;
+        }
+        return result;
+    }
+
+    internal static CObject* InvoiceData_CreateObject()
+    {
+        CInvoiceData* memory = (CInvoiceData*)@new(88u);
+        bool constructed = false;
+        CInvoiceData* result;
+        try
+        {
+            result = memory != null ? aeya(memory) : null;
+            constructed = true;
+        }
+        finally
+        {
+            if (!constructed)
+            {
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+            }
+        }
+        return (CObject*)result;
+    }
+
+    internal static CRuntimeClass* InvoiceData_GetBaseClass()
+    {
+        return aiik();
+    }
+
+    internal static void InvoiceData_OnFinalRelease(CInvoiceData* h)
+    {
+        aiip((CSDOFile*)h);
+    }
+
+    internal static AFX_MSGMAP* InvoiceData_GetMessageMap(CInvoiceData* h)
+    {
+        return aeyf();
+    }
+
+    internal static CObject* InvoiceIndex_CreateObject()
+    {
+        CInvoiceIndex* memory = (CInvoiceIndex*)@new(104u);
+        bool constructed = false;
+        CInvoiceIndex* result;
+        try
+        {
+            result = memory != null ? aeyr(memory) : null;
+            constructed = true;
+        }
+        finally
+        {
+            if (!constructed)
+            {
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+            }
+        }
+        return (CObject*)result;
+    }
+
+    internal static CRuntimeClass* InvoiceIndex_GetBaseClass()
+    {
+        return aewl();
+    }
+
+    internal static void InvoiceIndex_OnFinalRelease(CInvoiceIndex* h)
+    {
+        // Hands the release to the SdoIndexFile release path, not to akik.
+        SdoIndexFile_OnFinalRelease((CSDOIndexFile*)h);
+    }
+
+    internal static AFX_MSGMAP* InvoiceIndex_GetMessageMap(CInvoiceIndex* h)
+    {
+        return aeyw();
+    }
+
+    internal static CObject* InvItem_CreateObject()
+    {
+        CInvItem* memory = (CInvItem*)@new(124u);
+        bool constructed = false;
+        CInvItem* result;
+        try
+        {
+            result = memory != null ? aezi(memory) : null;
+            constructed = true;
+        }
+        finally
+        {
+            if (!constructed)
+            {
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+            }
+        }
+        return (CObject*)result;
+    }
+
+    internal static CRuntimeClass* InvItem_GetBaseClass()
+    {
+        return afsf();
+    }
+
+    internal static void InvItem_OnFinalRelease(CInvItem* h)
+    {
+        afsk((CSDOLinkedFile*)h);
+    }
+
+    internal static AFX_MSGMAP* InvItem_GetMessageMap(CInvItem* h)
+    {
+        return aezp();
+    }
+
+    internal static char* InvItem_GetCustomReference(CInvItem* h)
+    {
+        return akla((ATL.tp*)((byte*)h + 112));
+    }
+
+    /// <summary>
+    /// A null string is ignored and the stored reference stays unchanged.
+    /// </summary>
+    internal static void InvItem_SetCustomReference(CInvItem* h, sbyte* lpszNewValue)
+    {
+        if (lpszNewValue != null)
+        {
+            akzp((ATL.tp*)((byte*)h + 112), lpszNewValue);
+        }
+    }
+
+    internal static void ErrorObject_Destroy(aza* h)
+    {
+        alvf((azc*)h);
+    }
+
+    internal static aza* ErrorObject_Assign(aza* h, aza* A_0)
+    {
+        alvh((azc*)h, (azc*)A_0);
+        return h;
+    }
+
+    internal static void delete(void* memory, void* _Where, eg.__clr_placement_new_t tag)
+    {
+    }
+
+    internal static void* @new(uint size, void* _Where, eg.__clr_placement_new_t tag)
+    {
+        return _Where;
+    }
+
+    internal static CObject* Invoice_CreateObject()
+    {
+        CInvoice* memory = (CInvoice*)@new(56u);
+        bool constructed = false;
+        CInvoice* result;
+        try
+        {
+            result = memory != null ? afaj(memory) : null;
+            constructed = true;
+        }
+        finally
+        {
+            if (!constructed)
+            {
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+            }
+        }
+        return (CObject*)result;
+    }
+
+    internal static CRuntimeClass* Invoice_GetBaseClass()
+    {
+        return ahxr();
+    }
+
+    internal static void Invoice_OnFinalRelease(CInvoice* h)
+    {
+        ahxw((CSDOBusObj*)h);
+    }
+
+    internal static AFX_MSGMAP* Invoice_GetMessageMap(CInvoice* h)
+    {
+        return afao();
+    }
+
+    /// <summary>
+    /// Reads through the persistent record that alvm returns for the member at offset 52; every
+    /// invoice accessor below uses the same path.
+    /// </summary>
+    internal static double Invoice_GetDischargedTaxTotal(CInvoice* h)
+    {
+        return alxe((CDPersistentInvoiceBase*)alvm((ahy*)((byte*)h + 52)));
+    }
+
+    internal static void Invoice_SetDischargedTaxTotal(CInvoice* h, double A_0)
+    {
+        alxd((CDPersistentInvoiceBase*)alvm((ahy*)((byte*)h + 52)), A_0);
+    }
+
+    /// <summary>
+    /// afbb plus the discharged total from the persistent record; 20 and 5 give 25.
+    /// </summary>
+    internal static double Invoice_GetTaxGrandTotal(CInvoice* h)
+    {
+        return afbb(h) + Invoice_GetDischargedTaxTotal(h);
+    }
+
+    internal static short Invoice_GetChargeTerms(CInvoice* h)
+    {
+        return alwz((CDPersistentInvoiceBase*)alvm((ahy*)((byte*)h + 52)));
+    }
+
+    internal static void Invoice_SetChargeTerms(CInvoice* h, short A_0)
+    {
+        alwy((CDPersistentInvoiceBase*)alvm((ahy*)((byte*)h + 52)), A_0);
+    }
+
+    internal static void Invoice_SetBreakpointTaxTotal1(CInvoice* h, double A_0)
+    {
+    }
+
+    internal static void Invoice_SetBreakpointTaxNett1(CInvoice* h, double A_0)
+    {
+        alwu((CDPersistentInvoiceBase*)alvm((ahy*)((byte*)h + 52)), A_0);
+    }
+
+    internal static void Invoice_SetBreakpointTax1(CInvoice* h, double A_0)
+    {
+        alwt((CDPersistentInvoiceBase*)alvm((ahy*)((byte*)h + 52)), A_0);
+    }
+
+    internal static double Invoice_GetBreakpointTax1(CInvoice* h)
+    {
+        return alws((CDPersistentInvoiceBase*)alvm((ahy*)((byte*)h + 52)));
+    }
+
+    /// <summary>
+    /// Calls alwt, the same setter as Invoice_SetBreakpointTax1, so both values land in one field.
+    /// </summary>
+    internal static void Invoice_SetBreakpointTax2(CInvoice* h, double A_0)
+    {
+        alwt((CDPersistentInvoiceBase*)alvm((ahy*)((byte*)h + 52)), A_0);
+    }
+
+    /// <summary>
+    /// alwx plus the discharged total, so with alwx 20 and discharged 5 the result is 25.
+    /// </summary>
+    internal static double Invoice_GetBreakpointTaxTotal2(CInvoice* h)
+    {
+        return alwx((CDPersistentInvoiceBase*)alvm((ahy*)((byte*)h + 52))) + Invoice_GetDischargedTaxTotal(h);
+    }
+
+    internal static double Invoice_GetBreakpointTaxTotal0(CInvoice* h)
+    {
+        return afbf(h);
+    }
+
+    internal static double Invoice_GetBreakpointTaxTotal12Nett(CInvoice* h)
+    {
+        // alwr plus afbb.
+        return alwr((CDPersistentInvoiceBase*)alvm((ahy*)((byte*)h + 52))) + afbb(h);
+    }
+
+    /// <summary>
+    /// Adds InvoiceLine-free totals: Invoice_GetBreakpointTaxTotal2 and
+    /// Invoice_GetBreakpointTaxTotal12Nett, so the discharged total is counted once, through
+    /// TotalTotal2.
+    /// </summary>
+    internal static double Invoice_GetBreakpointTaxTotal12(CInvoice* h)
+    {
+        return Invoice_GetBreakpointTaxTotal2(h) + Invoice_GetBreakpointTaxTotal12Nett(h);
+    }
+
+    /// <summary>
+    /// Invoice_GetBreakpointTaxTotal2 less afbr; with a total of 25 and afbr of 4 this gives 21.
+    /// </summary>
+    internal static double Invoice_GetNettTotalForInclusive(CInvoice* h)
+    {
+        return Invoice_GetBreakpointTaxTotal2(h) - afbr(h);
+    }
+
+    internal static sbyte Invoice_GetFinancePenaltyApplies(CInvoice* h)
+    {
+        return alwo((CDPersistentInvoiceBase*)alvm((ahy*)((byte*)h + 52)));
+    }
+
+    internal static void Invoice_SetFinancePenaltyApplies(CInvoice* h, sbyte A_0)
+    {
+        alwn((CDPersistentInvoiceBase*)alvm((ahy*)((byte*)h + 52)), A_0);
+    }
+
+    internal static void delete(void* memory, void* _Where, en.__clr_placement_new_t tag)
+    {
+    }
+
+    internal static void* @new(uint size, void* _Where, en.__clr_placement_new_t tag)
+    {
+        return _Where;
+    }
+
+    internal static CObject* InvoiceLine_CreateObject()
+    {
+        CInvoiceLine* memory = (CInvoiceLine*)@new(56u);
+        bool constructed = false;
+        CInvoiceLine* result;
+        try
+        {
+            result = memory != null ? afcd(memory) : null;
+            constructed = true;
+        }
+        finally
+        {
+            if (!constructed)
+            {
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+            }
+        }
+        return (CObject*)result;
+    }
+
+    internal static CRuntimeClass* InvoiceLine_GetBaseClass()
+    {
+        return ahxr();
+    }
+
+    internal static void InvoiceLine_OnFinalRelease(CInvoiceLine* h)
+    {
+        ahxw((CSDOBusObj*)h);
+    }
+
+    internal static AFX_MSGMAP* InvoiceLine_GetMessageMap(CInvoiceLine* h)
+    {
+        return afci();
+    }
+
+    internal static void InvoiceLine_InitializeForSdoInstance(CInvoiceLine* h, CWorkSpace* pWorkSpace)
+    {
+        ahxx((CSDOBusObj*)h, pWorkSpace);
+    }
+
+    /// <summary>
+    /// Value from alxy less the per-unit figure from InvoiceLine_CalcCostPricePerUnit. With alxy at
+    /// 100, afcx at 40 and quantity 4, the result is 100 - 10 = 90.
+    /// </summary>
+    internal static double InvoiceLine_GetCostPriceTotal(CInvoiceLine* h)
+    {
+        return alxy((CDPersistentInvitemBase*)alvd((azb*)((byte*)h + 52))) - InvoiceLine_CalcCostPricePerUnit(h);
+    }
+
+    /// <summary>
+    /// Always 0.
+    /// </summary>
+    internal static double InvoiceLine_GetNumberPicked(CInvoiceLine* h)
+    {
+        return 0d;
+    }
+
+    internal static double InvoiceLine_CalcCostPricePerUnit(CInvoiceLine* h)
+    {
+        // Value from afcx divided by quantity; a quantity of zero or below gives 0 rather than a
+        // division. For example, 50 over 4 gives 12.5.
+        double value = afcx(h);
+        double quantity = alwp((CDPersistentInvitemBase*)alvd((azb*)((byte*)h + 52)));
+        double result = 0d;
+        if (quantity > 0d)
+        {
+            result = value / quantity;
+        }
+        return result;
+    }
+
+    internal static double InvoiceLine_GetTotalIncomeValue(CInvoiceLine* h)
+    {
+        return alxx((CDPersistentInvitemBase*)alvd((azb*)((byte*)h + 52)));
+    }
+
+    /// <summary>
+    /// Sum of InvoiceLine_GetTaxAmount and InvoiceLine_GetValueIncl, for example 2.5 + 10 = 12.5.
+    /// </summary>
+    internal static double InvoiceLine_GetTaxIncValue(CInvoiceLine* h)
+    {
+        return InvoiceLine_GetTaxAmount(h) + InvoiceLine_GetValueIncl(h);
+    }
+
+    internal static double InvoiceLine_GetValueExcl(CInvoiceLine* h)
+    {
+        return alxy((CDPersistentInvitemBase*)alvd((azb*)((byte*)h + 52)));
+    }
+
+    internal static double InvoiceLine_GetTaxAmount(CInvoiceLine* h)
+    {
+        return alxw((CDPersistentInvitemBase*)alvd((azb*)((byte*)h + 52)));
+    }
+
+    /// <summary>
+    /// InvoiceLine_GetValueIncl divided by quantity, with the same zero guard; 30 over 3 gives 10.
+    /// </summary>
+    internal static double InvoiceLine_CalcPricePerUnit(CInvoiceLine* h)
+    {
+        double value = InvoiceLine_GetValueIncl(h);
+        double quantity = alwp((CDPersistentInvitemBase*)alvd((azb*)((byte*)h + 52)));
+        double result = 0d;
+        if (quantity > 0d)
+        {
+            result = value / quantity;
+        }
+        return result;
+    }
+
+    /// <summary>
+    /// InvoiceLine_GetTaxAmount less afcu, so it can come out negative.
+    /// </summary>
+    internal static double InvoiceLine_GetProfitMargin(CInvoiceLine* h)
+    {
+        return InvoiceLine_GetTaxAmount(h) - afcu(h);
+    }
+
+    internal static double InvoiceLine_GetValueIncl(CInvoiceLine* h)
+    {
+        return alxv((CDPersistentInvitemBase*)alvd((azb*)((byte*)h + 52)));
+    }
+
+    internal static double InvoiceLine_GetPriceEx(CInvoiceLine* h)
+    {
+        return alxu((CDPersistentInvitemBase*)alvd((azb*)((byte*)h + 52)));
+    }
+
+    internal static int InvoiceLine_GetLinkedItemIndex(CInvoiceLine* h)
+    {
+        return alww((CDPersistentInvitemBase*)alvd((azb*)((byte*)h + 52)));
+    }
+
+    internal static void delete(void* memory, void* _Where, bg.__clr_placement_new_t tag)
+    {
+    }
+
+    internal static void* @new(uint size, void* _Where, bg.__clr_placement_new_t tag)
+    {
+        return _Where;
+    }
+
+    internal static CObject* Invoices_CreateObject()
+    {
+        CInvoices* memory = (CInvoices*)@new(64u);
+        bool constructed = false;
+        CInvoices* result;
+        try
+        {
+            result = memory != null ? afdm(memory) : null;
+            constructed = true;
+        }
+        finally
+        {
+            if (!constructed)
+            {
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+            }
+        }
+        return (CObject*)result;
+    }
+
+    internal static CRuntimeClass* Invoices_GetBaseClass()
+    {
+        return ahxr();
+    }
+
+    internal static void Invoices_OnFinalRelease(CInvoices* h)
+    {
+        ahxw((CSDOBusObj*)h);
+    }
+
+    internal static AFX_MSGMAP* Invoices_GetMessageMap(CInvoices* h)
+    {
+        return afds();
+    }
+
+    /// <summary>
+    /// When afed finds no match, aedj is called with ItemNotFound. The invoice, which may be null,
+    /// is then passed to akmg with 1.
+    /// </summary>
+    internal static IDispatch* Invoices_Item(CInvoices* h, tagVARIANT* varItem)
+    {
+        CInvoice* invoice = afed(h, varItem);
+        if (invoice == null)
+        {
+            aedj(__MIDL___MIDL_itf_SdoEng_0001_0000_0009.ItemNotFound, 1);
+        }
+        return akmg((CCmdTarget*)invoice, 1);
+    }
+
+    internal static void InvoiceVector_Destroy(bba* h)
+    {
+        alxz((bbb*)h);
+    }
+
+    internal static bba* InvoiceVector_Assign(bba* h, bba* A_0)
+    {
+        alya((bbb*)h, (bbb*)A_0);
+        return h;
+    }
+
+    /// <summary>
+    /// Stores the pointer at offset 24 without taking ownership.
+    /// </summary>
+    internal static void InvoiceCollection_SetWorkSpace(bbc* h, CWorkSpace* pWorkSpace)
+    {
+        *(CWorkSpace**)((byte*)h + 24) = pWorkSpace;
+    }
+
+    internal static bba* InvoiceVector_CopyAssign(bba* h, bba* A_0)
+    {
+        alya((bbb*)h, (bbb*)A_0);
+        return h;
+    }
+
+    internal static void delete(void* memory, void* _Where, hm.__clr_placement_new_t tag)
+    {
+    }
+
+    internal static void* @new(uint size, void* _Where, hm.__clr_placement_new_t tag)
+    {
+        return _Where;
+    }
+
+    internal static CObject* InvPost_CreateObject()
+    {
+        CInvPost* memory = (CInvPost*)@new(60u);
+        bool constructed = false;
+        CInvPost* result;
+        try
+        {
+            result = memory != null ? afer(memory) : null;
+            constructed = true;
+        }
+        finally
+        {
+            if (!constructed)
+            {
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+            }
+        }
+        return (CObject*)result;
+    }
+
+    internal static CRuntimeClass* InvPost_GetBaseClass()
+    {
+        return afqb();
+    }
+
+    internal static void InvPost_OnFinalRelease(CInvPost* h)
+    {
+        afqg((CSDOIspPost*)h);
+    }
+
+    internal static AFX_MSGMAP* InvPost_GetMessageMap(CInvPost* h)
+    {
+        return afew();
+    }
+
+    internal static short InvPost_GetForceSalesPrice(CInvPost* h)
+    {
+        return *(short*)((byte*)h + 56);
+    }
+
+    internal static void InvPost_SetForceSalesPrice(CInvPost* h, short nNewValue)
+    {
+        *(short*)((byte*)h + 56) = nNewValue;
+    }
+
+    internal static void delete(void* memory, void* _Where, ef.__clr_placement_new_t tag)
+    {
+    }
+
+    internal static void* @new(uint size, void* _Where, ef.__clr_placement_new_t tag)
+    {
+        return _Where;
+    }
+
+    internal static CWorkSpace* SdoRecord_GetWorkSpace(CSDORecord* h)
+    {
+        return *(CWorkSpace**)((byte*)h + 40);
+    }
+
+    internal static CObject* InvoiceRecord_CreateObject()
+    {
+        CInvoiceRecord* memory = (CInvoiceRecord*)@new(100u);
+        bool constructed = false;
+        CInvoiceRecord* result;
+        try
+        {
+            result = memory != null ? affw(memory) : null;
+            constructed = true;
+        }
+        finally
+        {
+            if (!constructed)
+            {
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+            }
+        }
+        return (CObject*)result;
+    }
+
+    internal static CRuntimeClass* InvoiceRecord_GetBaseClass()
+    {
+        return ahmp();
+    }
+
+    internal static void InvoiceRecord_OnFinalRelease(CInvoiceRecord* h)
+    {
+        ahmu((CSDORecordLinked*)h);
+    }
+
+    internal static AFX_MSGMAP* InvoiceRecord_GetMessageMap(CInvoiceRecord* h)
+    {
+        return afgb();
+    }
+
+    internal static void InvoiceIterator_Destroy(bcn* h)
+    {
+        alyx((bcz*)h);
+    }
+
+    internal static void InvoiceConstIterator_Destroy(bco* h)
+    {
+        alyu((bct*)h);
+    }
+
+    internal static bcn* InvoiceIterator_CopyAssign(bcn* h, bcn* A_0)
+    {
+        alyy((bcz*)h, (bcz*)A_0);
+        return h;
+    }
+
+    internal static bco* InvoiceConstIterator_CopyAssign(bco* h, bco* A_0)
+    {
+        alyw((bct*)h, (bct*)A_0);
+        return h;
+    }
+
+    internal static bco* InvoiceConstIterator_Assign(bco* h, bco* A_0)
+    {
+        alyw((bct*)h, (bct*)A_0);
+        return h;
+    }
+
+    internal static bcn* InvoiceIterator_Assign(bcn* h, bcn* A_0)
+    {
+        alyy((bcz*)h, (bcz*)A_0);
+        return h;
+    }
+
+    /// <summary>
+    /// Element count of a 4-byte-slot array whose begin and end words sit 40 bytes before h: (end -
+    /// begin) &gt;&gt; 2, so begin 0x1000 and end 0x1010 give 4.
+    /// </summary>
+    internal static int InvoiceStorage_Size(bcr* h)
+    {
+        // The subtraction binds before the shift, so the byte distance between the two words is
+        // divided by four; an empty range gives 0.
+        return *(int*)((byte*)h - 40 + 4) - *(int*)((byte*)h - 40) >> 2;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static bool InvoiceStorage_GetSecondFlag(bcr* h)
+    {
+        // Reads the byte 15 bytes before h; any nonzero value counts as true.
+        return *((byte*)h - 15) != 0;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static bool InvoiceStorage_GetFirstFlag(bcr* h)
+    {
+        // Reads the byte 16 bytes before h, one byte below the one InvoiceStorage_GetSecondFlag
+        // reads.
+        return *((byte*)h - 16) != 0;
+    }
+
+    internal static bco* InvoiceConstIterator_Construct(bco* h, bcs* pList)
+    {
+        alyw((bct*)h, pList);
+        return h;
+    }
+
+    /// <summary>
+    /// Same layout as InvoiceStorage_Size: (end - begin) &gt;&gt; 2 over the two words 40 bytes
+    /// before h, so a 12-byte span gives 3.
+    /// </summary>
+    internal static int WorkSpaceStorage_Size(bcv* h)
+    {
+        return *(int*)((byte*)h - 40 + 4) - *(int*)((byte*)h - 40) >> 2;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static bool WorkSpaceStorage_GetSecondFlag(bcv* h)
+    {
+        return *((byte*)h - 15) != 0;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static bool WorkSpaceStorage_GetFirstFlag(bcv* h)
+    {
+        return *((byte*)h - 16) != 0;
+    }
+
+    internal static bcn* InvoiceIterator_Construct(bcn* h, bcy* pList)
+    {
+        alyy((bcz*)h, pList);
+        return h;
+    }
+
+    internal static void InvoiceStorage_Destroy(bcq* h)
+    {
+        afha((bcr*)h);
+    }
+
+    /// <summary>
+    /// Clears only the first word, so the position points nowhere.
+    /// </summary>
+    internal static std.bck* InvoicePosition_Reset(std.bck* h)
+    {
+        *(int*)h = 0;
+        return h;
+    }
+
+    internal static void WorkSpaceTypes_Destroy(bcu* h)
+    {
+        afhp((bcv*)h);
+    }
+
+    internal static void WorkSpaceVector_Destroy(bcw* h)
+    {
+        alzh((bdg*)h);
+    }
+
+    internal static std.bcm* InvoicesPosition_Reset(std.bcm* h)
+    {
+        *(int*)h = 0;
+        return h;
+    }
+
+    internal static bcx* InvoicesPosition_Get(std.bcm* h)
+    {
+        return *(bcx**)h;
+    }
+
+    /// <summary>
+    /// Compares only the first 32-bit word of each cursor, which is the slot address.
+    /// </summary>
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static bool InvoicesCursor_NotEquals(std.bcl* h, std.bcl* _Right)
+    {
+        return *(int*)h != *(int*)_Right;
+    }
+
+    internal static bcx* InvoicesCursor_Get(std.bcl* h)
+    {
+        return *(bcx**)h;
+    }
+
+    internal static std.bcl* InvoicesCursor_Reset(std.bcl* h)
+    {
+        *(int*)h = 0;
+        return h;
+    }
+
+    /// <summary>
+    /// Advances the cursor at offset 12 before testing it, so a cursor that starts at -1 lands on 0
+    /// at the first call.
+    /// </summary>
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static bool InvoicesEnumerator_MoveNext(bde* h)
+    {
+        *(int*)((byte*)h + 12) = *(int*)((byte*)h + 12) + 1;
+        // Unsigned compare against the count at offset 16: once the cursor reaches the count, this
+        // and every later call return false, and a count of 0 gives false at the first call.
+        return (uint)*(int*)((byte*)h + 12) < (uint)*(int*)((byte*)h + 16);
+    }
+
+    internal static bcw* WorkSpaceVector_Construct(bcw* h, bdf* pEnumerator)
+    {
+        alzl((bdg*)h, pEnumerator);
+        return h;
+    }
+
+    internal static ahy* InvoicePosition_Get(std.bck* h)
+    {
+        return *(ahy**)h;
+    }
+
+    /// <summary>
+    /// Same single-word comparison as InvoicesCursor_NotEquals.
+    /// </summary>
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static bool InvoiceCursor_NotEquals(std.bcj* h, std.bcj* _Right)
+    {
+        return *(int*)h != *(int*)_Right;
+    }
+
+    internal static ahy* InvoiceCursor_Get(std.bcj* h)
+    {
+        return *(ahy**)h;
+    }
+
+    internal static std.bcj* InvoiceCursor_Reset(std.bcj* h)
+    {
+        *(int*)h = 0;
+        return h;
+    }
+
+    /// <summary>
+    /// Same pre-increment scheme as InvoicesEnumerator_MoveNext, with the cursor at offset 12 and
+    /// the count at offset 16.
+    /// </summary>
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static bool InvoiceEnumerator_MoveNext(bdh* h)
+    {
+        *(int*)((byte*)h + 12) = *(int*)((byte*)h + 12) + 1;
+        return (uint)*(int*)((byte*)h + 12) < (uint)*(int*)((byte*)h + 16);
+    }
+
+    internal static bba* InvoiceVector_Construct(bba* h, bbi* pEnumerator)
+    {
+        alya((bbb*)h, pEnumerator);
+        return h;
+    }
+
+    /// <summary>
+    /// No bounds check; _Pos must be below InvoiceList_Size. Each slot is 4 bytes, so _Pos 3
+    /// addresses begin + 12.
+    /// </summary>
+    internal static ahy* InvoiceList_ElementAt(std.bdi* h, uint _Pos)
+    {
+        return (ahy*)(*(byte**)h + _Pos * 4u);
+    }
+
+    /// <summary>
+    /// Words at offsets 0, 4 and 8 are begin, end and capacity end; size is (end - begin) / 4, so
+    /// 0x2000 to 0x2008 gives 2.
+    /// </summary>
+    internal static uint InvoiceList_Size(std.bdi* h)
+    {
+        return (uint)(*(int*)((byte*)h + 4) - *(int*)h >> 2);
+    }
+
+    /// <summary>
+    /// Copies the end word into n; n then marks the slot one past the last element.
+    /// </summary>
+    internal static std.bck* InvoiceList_End(std.bdi* h, std.bck* n)
+    {
+        *(int*)n = *(int*)((byte*)h + 4);
+        return n;
+    }
+
+    /// <summary>
+    /// Copies the begin word into n; for an empty list this equals what InvoiceList_End returns.
+    /// </summary>
+    internal static std.bck* InvoiceList_Begin(std.bdi* h, std.bck* n)
+    {
+        *(int*)n = *(int*)h;
+        return n;
+    }
+
+    /// <summary>
+    /// Calls alvl on each 4-byte slot from begin to end, then sets end back to begin. Capacity and
+    /// the buffer itself are kept.
+    /// </summary>
+    internal static void InvoiceList_Clear(std.bdi* h)
+    {
+        ahy* end = *(ahy**)((byte*)h + 4);
+        ahy* item = *(ahy**)h;
+        while (item != end)
+        {
+            alvl(item);
+            item = (ahy*)((byte*)item + 4);
+        }
+        *(int*)((byte*)h + 4) = *(int*)h;
+    }
+
+    /// <summary>
+    /// afle fills n with the returned position; returning n allows chained use.
+    /// </summary>
+    internal static std.bck* InvoiceList_Insert(std.bdi* h, std.bck* n, std.bcj _Where, ahy* _Val)
+    {
+        afle(h, n, _Where, _Val);
+        return n;
+    }
+
+    internal static void InvoiceList_PushBack(std.bdi* h, ahy* _Val)
+    {
+        InvoiceList_EmplaceBack(h, _Val);
+    }
+
+    /// <summary>
+    /// When end has not reached capacity, alwh writes the value at end and end moves up one slot.
+    /// When the buffer is full, aflh is given the old end and handles the value.
+    /// </summary>
+    internal static void InvoiceList_EmplaceBack(std.bdi* h, ahy* _Val)
+    {
+        ahy** last = (ahy**)((byte*)h + 4);
+        uint end = (uint)*(int*)last;
+        if ((int)end != *(int*)((byte*)h + 8))
+        {
+            alwh(*last, _Val);
+            *last = (ahy*)((byte*)*last + 4);
+        }
+        else
+        {
+            aflh(h, end, _Val);
+        }
+    }
+
+    /// <summary>
+    /// Assumes spare capacity; nothing compares end with the capacity word at offset 8, so a full
+    /// buffer gets written past its end.
+    /// </summary>
+    internal static void InvoiceList_EmplaceBackUnchecked(std.bdi* h, ahy* _Val)
+    {
+        ahy** last = (ahy**)((byte*)h + 4);
+        alwh(*last, _Val);
+        *last = (ahy*)((byte*)*last + 4);
+    }
+
+    internal static void InvoiceList_PopBack(std.bdi* h)
+    {
+        afki(h);
+    }
+
+    /// <summary>
+    /// Same 4-byte slot arithmetic as InvoiceList_ElementAt, likewise unchecked.
+    /// </summary>
+    internal static bcx* CursorList_ElementAt(std.bdj* h, uint _Pos)
+    {
+        return (bcx*)(*(byte**)h + _Pos * 4u);
+    }
+
+    /// <summary>
+    /// Same (end - begin) &gt;&gt; 2 count over the words at offsets 0 and 4.
+    /// </summary>
+    internal static uint CursorList_Size(std.bdj* h)
+    {
+        return (uint)(*(int*)((byte*)h + 4) - *(int*)h >> 2);
+    }
+}
