@@ -28,7 +28,7 @@ internal unsafe partial class Module1
         finally
         {
             if (!constructed)
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), memory);
         }
         return (CObject*)ptr;
     }
@@ -38,7 +38,7 @@ internal unsafe partial class Module1
     }
     internal static unsafe void SalDelRecDestroy(CSalDelRec* self)
     {
-        ahnm((CSDORecord*)(self));
+        DestroyRecord((CSDORecord*)(self));
     }
     internal static unsafe AFX_MSGMAP* SalDelRecGetMessageMap(CSalDelRec* self)
     {
@@ -77,7 +77,7 @@ internal unsafe partial class Module1
         finally
         {
             if (!constructed)
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), memory);
         }
         return (CObject*)ptr;
     }
@@ -87,7 +87,7 @@ internal unsafe partial class Module1
     }
     internal static unsafe void SalesDataDestroy(CSalesData* self)
     {
-        aiip((CSDOFile*)(self));
+        DestroySdoFile((CSDOFile*)(self));
     }
     internal static unsafe AFX_MSGMAP* SalesDataGetMessageMap(CSalesData* self)
     {
@@ -114,7 +114,7 @@ internal unsafe partial class Module1
         finally
         {
             if (!constructed)
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), memory);
         }
         return (CObject*)ptr;
     }
@@ -124,7 +124,7 @@ internal unsafe partial class Module1
     }
     internal static unsafe void SalesIndexDestroy(CSalesIndex* self)
     {
-        aewq((CSDOIndexFile*)(self));
+        SdoIndexFile_OnFinalRelease((CSDOIndexFile*)(self));
     }
     internal static unsafe AFX_MSGMAP* SalesIndexGetMessageMap(CSalesIndex* self)
     {
@@ -152,7 +152,7 @@ internal unsafe partial class Module1
         finally
         {
             if (!constructed)
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), memory);
         }
         return (CObject*)ptr;
     }
@@ -162,7 +162,7 @@ internal unsafe partial class Module1
     }
     internal static unsafe void SalesRecordDestroy(CSalesRecord* self)
     {
-        ahmu((CSDORecordLinked*)(self));
+        DestroyRecordLinked((CSDORecordLinked*)(self));
     }
     internal static unsafe AFX_MSGMAP* SalesRecordGetMessageMap(CSalesRecord* self)
     {
@@ -208,17 +208,17 @@ internal unsafe partial class Module1
         finally
         {
             if (!constructed)
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), memory);
         }
         return (CObject*)ptr;
     }
     internal static unsafe CRuntimeClass* BusObjGetBaseClass()
     {
-        return akzs();
+        return CCmdTarget_GetThisClass();
     }
     internal static unsafe void BusObjDestroy(CSDOBusObj* self)
     {
-        akik((CCmdTarget*)(self));
+        CCmdTarget_OnFinalRelease((CCmdTarget*)(self));
     }
     internal static unsafe AFX_MSGMAP* BusObjGetMessageMap(CSDOBusObj* self)
     {
@@ -264,13 +264,13 @@ internal unsafe partial class Module1
         finally
         {
             if (!constructed)
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), memory);
         }
         return (CObject*)ptr;
     }
     internal static unsafe CRuntimeClass* CounterFieldGetBaseClass()
     {
-        return akzs();
+        return CCmdTarget_GetThisClass();
     }
     internal static unsafe void CounterFieldDestroy(CSDOCounterField* self)
     {
@@ -707,20 +707,20 @@ internal unsafe partial class Module1
     }
     internal static unsafe std.brb* NodeAllocate(std.bre* self, uint _Count)
     {
-        // Counts above 178956970 call aasx before the multiply, so "_Count * 24" cannot overflow
+        // Counts above 178956970 call ThrowBadArrayNewLength before the multiply, so "_Count * 24" cannot overflow
         // 32 bits.
         if (_Count > 178956970u)
         {
-            aasx();
+            ThrowBadArrayNewLength();
         }
 
         var byteCount = _Count * 24u;
         void* memory;
-        // Blocks of 4096 bytes or more go through aasy, smaller ones through @new, and a zero
+        // Blocks of 4096 bytes or more go through AllocateManuallyAligned, smaller ones through @new, and a zero
         // count gives null. One node is 24 bytes, so it takes the @new path.
         if (byteCount >= 4096u)
         {
-            memory = aasy(byteCount);
+            memory = AllocateManuallyAligned(byteCount);
         }
         else if (byteCount != 0u)
         {
@@ -1055,14 +1055,6 @@ internal unsafe partial class Module1
     internal static unsafe std.pf* StringValueAddressConst(std.pf* _Val)
     {
         return _Val;
-    }
-    internal static unsafe sbyte** ForwardCharPointer(sbyte** _Arg)
-    {
-        return _Arg;
-    }
-    internal static unsafe void ConstructCharPointer(sbyte** _Obj, sbyte** source)
-    {
-        *(int*)(_Obj) = *(int*)(source);
     }
     internal static unsafe void StringSwapProxy(std.pe* self, std.pe* _Right)
     {

@@ -38,16 +38,16 @@ internal partial class Module1
 		}
 		finally {
 			if (!constructed) {
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)obj);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)obj);
 			}
 		}
 		return (CObject*)result;
 	}
 	internal static unsafe CRuntimeClass* GetSdoErrorBaseClass() {
-		return akzs();
+		return CCmdTarget_GetThisClass();
 	}
 	internal static unsafe void DestroySdoError(CSDOError* self) {
-		akik((CCmdTarget*)self);
+		CCmdTarget_OnFinalRelease((CCmdTarget*)self);
 	}
 	internal static unsafe AFX_MSGMAP* GetSdoErrorMessageMap(CSDOError* self) {
 		return aihq();
@@ -107,16 +107,16 @@ internal partial class Module1
 		}
 		finally {
 			if (!constructed) {
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)obj);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)obj);
 			}
 		}
 		return (CObject*)result;
 	}
 	internal static unsafe CRuntimeClass* GetSdoFileBaseClass() {
-		return akzs();
+		return CCmdTarget_GetThisClass();
 	}
 	internal static unsafe void DestroySdoFile(CSDOFile* self) {
-		akik((CCmdTarget*)self);
+		CCmdTarget_OnFinalRelease((CCmdTarget*)self);
 	}
 	internal static unsafe AFX_MSGMAP* GetSdoFileMessageMap(CSDOFile* self) {
 		return aiir();
@@ -149,7 +149,7 @@ internal partial class Module1
 		return (short)(*(int*)((nint)self + 76));
 	}
 	internal static unsafe IDispatch* GetFieldsDispatch(CSDOFile* self) {
-		return akmg(*(int*)((nint)self + 48), 1);
+		return CCmdTarget_GetIDispatch(*(int*)((nint)self + 48), 1);
 	}
 	internal static unsafe void ResetFile(CSDOFile* self) {
 	}
@@ -307,7 +307,7 @@ internal partial class Module1
 		}
 		finally {
 			if (!constructed) {
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)obj);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)obj);
 			}
 		}
 		return (CObject*)result;
@@ -355,7 +355,7 @@ internal partial class Module1
 		}
 		finally {
 			if (!constructed) {
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)obj);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)obj);
 			}
 		}
 		return (CObject*)result;
@@ -383,7 +383,7 @@ internal partial class Module1
 		}
 		finally {
 			if (!constructed) {
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)obj);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)obj);
 			}
 		}
 		return (CObject*)result;
@@ -392,7 +392,7 @@ internal partial class Module1
 		return aewl();
 	}
 	internal static unsafe void DestroySopIndex(CSopIndex* self) {
-		aewq((CSDOIndexFile*)self);
+		SdoIndexFile_OnFinalRelease((CSDOIndexFile*)self);
 	}
 	internal static unsafe AFX_MSGMAP* GetSopIndexMessageMap(CSopIndex* self) {
 		return aink();
@@ -411,7 +411,7 @@ internal partial class Module1
 		}
 		finally {
 			if (!constructed) {
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)obj);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)obj);
 			}
 		}
 		return (CObject*)result;
@@ -463,7 +463,7 @@ internal partial class Module1
 		}
 		finally {
 			if (!constructed) {
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)obj);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)obj);
 			}
 		}
 		return (CObject*)result;
@@ -502,7 +502,7 @@ internal partial class Module1
 		}
 		finally {
 			if (!constructed) {
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)obj);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)obj);
 			}
 		}
 		return (CObject*)result;
@@ -511,7 +511,7 @@ internal partial class Module1
 		return ahmp();
 	}
 	internal static unsafe void DestroySopRecord(CSopRecord* self) {
-		ahmu((CSDORecordLinked*)self);
+		DestroyRecordLinked((CSDORecordLinked*)self);
 	}
 	internal static unsafe AFX_MSGMAP* GetSopRecordMessageMap(CSopRecord* self) {
 		return aipu();
@@ -535,7 +535,7 @@ internal partial class Module1
 		}
 		finally {
 			if (!constructed) {
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)obj);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)obj);
 			}
 		}
 		return (CObject*)result;
@@ -999,7 +999,7 @@ internal partial class Module1
 		}
 		finally {
 			if (!constructed) {
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)obj);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)obj);
 			}
 		}
 		return (CObject*)result;
@@ -1008,7 +1008,7 @@ internal partial class Module1
 		return aewl();
 	}
 	internal static unsafe void DestroyStockActiveIndex(CStockActiveIndex* self) {
-		aewq((CSDOIndexFile*)self);
+		SdoIndexFile_OnFinalRelease((CSDOIndexFile*)self);
 	}
 	internal static unsafe AFX_MSGMAP* GetStockActiveIndexMessageMap(CStockActiveIndex* self) {
 		return aizo();
@@ -1027,7 +1027,7 @@ internal partial class Module1
 		}
 		finally {
 			if (!constructed) {
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)obj);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)obj);
 			}
 		}
 		return (CObject*)result;

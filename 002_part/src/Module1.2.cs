@@ -184,18 +184,18 @@ internal partial class Module1 {
 		{
 			if (!flag)
 			{
-				___CxxCallUnwindDelDtor(&aaoj, ptr);
+				___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
 		return (CObject*)result;
 	}
 	internal unsafe static CRuntimeClass* abgm()
 	{
-		return ahxr();
+		return CSDOBusObj_GetThisClass();
 	}
 	internal unsafe static void abgu(CCalendarEventLabel* h)
 	{
-		ahxw((CSDOBusObj*)h);
+		BusObjDestroy((CSDOBusObj*)h);
 	}
 	internal unsafe static AFX_MSGMAP* abgv(CCalendarEventLabel* h)
 	{
@@ -263,26 +263,26 @@ internal partial class Module1 {
 		{
 			if (!flag)
 			{
-				___CxxCallUnwindDelDtor(&aaoj, ptr);
+				___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
 		return (CObject*)result;
 	}
 	internal unsafe static CRuntimeClass* abho()
 	{
-		return ahxr();
+		return CSDOBusObj_GetThisClass();
 	}
 	internal unsafe static void abhw(CCalendarEventLabels* h)
 	{
-		ahxw((CSDOBusObj*)h);
+		BusObjDestroy((CSDOBusObj*)h);
 	}
 	internal unsafe static AFX_MSGMAP* abhy(CCalendarEventLabels* h)
 	{
 		return abhz();
 	}
 	/// <summary>
-	/// An item that cannot be found raises an error through aedj before any dispatch pointer is
-	/// requested. akmg is still called afterwards with whatever abik returned. abjo and abnj behave
+	/// An item that cannot be found raises an error through ThrowSdoError before any dispatch pointer is
+	/// requested. CCmdTarget_GetIDispatch is still called afterwards with whatever abik returned. abjo and abnj behave
 	/// the same way.
 	/// </summary>
 	internal unsafe static IDispatch* abig(CCalendarEventLabels* h, tagVARIANT* varItem)
@@ -290,9 +290,9 @@ internal partial class Module1 {
 		CCalendarEventLabel* ptr = abik(h, varItem);
 		if (ptr == null)
 		{
-			aedj((__MIDL___MIDL_itf_SdoEng_0001_0000_0009)1, 1u);
+			ThrowSdoError((__MIDL___MIDL_itf_SdoEng_0001_0000_0009)1, 1u);
 		}
-		return akmg((CCmdTarget*)ptr, 1);
+		return CCmdTarget_GetIDispatch((CCmdTarget*)ptr, 1);
 	}
 	internal unsafe static void abii(wr* h)
 	{
@@ -357,18 +357,18 @@ internal partial class Module1 {
 		{
 			if (!flag)
 			{
-				___CxxCallUnwindDelDtor(&aaoj, ptr);
+				___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
 		return (CObject*)result;
 	}
 	internal unsafe static CRuntimeClass* abiw()
 	{
-		return ahxr();
+		return CSDOBusObj_GetThisClass();
 	}
 	internal unsafe static void abje(CCalendarEvents* h)
 	{
-		ahxw((CSDOBusObj*)h);
+		BusObjDestroy((CSDOBusObj*)h);
 	}
 	internal unsafe static AFX_MSGMAP* abjg(CCalendarEvents* h)
 	{
@@ -379,9 +379,9 @@ internal partial class Module1 {
 		CCalendarEvent* ptr = abjs(h, varItem);
 		if (ptr == null)
 		{
-			aedj((__MIDL___MIDL_itf_SdoEng_0001_0000_0009)1, 1u);
+			ThrowSdoError((__MIDL___MIDL_itf_SdoEng_0001_0000_0009)1, 1u);
 		}
-		return akmg((CCmdTarget*)ptr, 1);
+		return CCmdTarget_GetIDispatch((CCmdTarget*)ptr, 1);
 	}
 	internal unsafe static void abjq(vi* h)
 	{
@@ -429,18 +429,18 @@ internal partial class Module1 {
 		{
 			if (!flag)
 			{
-				___CxxCallUnwindDelDtor(&aaoj, ptr);
+				___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
 		return (CObject*)result;
 	}
 	internal unsafe static CRuntimeClass* abkb()
 	{
-		return ahxr();
+		return CSDOBusObj_GetThisClass();
 	}
 	internal unsafe static void abkj(CCalendarRecurrencePattern* h)
 	{
-		ahxw((CSDOBusObj*)h);
+		BusObjDestroy((CSDOBusObj*)h);
 	}
 	internal unsafe static AFX_MSGMAP* abkk(CCalendarRecurrencePattern* h)
 	{
@@ -671,18 +671,18 @@ internal partial class Module1 {
 		{
 			if (!flag)
 			{
-				___CxxCallUnwindDelDtor(&aaoj, ptr);
+				___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
 		return (CObject*)result;
 	}
 	internal unsafe static CRuntimeClass* abmr()
 	{
-		return ahxr();
+		return CSDOBusObj_GetThisClass();
 	}
 	internal unsafe static void abmz(CCalendarRecurrencePatterns* h)
 	{
-		ahxw((CSDOBusObj*)h);
+		BusObjDestroy((CSDOBusObj*)h);
 	}
 	internal unsafe static AFX_MSGMAP* abnb(CCalendarRecurrencePatterns* h)
 	{
@@ -693,9 +693,9 @@ internal partial class Module1 {
 		CCalendarRecurrencePattern* ptr = abnn(h, varItem);
 		if (ptr == null)
 		{
-			aedj((__MIDL___MIDL_itf_SdoEng_0001_0000_0009)1, 1u);
+			ThrowSdoError((__MIDL___MIDL_itf_SdoEng_0001_0000_0009)1, 1u);
 		}
-		return akmg((CCmdTarget*)ptr, 1);
+		return CCmdTarget_GetIDispatch((CCmdTarget*)ptr, 1);
 	}
 	internal unsafe static void abnl(yg* h)
 	{
@@ -743,7 +743,7 @@ internal partial class Module1 {
 		{
 			if (!flag)
 			{
-				___CxxCallUnwindDelDtor(&aaoj, ptr);
+				___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
 		return (CObject*)result;
@@ -761,7 +761,7 @@ internal partial class Module1 {
 	}
 	internal unsafe static void abog(CCategory* h)
 	{
-		aiip((CSDOFile*)h);
+		DestroySdoFile((CSDOFile*)h);
 	}
 	internal unsafe static AFX_MSGMAP* aboh(CCategory* h)
 	{
@@ -808,24 +808,24 @@ internal partial class Module1 {
 	{
 		if (_Count > 178956970)
 		{
-			aasx();
+			ThrowBadArrayNewLength();
 		}
 		return _Count * 24;
 	}
 	/// <summary>
 	/// Allocates room for _Count nodes of 24 bytes each. 178956970 is the largest count whose byte
-	/// size still fits in 32 bits (178956970 * 24 = 4294967280). Any larger count goes to aasx
+	/// size still fits in 32 bits (178956970 * 24 = 4294967280). Any larger count goes to ThrowBadArrayNewLength
 	/// instead of wrapping around.
 	/// </summary>
 	internal unsafe static std.zw* abov(std.zs* h, uint _Count)
 	{
 		if (_Count > 178956970)
 		{
-			aasx();
+			ThrowBadArrayNewLength();
 		}
 		uint num = _Count * 24;
 		void* result;
-		// Blocks under 4096 bytes use plain operator new, and larger ones go through aasy. For
+		// Blocks under 4096 bytes use plain operator new, and larger ones go through AllocateManuallyAligned. For
 		// example, 170 nodes need 4080 bytes and take the first path, while 171 nodes need 4104
 		// bytes and take the second. A size of zero returns null and allocates nothing.
 		if (num < 4096)
@@ -841,7 +841,7 @@ internal partial class Module1 {
 		}
 		else
 		{
-			result = aasy(num);
+			result = AllocateManuallyAligned(num);
 		}
 		return (std.zw*)result;
 	}

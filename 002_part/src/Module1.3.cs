@@ -101,7 +101,7 @@ internal partial class Module1
             // follows this pattern.
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)ptr);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)ptr);
             }
         }
 
@@ -115,7 +115,7 @@ internal partial class Module1
 
     internal static unsafe void abqv(CChartData* h)
     {
-        akik((CCmdTarget*)h);
+        CCmdTarget_OnFinalRelease((CCmdTarget*)h);
     }
 
     internal static unsafe AFX_MSGMAP* abqw(CChartData* h)
@@ -156,7 +156,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)ptr);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)ptr);
             }
         }
 
@@ -165,12 +165,12 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* abrf()
     {
-        return ahxr();
+        return CSDOBusObj_GetThisClass();
     }
 
     internal static unsafe void abrn(CCOAS* h)
     {
-        ahxw((CSDOBusObj*)h);
+        BusObjDestroy((CSDOBusObj*)h);
     }
 
     internal static unsafe void abro(CCOAS* h, CWorkSpace* pWorkSpace)
@@ -197,10 +197,10 @@ internal partial class Module1
         CChart* ptr = abrz(h, varItem);
         if (ptr == null)
         {
-            aedj(__MIDL___MIDL_itf_SdoEng_0001_0000_0009.SDOE_ItemNotInCollection, 1);
+            ThrowSdoError(__MIDL___MIDL_itf_SdoEng_0001_0000_0009.SDOE_ItemNotInCollection, 1);
         }
 
-        return akmg((CCmdTarget*)ptr, 1);
+        return CCmdTarget_GetIDispatch((CCmdTarget*)ptr, 1);
     }
 
     internal static unsafe IUnknown* abry(CCOAS* h)
@@ -250,7 +250,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)ptr);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)ptr);
             }
         }
 
@@ -259,12 +259,12 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* absb()
     {
-        return ahxr();
+        return CSDOBusObj_GetThisClass();
     }
 
     internal static unsafe void absj(CCisSetting* h)
     {
-        ahxw((CSDOBusObj*)h);
+        BusObjDestroy((CSDOBusObj*)h);
     }
 
     internal static unsafe AFX_MSGMAP* absk(CCisSetting* h)
@@ -422,7 +422,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)ptr);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)ptr);
             }
         }
 
@@ -431,12 +431,12 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* abuj()
     {
-        return ahxr();
+        return CSDOBusObj_GetThisClass();
     }
 
     internal static unsafe void abur(CCisSubcontractor* h)
     {
-        ahxw((CSDOBusObj*)h);
+        BusObjDestroy((CSDOBusObj*)h);
     }
 
     internal static unsafe AFX_MSGMAP* abus(CCisSubcontractor* h)
@@ -616,7 +616,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)ptr);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)ptr);
             }
         }
 
@@ -625,12 +625,12 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* abwx()
     {
-        return ahxr();
+        return CSDOBusObj_GetThisClass();
     }
 
     internal static unsafe void abxf(CCisSubcontractorLegacy* h)
     {
-        ahxw((CSDOBusObj*)h);
+        BusObjDestroy((CSDOBusObj*)h);
     }
 
     internal static unsafe AFX_MSGMAP* abxg(CCisSubcontractorLegacy* h)
@@ -729,7 +729,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)ptr);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)ptr);
             }
         }
 
@@ -738,12 +738,12 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* abyh()
     {
-        return ahxr();
+        return CSDOBusObj_GetThisClass();
     }
 
     internal static unsafe void abyp(CCisSubcontractorLegacys* h)
     {
-        ahxw((CSDOBusObj*)h);
+        BusObjDestroy((CSDOBusObj*)h);
     }
 
     internal static unsafe AFX_MSGMAP* abyr(CCisSubcontractorLegacys* h)
@@ -758,10 +758,10 @@ internal partial class Module1
         {
             // The not-in-collection error is raised before the conversion. The conversion is still
             // reached with a null pointer if the error routine returns.
-            aedj(__MIDL___MIDL_itf_SdoEng_0001_0000_0009.SDOE_ItemNotInCollection, 1);
+            ThrowSdoError(__MIDL___MIDL_itf_SdoEng_0001_0000_0009.SDOE_ItemNotInCollection, 1);
         }
 
-        return akmg((CCmdTarget*)ptr, 1);
+        return CCmdTarget_GetIDispatch((CCmdTarget*)ptr, 1);
     }
 
     internal static unsafe void abzb(act* h)
@@ -820,7 +820,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)ptr);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)ptr);
             }
         }
 
@@ -829,12 +829,12 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* abzm()
     {
-        return ahxr();
+        return CSDOBusObj_GetThisClass();
     }
 
     internal static unsafe void abzu(CCisSubcontractors* h)
     {
-        ahxw((CSDOBusObj*)h);
+        BusObjDestroy((CSDOBusObj*)h);
     }
 
     internal static unsafe AFX_MSGMAP* abzw(CCisSubcontractors* h)
@@ -849,10 +849,10 @@ internal partial class Module1
         {
             // A missing subcontractor raises the not-in-collection error before the dispatch
             // conversion is attempted.
-            aedj(__MIDL___MIDL_itf_SdoEng_0001_0000_0009.SDOE_ItemNotInCollection, 1);
+            ThrowSdoError(__MIDL___MIDL_itf_SdoEng_0001_0000_0009.SDOE_ItemNotInCollection, 1);
         }
 
-        return akmg((CCmdTarget*)ptr, 1);
+        return CCmdTarget_GetIDispatch((CCmdTarget*)ptr, 1);
     }
 
     internal static unsafe void acag(qr* h)
@@ -911,7 +911,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)ptr);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)ptr);
             }
         }
 
@@ -920,12 +920,12 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* acar()
     {
-        return ahxr();
+        return CSDOBusObj_GetThisClass();
     }
 
     internal static unsafe void acaz(CCisSubcontractorTaxHistory* h)
     {
-        ahxw((CSDOBusObj*)h);
+        BusObjDestroy((CSDOBusObj*)h);
     }
 
     internal static unsafe AFX_MSGMAP* acba(CCisSubcontractorTaxHistory* h)
@@ -1001,7 +1001,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)ptr);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)ptr);
             }
         }
 
@@ -1010,12 +1010,12 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* acbx()
     {
-        return ahxr();
+        return CSDOBusObj_GetThisClass();
     }
 
     internal static unsafe void accf(CCisSubcontractorTaxHistorys* h)
     {
-        ahxw((CSDOBusObj*)h);
+        BusObjDestroy((CSDOBusObj*)h);
     }
 
     internal static unsafe AFX_MSGMAP* acch(CCisSubcontractorTaxHistorys* h)
@@ -1028,10 +1028,10 @@ internal partial class Module1
         CCisSubcontractorTaxHistory* ptr = acct(h, var);
         if (ptr == null)
         {
-            aedj(__MIDL___MIDL_itf_SdoEng_0001_0000_0009.SDOE_ItemNotInCollection, 1);
+            ThrowSdoError(__MIDL___MIDL_itf_SdoEng_0001_0000_0009.SDOE_ItemNotInCollection, 1);
         }
 
-        return akmg((CCmdTarget*)ptr, 1);
+        return CCmdTarget_GetIDispatch((CCmdTarget*)ptr, 1);
     }
 
     internal static unsafe void accr(aen* h)
@@ -1068,12 +1068,12 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* acdb()
     {
-        return akzs();
+        return CCmdTarget_GetThisClass();
     }
 
     internal static unsafe void acdh(CSDOCollection* h)
     {
-        akik((CCmdTarget*)h);
+        CCmdTarget_OnFinalRelease((CCmdTarget*)h);
     }
 
     internal static unsafe AFX_MSGMAP* acdi(CSDOCollection* h)
@@ -1170,7 +1170,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)ptr);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)ptr);
             }
         }
 
@@ -1184,7 +1184,7 @@ internal partial class Module1
 
     internal static unsafe void acej(CComDelData* h)
     {
-        aiip((CSDOFile*)h);
+        DestroySdoFile((CSDOFile*)h);
     }
 
     internal static unsafe AFX_MSGMAP* acek(CComDelData* h)
@@ -1215,7 +1215,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)ptr);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)ptr);
             }
         }
 
@@ -1229,7 +1229,7 @@ internal partial class Module1
 
     internal static unsafe void acfa(CComDelIndex* h)
     {
-        aewq((CSDOIndexFile*)h);
+        SdoIndexFile_OnFinalRelease((CSDOIndexFile*)h);
     }
 
     internal static unsafe AFX_MSGMAP* acfb(CComDelIndex* h)
@@ -1260,7 +1260,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)ptr);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)ptr);
             }
         }
 
@@ -1274,7 +1274,7 @@ internal partial class Module1
 
     internal static unsafe void acfr(CComDelRec* h)
     {
-        ahnm((CSDORecord*)h);
+        DestroyRecord((CSDORecord*)h);
     }
 
     internal static unsafe AFX_MSGMAP* acfs(CComDelRec* h)

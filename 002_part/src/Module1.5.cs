@@ -165,15 +165,15 @@ internal partial class Module1
     {
         if (_Count > 1073741823U)
         {
-            aasx();
+            ThrowBadArrayNewLength();
         }
 
         var num = _Count * 4U;
         void* memory;
-        // Blocks of 4096 bytes or more go through aasy and smaller ones through the plain
+        // Blocks of 4096 bytes or more go through AllocateManuallyAligned and smaller ones through the plain
         // allocator. A count of zero allocates nothing and returns null.
         if (num >= 4096U)
-            memory = aasy(num);
+            memory = AllocateManuallyAligned(num);
         else if (num != 0U)
             memory = @new(num);
         else
@@ -306,14 +306,14 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
             }
         }
 
         return (CObject*)result;
     }
-    internal static unsafe CRuntimeClass* adrb() => ahxr();
-    internal static unsafe void adrj(CDepartment* h) => ahxw((CSDOBusObj*)h);
+    internal static unsafe CRuntimeClass* adrb() => CSDOBusObj_GetThisClass();
+    internal static unsafe void adrj(CDepartment* h) => BusObjDestroy((CSDOBusObj*)h);
     internal static unsafe AFX_MSGMAP* adrk(CDepartment* h) => adrl();
     /// <summary>
     /// Returns the stored value minus 1.
@@ -339,14 +339,14 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
             }
         }
 
         return (CObject*)result;
     }
     internal static unsafe CRuntimeClass* adry() => aiik();
-    internal static unsafe void adsg(CDepartmentData* h) => aiip((CSDOFile*)h);
+    internal static unsafe void adsg(CDepartmentData* h) => DestroySdoFile((CSDOFile*)h);
     internal static unsafe AFX_MSGMAP* adsh(CDepartmentData* h) => adsi();
     internal static unsafe void delete(void* A_0, void* A_1, gt.__clr_placement_new_t A_2) { }
     internal static unsafe void* @new(uint __unnamed000, void* _Where, gt.__clr_placement_new_t __unnamed002) => _Where;
@@ -365,14 +365,14 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
             }
         }
 
         return (CObject*)result;
     }
-    internal static unsafe CRuntimeClass* adsr() => ahxr();
-    internal static unsafe void adsz(CDisputedReason* h) => ahxw((CSDOBusObj*)h);
+    internal static unsafe CRuntimeClass* adsr() => CSDOBusObj_GetThisClass();
+    internal static unsafe void adsz(CDisputedReason* h) => BusObjDestroy((CSDOBusObj*)h);
     internal static unsafe AFX_MSGMAP* adta(CDisputedReason* h) => adtb();
     internal static unsafe void adth(CDisputedReason* h, CWorkSpace* pWorkSpace) => ahxx((CSDOBusObj*)h, pWorkSpace);
     internal static unsafe int adtj(CDisputedReason* h)
@@ -400,14 +400,14 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
             }
         }
 
         return (CObject*)result;
     }
-    internal static unsafe CRuntimeClass* adtn() => ahxr();
-    internal static unsafe void adtv(CDocLinkContactHistory* h) => ahxw((CSDOBusObj*)h);
+    internal static unsafe CRuntimeClass* adtn() => CSDOBusObj_GetThisClass();
+    internal static unsafe void adtv(CDocLinkContactHistory* h) => BusObjDestroy((CSDOBusObj*)h);
     internal static unsafe AFX_MSGMAP* adtw(CDocLinkContactHistory* h) => adtx();
     internal static unsafe void adud(CDocLinkContactHistory* h, CWorkSpace* pWorkSpace) => ahxx((CSDOBusObj*)h, pWorkSpace);
     internal static unsafe int adug(CDocLinkContactHistory* h) => (int)almw((CDPersistentDocLinkContactHistory*)almm((arl*)((nint)h + 52)));
@@ -434,14 +434,14 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
             }
         }
 
         return (CObject*)result;
     }
-    internal static unsafe CRuntimeClass* aduv() => ahxr();
-    internal static unsafe void advd(CDocLinkInvOrder* h) => ahxw((CSDOBusObj*)h);
+    internal static unsafe CRuntimeClass* aduv() => CSDOBusObj_GetThisClass();
+    internal static unsafe void advd(CDocLinkInvOrder* h) => BusObjDestroy((CSDOBusObj*)h);
     internal static unsafe AFX_MSGMAP* adve(CDocLinkInvOrder* h) => advf();
     internal static unsafe void advl(CDocLinkInvOrder* h, CWorkSpace* pWorkSpace) => ahxx((CSDOBusObj*)h, pWorkSpace);
     internal static unsafe int advo(CDocLinkInvOrder* h) => (int)alnj((CDPersistentDocLinkInvOrder*)alnb((arx*)((nint)h + 52)));
@@ -467,14 +467,14 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
             }
         }
 
         return (CObject*)result;
     }
-    internal static unsafe CRuntimeClass* adwb() => ahxr();
-    internal static unsafe void adwj(CDocumentAddress* h) => ahxw((CSDOBusObj*)h);
+    internal static unsafe CRuntimeClass* adwb() => CSDOBusObj_GetThisClass();
+    internal static unsafe void adwj(CDocumentAddress* h) => BusObjDestroy((CSDOBusObj*)h);
     internal static unsafe AFX_MSGMAP* adwk(CDocumentAddress* h) => adwl();
     internal static unsafe int adws(CDocumentAddress* h, tagVARIANT* varAccountType, tagVARIANT* varAccountRefn, tagVARIANT* varDocumentTypeID) => adwt(h, varAccountType, varAccountRefn, varDocumentTypeID) ? 1 : 0;
     internal static unsafe __MIDL___MIDL_itf_SdoEng_0001_0000_0051 adww(CDocumentAddress* h) => (__MIDL___MIDL_itf_SdoEng_0001_0000_0051)alol((CDPersistentCommunicationAddress*)alnu((ash*)((nint)h + 52)));
@@ -536,24 +536,24 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
             }
         }
 
         return (CObject*)result;
     }
-    internal static unsafe CRuntimeClass* adxs() => ahxr();
-    internal static unsafe void adya(CDocumentAddresses* h) => ahxw((CSDOBusObj*)h);
+    internal static unsafe CRuntimeClass* adxs() => CSDOBusObj_GetThisClass();
+    internal static unsafe void adya(CDocumentAddresses* h) => BusObjDestroy((CSDOBusObj*)h);
     internal static unsafe AFX_MSGMAP* adyc(CDocumentAddresses* h) => adyd();
     /// <summary>
-    /// When no address matches varItem, aedj is called with code 1 before akmg is reached.
+    /// When no address matches varItem, ThrowSdoError is called with code 1 before CCmdTarget_GetIDispatch is reached.
     /// </summary>
     internal static unsafe IDispatch* adyk(CDocumentAddresses* h, tagVARIANT* varItem)
     {
         var documentAddress = adyo(h, varItem);
         if (documentAddress == null)
-            aedj((__MIDL___MIDL_itf_SdoEng_0001_0000_0009)1, 1);
-        return akmg((CCmdTarget*)documentAddress, 1);
+            ThrowSdoError((__MIDL___MIDL_itf_SdoEng_0001_0000_0009)1, 1);
+        return CCmdTarget_GetIDispatch((CCmdTarget*)documentAddress, 1);
     }
 
     internal static unsafe void adym(asm* h) => alor((asp*)h);
@@ -590,14 +590,14 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
             }
         }
 
         return (CObject*)result;
     }
-    internal static unsafe CRuntimeClass* adyx() => ahxr();
-    internal static unsafe void adzf(CDocumentLink* h) => ahxw((CSDOBusObj*)h);
+    internal static unsafe CRuntimeClass* adyx() => CSDOBusObj_GetThisClass();
+    internal static unsafe void adzf(CDocumentLink* h) => BusObjDestroy((CSDOBusObj*)h);
     internal static unsafe AFX_MSGMAP* adzg(CDocumentLink* h) => adzh();
     internal static unsafe void adzn(CDocumentLink* h, CWorkSpace* pWorkSpace) => ahxx((CSDOBusObj*)h, pWorkSpace);
     internal static unsafe int adzq(CDocumentLink* h) => (int)alpj((CDPersistentDocumentLink*)alpd((atr*)((nint)h + 52)));

@@ -29,7 +29,7 @@ internal unsafe partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
             }
         }
         return (CObject*)result;
@@ -37,12 +37,12 @@ internal unsafe partial class Module1
 
     internal static CRuntimeClass* CharityFundType_GetBaseClass()
     {
-        return ahxr();
+        return CSDOBusObj_GetThisClass();
     }
 
     internal static void CharityFundType_OnFinalRelease(CCharityFundType* h)
     {
-        ahxw((CSDOBusObj*)h);
+        BusObjDestroy((CSDOBusObj*)h);
     }
 
     internal static AFX_MSGMAP* CharityFundType_GetMessageMap(CCharityFundType* h)
@@ -86,7 +86,7 @@ internal unsafe partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
             }
         }
         return (CObject*)result;
@@ -99,7 +99,7 @@ internal unsafe partial class Module1
 
     internal static void GdnData_OnFinalRelease(CGDNData* h)
     {
-        akik((CCmdTarget*)h);
+        CCmdTarget_OnFinalRelease((CCmdTarget*)h);
     }
 
     internal static AFX_MSGMAP* GdnData_GetMessageMap(CGDNData* h)
@@ -121,7 +121,7 @@ internal unsafe partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
             }
         }
         return (CObject*)result;
@@ -134,7 +134,7 @@ internal unsafe partial class Module1
 
     internal static void GdnIndex_OnFinalRelease(CGDNIndex* h)
     {
-        akik((CCmdTarget*)h);
+        CCmdTarget_OnFinalRelease((CCmdTarget*)h);
     }
 
     internal static AFX_MSGMAP* GdnIndex_GetMessageMap(CGDNIndex* h)
@@ -156,7 +156,7 @@ internal unsafe partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
             }
         }
         return (CObject*)result;
@@ -169,7 +169,7 @@ internal unsafe partial class Module1
 
     internal static void GdnRecord_OnFinalRelease(CGDNRecord* h)
     {
-        ahmu((CSDORecordLinked*)h);
+        DestroyRecordLinked((CSDORecordLinked*)h);
     }
 
     internal static AFX_MSGMAP* GdnRecord_GetMessageMap(CGDNRecord* h)
@@ -200,7 +200,7 @@ internal unsafe partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
             }
         }
         return (CObject*)result;
@@ -213,7 +213,7 @@ internal unsafe partial class Module1
 
     internal static void GoodsNotesData_OnFinalRelease(CGoodsNotesData* h)
     {
-        akik((CCmdTarget*)h);
+        CCmdTarget_OnFinalRelease((CCmdTarget*)h);
     }
 
     internal static AFX_MSGMAP* GoodsNotesData_GetMessageMap(CGoodsNotesData* h)
@@ -235,7 +235,7 @@ internal unsafe partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
             }
         }
         return (CObject*)result;
@@ -248,7 +248,7 @@ internal unsafe partial class Module1
 
     internal static void GoodsNotesIndex_OnFinalRelease(CGoodsNotesIndex* h)
     {
-        akik((CCmdTarget*)h);
+        CCmdTarget_OnFinalRelease((CCmdTarget*)h);
     }
 
     internal static AFX_MSGMAP* GoodsNotesIndex_GetMessageMap(CGoodsNotesIndex* h)
@@ -270,7 +270,7 @@ internal unsafe partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
             }
         }
         return (CObject*)result;
@@ -283,7 +283,7 @@ internal unsafe partial class Module1
 
     internal static void GoodsNotesRecord_OnFinalRelease(CGoodsNotesRecord* h)
     {
-        ahmu((CSDORecordLinked*)h);
+        DestroyRecordLinked((CSDORecordLinked*)h);
     }
 
     internal static AFX_MSGMAP* GoodsNotesRecord_GetMessageMap(CGoodsNotesRecord* h)
@@ -314,7 +314,7 @@ internal unsafe partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
             }
         }
         return (CObject*)result;
@@ -378,7 +378,7 @@ internal unsafe partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
             }
         }
         return (CObject*)result;
@@ -391,7 +391,7 @@ internal unsafe partial class Module1
 
     internal static void SdoIndexFile_OnFinalRelease(CSDOIndexFile* h)
     {
-        aiip((CSDOFile*)h);
+        DestroySdoFile((CSDOFile*)h);
     }
 
     internal static AFX_MSGMAP* SdoIndexFile_GetMessageMap(CSDOIndexFile* h)
@@ -459,7 +459,7 @@ internal unsafe partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
             }
         }
         return (CObject*)result;
@@ -472,7 +472,7 @@ internal unsafe partial class Module1
 
     internal static void InvoiceData_OnFinalRelease(CInvoiceData* h)
     {
-        aiip((CSDOFile*)h);
+        DestroySdoFile((CSDOFile*)h);
     }
 
     internal static AFX_MSGMAP* InvoiceData_GetMessageMap(CInvoiceData* h)
@@ -494,7 +494,7 @@ internal unsafe partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
             }
         }
         return (CObject*)result;
@@ -507,7 +507,7 @@ internal unsafe partial class Module1
 
     internal static void InvoiceIndex_OnFinalRelease(CInvoiceIndex* h)
     {
-        // Hands the release to the SdoIndexFile release path, not to akik.
+        // Hands the release to the SdoIndexFile release path, not to CCmdTarget_OnFinalRelease.
         SdoIndexFile_OnFinalRelease((CSDOIndexFile*)h);
     }
 
@@ -530,7 +530,7 @@ internal unsafe partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
             }
         }
         return (CObject*)result;
@@ -601,7 +601,7 @@ internal unsafe partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
             }
         }
         return (CObject*)result;
@@ -609,12 +609,12 @@ internal unsafe partial class Module1
 
     internal static CRuntimeClass* Invoice_GetBaseClass()
     {
-        return ahxr();
+        return CSDOBusObj_GetThisClass();
     }
 
     internal static void Invoice_OnFinalRelease(CInvoice* h)
     {
-        ahxw((CSDOBusObj*)h);
+        BusObjDestroy((CSDOBusObj*)h);
     }
 
     internal static AFX_MSGMAP* Invoice_GetMessageMap(CInvoice* h)
@@ -751,7 +751,7 @@ internal unsafe partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
             }
         }
         return (CObject*)result;
@@ -759,12 +759,12 @@ internal unsafe partial class Module1
 
     internal static CRuntimeClass* InvoiceLine_GetBaseClass()
     {
-        return ahxr();
+        return CSDOBusObj_GetThisClass();
     }
 
     internal static void InvoiceLine_OnFinalRelease(CInvoiceLine* h)
     {
-        ahxw((CSDOBusObj*)h);
+        BusObjDestroy((CSDOBusObj*)h);
     }
 
     internal static AFX_MSGMAP* InvoiceLine_GetMessageMap(CInvoiceLine* h)
@@ -892,7 +892,7 @@ internal unsafe partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
             }
         }
         return (CObject*)result;
@@ -900,12 +900,12 @@ internal unsafe partial class Module1
 
     internal static CRuntimeClass* Invoices_GetBaseClass()
     {
-        return ahxr();
+        return CSDOBusObj_GetThisClass();
     }
 
     internal static void Invoices_OnFinalRelease(CInvoices* h)
     {
-        ahxw((CSDOBusObj*)h);
+        BusObjDestroy((CSDOBusObj*)h);
     }
 
     internal static AFX_MSGMAP* Invoices_GetMessageMap(CInvoices* h)
@@ -914,17 +914,17 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// When afed finds no match, aedj is called with ItemNotFound. The invoice, which may be null,
-    /// is then passed to akmg with 1.
+    /// When afed finds no match, ThrowSdoError is called with ItemNotFound. The invoice, which may be null,
+    /// is then passed to CCmdTarget_GetIDispatch with 1.
     /// </summary>
     internal static IDispatch* Invoices_Item(CInvoices* h, tagVARIANT* varItem)
     {
         CInvoice* invoice = afed(h, varItem);
         if (invoice == null)
         {
-            aedj(__MIDL___MIDL_itf_SdoEng_0001_0000_0009.ItemNotFound, 1);
+            ThrowSdoError(__MIDL___MIDL_itf_SdoEng_0001_0000_0009.ItemNotFound, 1);
         }
-        return akmg((CCmdTarget*)invoice, 1);
+        return CCmdTarget_GetIDispatch((CCmdTarget*)invoice, 1);
     }
 
     internal static void InvoiceVector_Destroy(bba* h)
@@ -975,7 +975,7 @@ internal unsafe partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
             }
         }
         return (CObject*)result;
@@ -1034,7 +1034,7 @@ internal unsafe partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
             }
         }
         return (CObject*)result;
@@ -1047,7 +1047,7 @@ internal unsafe partial class Module1
 
     internal static void InvoiceRecord_OnFinalRelease(CInvoiceRecord* h)
     {
-        ahmu((CSDORecordLinked*)h);
+        DestroyRecordLinked((CSDORecordLinked*)h);
     }
 
     internal static AFX_MSGMAP* InvoiceRecord_GetMessageMap(CInvoiceRecord* h)

@@ -26,7 +26,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), instance);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), instance);
             }
         }
         return (CObject*)result;
@@ -34,12 +34,12 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* GetMetaDataRuntimeClass()
     {
-        return ahxr();
+        return CSDOBusObj_GetThisClass();
     }
 
     internal static unsafe void DestroyMetaData(CMetaData* metaData)
     {
-        ahxw((CSDOBusObj*)metaData);
+        BusObjDestroy((CSDOBusObj*)metaData);
     }
 
     internal static unsafe AFX_MSGMAP* GetMetaDataMessageMap(CMetaData* metaData)
@@ -107,7 +107,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), instance);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), instance);
             }
         }
         return (CObject*)result;
@@ -120,7 +120,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyNominalData(CNominalData* nominalData)
     {
-        akik((CCmdTarget*)nominalData);
+        CCmdTarget_OnFinalRelease((CCmdTarget*)nominalData);
     }
 
     internal static unsafe AFX_MSGMAP* GetNominalDataMessageMap(CNominalData* nominalData)
@@ -142,7 +142,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), instance);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), instance);
             }
         }
         return (CObject*)result;
@@ -155,7 +155,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyNominalIndex(CNominalIndex* nominalIndex)
     {
-        akik((CCmdTarget*)nominalIndex);
+        CCmdTarget_OnFinalRelease((CCmdTarget*)nominalIndex);
     }
 
     internal static unsafe AFX_MSGMAP* GetNominalIndexMessageMap(CNominalIndex* nominalIndex)
@@ -177,7 +177,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), instance);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), instance);
             }
         }
         return (CObject*)result;
@@ -185,12 +185,12 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* GetNominalRuntimeClass()
     {
-        return ahxr();
+        return CSDOBusObj_GetThisClass();
     }
 
     internal static unsafe void DestroyNominal(CNominal* nominal)
     {
-        ahxw((CSDOBusObj*)nominal);
+        BusObjDestroy((CSDOBusObj*)nominal);
     }
 
     internal static unsafe AFX_MSGMAP* GetNominalMessageMap(CNominal* nominal)
@@ -226,7 +226,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), instance);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), instance);
             }
         }
         return (CObject*)result;
@@ -239,7 +239,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyNominalRecord(CNominalRecord* nominalRecord)
     {
-        ahmu((CSDORecordLinked*)nominalRecord);
+        DestroyRecordLinked((CSDORecordLinked*)nominalRecord);
     }
 
     internal static unsafe AFX_MSGMAP* GetNominalRecordMessageMap(CNominalRecord* nominalRecord)
@@ -280,12 +280,12 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* GetSdoObjectRuntimeClass()
     {
-        return akzs();
+        return CCmdTarget_GetThisClass();
     }
 
     internal static unsafe void DestroySdoObject(CSDObject* sdoObject)
     {
-        akik((CCmdTarget*)sdoObject);
+        CCmdTarget_OnFinalRelease((CCmdTarget*)sdoObject);
     }
 
     internal static unsafe AFX_MSGMAP* GetSdoObjectMessageMap(CSDObject* sdoObject)
@@ -316,7 +316,7 @@ internal partial class Module1
         CSageCmdTarget* ptr = (CSageCmdTarget*)amco(*(int*)((byte*)sdoObject + 44));
         if (ptr == null)
         {
-            aedj(__MIDL___MIDL_itf_SdoEng_0001_0000_0009.sdoObjectCreateFailed, 7);
+            ThrowSdoError(__MIDL___MIDL_itf_SdoEng_0001_0000_0009.sdoObjectCreateFailed, 7);
         }
         return ptr;
     }
@@ -349,12 +349,12 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* GetSdoObjectsRuntimeClass()
     {
-        return akzs();
+        return CCmdTarget_GetThisClass();
     }
 
     internal static unsafe void DestroySdoObjects(CSDObjects* sdoObjects)
     {
-        akik((CCmdTarget*)sdoObjects);
+        CCmdTarget_OnFinalRelease((CCmdTarget*)sdoObjects);
     }
 
     internal static unsafe AFX_MSGMAP* GetSdoObjectsMessageMap(CSDObjects* sdoObjects)
@@ -364,21 +364,21 @@ internal partial class Module1
 
     internal static unsafe int GetSdoObjectsCount(CSDObjects* sdoObjects)
     {
-        return *(int*)((byte*)lux + 12);
+        return *(int*)((byte*)sdoObjects + 12);
     }
 
     /// <summary>
     /// An unknown index or key raises sdoItemNotFound. The found object is returned as an IDispatch
-    /// with the flag 1 passed to akmg.
+    /// with the flag 1 passed to CCmdTarget_GetIDispatch.
     /// </summary>
     internal static unsafe IDispatch* GetSdoObjectsItem(CSDObjects* sdoObjects, tagVARIANT* varItem)
     {
         CSDObject* ptr = afzt(sdoObjects, varItem);
         if (ptr == null)
         {
-            aedj(__MIDL___MIDL_itf_SdoEng_0001_0000_0009.sdoItemNotFound, 1);
+            ThrowSdoError(__MIDL___MIDL_itf_SdoEng_0001_0000_0009.sdoItemNotFound, 1);
         }
-        return akmg((CCmdTarget*)ptr, 1);
+        return CCmdTarget_GetIDispatch((CCmdTarget*)ptr, 1);
     }
 
     internal static unsafe void delete(void* A_0, void* A_1, bk.__clr_placement_new_t A_2)
@@ -404,7 +404,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), instance);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), instance);
             }
         }
         return (CObject*)result;
@@ -417,7 +417,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyPopData(CPopData* popData)
     {
-        aiip((CSDOFile*)popData);
+        DestroySdoFile((CSDOFile*)popData);
     }
 
     internal static unsafe AFX_MSGMAP* GetPopDataMessageMap(CPopData* popData)
@@ -439,7 +439,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), instance);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), instance);
             }
         }
         return (CObject*)result;
@@ -452,7 +452,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyPopIndex(CPopIndex* popIndex)
     {
-        aewq((CSDOIndexFile*)popIndex);
+        SdoIndexFile_OnFinalRelease((CSDOIndexFile*)popIndex);
     }
 
     internal static unsafe AFX_MSGMAP* GetPopIndexMessageMap(CPopIndex* popIndex)
@@ -474,7 +474,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), instance);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), instance);
             }
         }
         return (CObject*)result;
@@ -545,7 +545,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), instance);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), instance);
             }
         }
         return (CObject*)result;
@@ -597,7 +597,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), instance);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), instance);
             }
         }
         return (CObject*)result;
@@ -610,7 +610,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyPopRecord(CPopRecord* popRecord)
     {
-        ahmu((CSDORecordLinked*)popRecord);
+        DestroyRecordLinked((CSDORecordLinked*)popRecord);
     }
 
     internal static unsafe AFX_MSGMAP* GetPopRecordMessageMap(CPopRecord* popRecord)
@@ -665,7 +665,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), instance);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), instance);
             }
         }
         return (CObject*)result;
@@ -673,12 +673,12 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* GetPostingRuntimeClass()
     {
-        return akzs();
+        return CCmdTarget_GetThisClass();
     }
 
     internal static unsafe void DestroyPosting(CSDOPosting* posting)
     {
-        akik((CCmdTarget*)posting);
+        CCmdTarget_OnFinalRelease((CCmdTarget*)posting);
     }
 
     internal static unsafe AFX_MSGMAP* GetPostingMessageMap(CSDOPosting* posting)
@@ -692,7 +692,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe IDispatch* GetPostingFirstObject(CSDOPosting* posting)
     {
-        return akmg((CCmdTarget*)*(int*)((byte*)posting + 44), 1);
+        return CCmdTarget_GetIDispatch((CCmdTarget*)*(int*)((byte*)posting + 44), 1);
     }
 
     internal static unsafe void SetPostingFirstObject(CSDOPosting* posting, IDispatch* newValue)
@@ -702,7 +702,7 @@ internal partial class Module1
 
     internal static unsafe IDispatch* GetPostingSecondObject(CSDOPosting* posting)
     {
-        return akmg((CCmdTarget*)*(int*)((byte*)posting + 48), 1);
+        return CCmdTarget_GetIDispatch((CCmdTarget*)*(int*)((byte*)posting + 48), 1);
     }
 
     internal static unsafe void SetPostingSecondObject(CSDOPosting* posting, IDispatch* newValue)
@@ -982,7 +982,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Sizes of 4096 bytes or more go through aasy and smaller sizes through plain new, so the
+    /// Sizes of 4096 bytes or more go through AllocateManuallyAligned and smaller sizes through plain new, so the
     /// matching release has to use the same size split or memory goes back to the wrong routine. A
     /// count of zero allocates nothing and returns null.
     /// </summary>
@@ -991,7 +991,7 @@ internal partial class Module1
         void* result;
         if (_Count >= 4096u)
         {
-            result = aasy(_Count);
+            result = AllocateManuallyAligned(_Count);
         }
         else if (_Count != 0u)
         {
@@ -1107,7 +1107,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), instance);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), instance);
             }
         }
         return (CObject*)result;
@@ -1120,7 +1120,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyPrepayData(CPrepayData* prepayData)
     {
-        aiip((CSDOFile*)prepayData);
+        DestroySdoFile((CSDOFile*)prepayData);
     }
 
     internal static unsafe AFX_MSGMAP* GetPrepayDataMessageMap(CPrepayData* prepayData)
@@ -1151,7 +1151,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), instance);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), instance);
             }
         }
         return (CObject*)result;
@@ -1164,7 +1164,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyPrice(CPrice* price)
     {
-        ahnm((CSDORecord*)price);
+        DestroyRecord((CSDORecord*)price);
     }
 
     internal static unsafe AFX_MSGMAP* GetPriceMessageMap(CPrice* price)
@@ -1195,7 +1195,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), instance);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), instance);
             }
         }
         return (CObject*)result;
@@ -1208,7 +1208,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyPriceData(CPriceData* priceData)
     {
-        aiip((CSDOFile*)priceData);
+        DestroySdoFile((CSDOFile*)priceData);
     }
 
     internal static unsafe AFX_MSGMAP* GetPriceDataMessageMap(CPriceData* priceData)
@@ -1230,7 +1230,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), instance);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), instance);
             }
         }
         return (CObject*)result;
@@ -1243,7 +1243,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyPriceIndex(CPriceIndex* priceIndex)
     {
-        aewq((CSDOIndexFile*)priceIndex);
+        SdoIndexFile_OnFinalRelease((CSDOIndexFile*)priceIndex);
     }
 
     internal static unsafe AFX_MSGMAP* GetPriceIndexMessageMap(CPriceIndex* priceIndex)
@@ -1265,7 +1265,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), instance);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), instance);
             }
         }
         return (CObject*)result;
@@ -1278,7 +1278,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyPriceList(CPriceList* priceList)
     {
-        akik((CCmdTarget*)priceList);
+        CCmdTarget_OnFinalRelease((CCmdTarget*)priceList);
     }
 
     internal static unsafe AFX_MSGMAP* GetPriceListMessageMap(CPriceList* priceList)
@@ -1309,7 +1309,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), instance);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), instance);
             }
         }
         return (CObject*)result;
@@ -1335,7 +1335,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyPriceListData(CPriceListData* priceListData)
     {
-        akik((CCmdTarget*)priceListData);
+        CCmdTarget_OnFinalRelease((CCmdTarget*)priceListData);
     }
 
     internal static unsafe AFX_MSGMAP* GetPriceListDataMessageMap(CPriceListData* priceListData)
@@ -1357,7 +1357,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), instance);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), instance);
             }
         }
         return (CObject*)result;
@@ -1370,7 +1370,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyPriceListIndex(PriceListIndex* priceListIndex)
     {
-        aewq((CSDOIndexFile*)priceListIndex);
+        SdoIndexFile_OnFinalRelease((CSDOIndexFile*)priceListIndex);
     }
 
     internal static unsafe AFX_MSGMAP* GetPriceListIndexMessageMap(PriceListIndex* priceListIndex)
@@ -1392,7 +1392,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), instance);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), instance);
             }
         }
         return (CObject*)result;
@@ -1400,12 +1400,12 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* GetPricingRuntimeClass()
     {
-        return ahxr();
+        return CSDOBusObj_GetThisClass();
     }
 
     internal static unsafe void DestroyPricing(CPricing* pricing)
     {
-        ahxw((CSDOBusObj*)pricing);
+        BusObjDestroy((CSDOBusObj*)pricing);
     }
 
     internal static unsafe AFX_MSGMAP* GetPricingMessageMap(CPricing* pricing)
@@ -1446,7 +1446,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), instance);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), instance);
             }
         }
         return (CObject*)result;
@@ -1454,12 +1454,12 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* GetProductRuntimeClass()
     {
-        return ahxr();
+        return CSDOBusObj_GetThisClass();
     }
 
     internal static unsafe void DestroyProduct(CProduct* product)
     {
-        ahxw((CSDOBusObj*)product);
+        BusObjDestroy((CSDOBusObj*)product);
     }
 
     internal static unsafe AFX_MSGMAP* GetProductMessageMap(CProduct* product)
@@ -1495,7 +1495,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), instance);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), instance);
             }
         }
         return (CObject*)result;
@@ -1503,11 +1503,11 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* GetProjectRuntimeClass()
     {
-        return ahxr();
+        return CSDOBusObj_GetThisClass();
     }
 
     internal static unsafe void DestroyProject(CProject* project)
     {
-        ahxw((CSDOBusObj*)project);
+        BusObjDestroy((CSDOBusObj*)project);
     }
 }

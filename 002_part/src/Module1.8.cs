@@ -259,7 +259,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)ptr);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)ptr);
 			}
 		}
 		return (CObject*)result;
@@ -267,12 +267,12 @@ internal partial class Module1
 
 	internal unsafe static CRuntimeClass* agqa()
 	{
-		return ahxr();
+		return CSDOBusObj_GetThisClass();
 	}
 
 	internal unsafe static void agqi(CProjectCostCode* h)
 	{
-		ahxw((CSDOBusObj*)h);
+		BusObjDestroy((CSDOBusObj*)h);
 	}
 
 	internal unsafe static AFX_MSGMAP* agqj(CProjectCostCode* h)
@@ -339,7 +339,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)ptr);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)ptr);
 			}
 		}
 		return (CObject*)result;
@@ -347,12 +347,12 @@ internal partial class Module1
 
 	internal unsafe static CRuntimeClass* agrf()
 	{
-		return ahxr();
+		return CSDOBusObj_GetThisClass();
 	}
 
 	internal unsafe static void agrn(CProjectCostCodes* h)
 	{
-		ahxw((CSDOBusObj*)h);
+		BusObjDestroy((CSDOBusObj*)h);
 	}
 
 	internal unsafe static AFX_MSGMAP* agrp(CProjectCostCodes* h)
@@ -369,10 +369,10 @@ internal partial class Module1
 		CProjectCostCode* ptr = agsb(h, varItem);
 		if (ptr == null)
 		{
-			// This error call does not return, so a null pointer never reaches akmg below.
-			aedj((__MIDL___MIDL_itf_SdoEng_0001_0000_0009)1, 1);
+			// This error call does not return, so a null pointer never reaches CCmdTarget_GetIDispatch below.
+			ThrowSdoError((__MIDL___MIDL_itf_SdoEng_0001_0000_0009)1, 1);
 		}
-		return akmg((CCmdTarget*)ptr, 1);
+		return CCmdTarget_GetIDispatch((CCmdTarget*)ptr, 1);
 	}
 
 	internal unsafe static void agrz(biv* h)
@@ -428,7 +428,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)ptr);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)ptr);
 			}
 		}
 		return (CObject*)result;
@@ -436,12 +436,12 @@ internal partial class Module1
 
 	internal unsafe static CRuntimeClass* agsk()
 	{
-		return ahxr();
+		return CSDOBusObj_GetThisClass();
 	}
 
 	internal unsafe static void agss(CProjectOnlyTransaction* h)
 	{
-		ahxw((CSDOBusObj*)h);
+		BusObjDestroy((CSDOBusObj*)h);
 	}
 
 	internal unsafe static AFX_MSGMAP* agst(CProjectOnlyTransaction* h)
@@ -567,7 +567,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)ptr);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)ptr);
 			}
 		}
 		return (CObject*)result;
@@ -575,12 +575,12 @@ internal partial class Module1
 
 	internal unsafe static CRuntimeClass* agub()
 	{
-		return ahxr();
+		return CSDOBusObj_GetThisClass();
 	}
 
 	internal unsafe static void aguj(CProjectResource* h)
 	{
-		ahxw((CSDOBusObj*)h);
+		BusObjDestroy((CSDOBusObj*)h);
 	}
 
 	internal unsafe static AFX_MSGMAP* aguk(CProjectResource* h)
@@ -670,7 +670,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)ptr);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)ptr);
 			}
 		}
 		return (CObject*)result;
@@ -678,12 +678,12 @@ internal partial class Module1
 
 	internal unsafe static CRuntimeClass* agvl()
 	{
-		return ahxr();
+		return CSDOBusObj_GetThisClass();
 	}
 
 	internal unsafe static void agvt(CProjectResources* h)
 	{
-		ahxw((CSDOBusObj*)h);
+		BusObjDestroy((CSDOBusObj*)h);
 	}
 
 	internal unsafe static AFX_MSGMAP* agvv(CProjectResources* h)
@@ -700,9 +700,9 @@ internal partial class Module1
 		CProjectResource* ptr = agwh(h, varItem);
 		if (ptr == null)
 		{
-			aedj((__MIDL___MIDL_itf_SdoEng_0001_0000_0009)1, 1);
+			ThrowSdoError((__MIDL___MIDL_itf_SdoEng_0001_0000_0009)1, 1);
 		}
-		return akmg((CCmdTarget*)ptr, 1);
+		return CCmdTarget_GetIDispatch((CCmdTarget*)ptr, 1);
 	}
 
 	internal unsafe static void agwf(bkl* h)
@@ -751,7 +751,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)ptr);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)ptr);
 			}
 		}
 		return (CObject*)result;
@@ -759,12 +759,12 @@ internal partial class Module1
 
 	internal unsafe static CRuntimeClass* agwq()
 	{
-		return ahxr();
+		return CSDOBusObj_GetThisClass();
 	}
 
 	internal unsafe static void agwy(CProjects* h)
 	{
-		ahxw((CSDOBusObj*)h);
+		BusObjDestroy((CSDOBusObj*)h);
 	}
 
 	internal unsafe static AFX_MSGMAP* agxa(CProjects* h)
@@ -781,9 +781,9 @@ internal partial class Module1
 		CProject* ptr = agxm(h, varItem);
 		if (ptr == null)
 		{
-			aedj((__MIDL___MIDL_itf_SdoEng_0001_0000_0009)1, 1);
+			ThrowSdoError((__MIDL___MIDL_itf_SdoEng_0001_0000_0009)1, 1);
 		}
-		return akmg((CCmdTarget*)ptr, 1);
+		return CCmdTarget_GetIDispatch((CCmdTarget*)ptr, 1);
 	}
 
 	internal unsafe static void agxk(blc* h)
@@ -832,7 +832,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)ptr);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)ptr);
 			}
 		}
 		return (CObject*)result;
@@ -840,12 +840,12 @@ internal partial class Module1
 
 	internal unsafe static CRuntimeClass* agxv()
 	{
-		return ahxr();
+		return CSDOBusObj_GetThisClass();
 	}
 
 	internal unsafe static void agyd(CProjectStatus* h)
 	{
-		ahxw((CSDOBusObj*)h);
+		BusObjDestroy((CSDOBusObj*)h);
 	}
 
 	internal unsafe static AFX_MSGMAP* agye(CProjectStatus* h)
@@ -939,7 +939,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)ptr);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)ptr);
 			}
 		}
 		return (CObject*)result;
@@ -947,12 +947,12 @@ internal partial class Module1
 
 	internal unsafe static CRuntimeClass* agzd()
 	{
-		return ahxr();
+		return CSDOBusObj_GetThisClass();
 	}
 
 	internal unsafe static void agzl(CProjectStatuses* h)
 	{
-		ahxw((CSDOBusObj*)h);
+		BusObjDestroy((CSDOBusObj*)h);
 	}
 
 	internal unsafe static AFX_MSGMAP* agzn(CProjectStatuses* h)
@@ -969,9 +969,9 @@ internal partial class Module1
 		CProjectStatus* ptr = agzz(h, varItem);
 		if (ptr == null)
 		{
-			aedj((__MIDL___MIDL_itf_SdoEng_0001_0000_0009)1, 1);
+			ThrowSdoError((__MIDL___MIDL_itf_SdoEng_0001_0000_0009)1, 1);
 		}
-		return akmg((CCmdTarget*)ptr, 1);
+		return CCmdTarget_GetIDispatch((CCmdTarget*)ptr, 1);
 	}
 
 	internal unsafe static void agzx(bmb* h)
@@ -1020,7 +1020,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)ptr);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)ptr);
 			}
 		}
 		return (CObject*)result;
@@ -1028,12 +1028,12 @@ internal partial class Module1
 
 	internal unsafe static CRuntimeClass* ahai()
 	{
-		return ahxr();
+		return CSDOBusObj_GetThisClass();
 	}
 
 	internal unsafe static void ahaq(CProjectTransaction* h)
 	{
-		ahxw((CSDOBusObj*)h);
+		BusObjDestroy((CSDOBusObj*)h);
 	}
 
 	internal unsafe static AFX_MSGMAP* ahar(CProjectTransaction* h)
@@ -1117,13 +1117,13 @@ internal partial class Module1
 				{
 					// The constructor threw, so the raw block is freed through the unwind helper
 					// rather than leaked; the exception still propagates.
-					___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)ptr);
+					___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)ptr);
 				}
 			}
 			*(int*)((nint)h + 84) = (int)ptr2;
 			// The second argument 1 asks for an added reference, so the caller owns one reference
 			// to the returned interface.
-			return akmg((CCmdTarget*)ptr2, 1);
+			return CCmdTarget_GetIDispatch((CCmdTarget*)ptr2, 1);
 		}
 		return null;
 	}
@@ -1156,7 +1156,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)ptr);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)ptr);
 			}
 		}
 		return (CObject*)result;
@@ -1164,12 +1164,12 @@ internal partial class Module1
 
 	internal unsafe static CRuntimeClass* ahbv()
 	{
-		return ahxr();
+		return CSDOBusObj_GetThisClass();
 	}
 
 	internal unsafe static void ahcd(CProjectTransactions* h)
 	{
-		ahxw((CSDOBusObj*)h);
+		BusObjDestroy((CSDOBusObj*)h);
 	}
 
 	internal unsafe static AFX_MSGMAP* ahcf(CProjectTransactions* h)
@@ -1186,9 +1186,9 @@ internal partial class Module1
 		CProjectTransaction* ptr = ahcr(h, varItem);
 		if (ptr == null)
 		{
-			aedj((__MIDL___MIDL_itf_SdoEng_0001_0000_0009)1, 1);
+			ThrowSdoError((__MIDL___MIDL_itf_SdoEng_0001_0000_0009)1, 1);
 		}
-		return akmg((CCmdTarget*)ptr, 1);
+		return CCmdTarget_GetIDispatch((CCmdTarget*)ptr, 1);
 	}
 
 	internal unsafe static void ahcp(qq* h)

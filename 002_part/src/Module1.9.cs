@@ -44,7 +44,7 @@ internal partial class Module1
             // helper then frees the 104-byte block so a failed construction does not leak it.
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
             }
         }
         return (CObject*)instance;
@@ -57,7 +57,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyPurchaseActiveIndex(CPurchaseActiveIndex* index)
     {
-        aewq((CSDOIndexFile*)index);
+        SdoIndexFile_OnFinalRelease((CSDOIndexFile*)index);
     }
 
     internal static unsafe AFX_MSGMAP* GetPurchaseActiveIndexMessageMap(CPurchaseActiveIndex* index)
@@ -79,7 +79,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
             }
         }
         return (CObject*)instance;
@@ -92,7 +92,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyPurchaseIndex(CPurchaseIndex* index)
     {
-        aewq((CSDOIndexFile*)index);
+        SdoIndexFile_OnFinalRelease((CSDOIndexFile*)index);
     }
 
     internal static unsafe AFX_MSGMAP* GetPurchaseIndexMessageMap(CPurchaseIndex* index)
@@ -114,7 +114,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
             }
         }
         return (CObject*)instance;
@@ -127,7 +127,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyPurchaseData(CPurchaseData* data)
     {
-        aiip((CSDOFile*)data);
+        DestroySdoFile((CSDOFile*)data);
     }
 
     internal static unsafe AFX_MSGMAP* GetPurchaseDataMessageMap(CPurchaseData* data)
@@ -149,7 +149,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
             }
         }
         return (CObject*)instance;
@@ -162,7 +162,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyPurDelData(CPurDelData* data)
     {
-        aiip((CSDOFile*)data);
+        DestroySdoFile((CSDOFile*)data);
     }
 
     internal static unsafe AFX_MSGMAP* GetPurDelDataMessageMap(CPurDelData* data)
@@ -184,7 +184,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
             }
         }
         return (CObject*)instance;
@@ -197,7 +197,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyPurDelIndex(CPurDelIndex* index)
     {
-        aewq((CSDOIndexFile*)index);
+        SdoIndexFile_OnFinalRelease((CSDOIndexFile*)index);
     }
 
     internal static unsafe AFX_MSGMAP* GetPurDelIndexMessageMap(CPurDelIndex* index)
@@ -219,7 +219,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
             }
         }
         return (CObject*)instance;
@@ -263,7 +263,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
             }
         }
         return (CObject*)instance;
@@ -525,7 +525,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
             }
         }
         return (CObject*)instance;
@@ -538,7 +538,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyQueueData(CQueueData* data)
     {
-        akik((CCmdTarget*)data);
+        CCmdTarget_OnFinalRelease((CCmdTarget*)data);
     }
 
     internal static unsafe AFX_MSGMAP* GetQueueDataMessageMap(CQueueData* data)
@@ -560,7 +560,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
             }
         }
         return (CObject*)instance;
@@ -573,7 +573,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyRecurringData(CRecurringData* data)
     {
-        aiip((CSDOFile*)data);
+        DestroySdoFile((CSDOFile*)data);
     }
 
     internal static unsafe AFX_MSGMAP* GetRecurringDataMessageMap(CRecurringData* data)
@@ -652,7 +652,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
             }
         }
         return (CObject*)instance;
@@ -696,7 +696,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
             }
         }
         return (CObject*)instance;
@@ -704,12 +704,12 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* GetRecordBaseClass()
     {
-        return akzs();
+        return CCmdTarget_GetThisClass();
     }
 
     internal static unsafe void DestroyRecord(CSDORecord* record)
     {
-        akik((CCmdTarget*)record);
+        CCmdTarget_OnFinalRelease((CCmdTarget*)record);
     }
 
     internal static unsafe AFX_MSGMAP* GetRecordMessageMap(CSDORecord* record)
@@ -1108,7 +1108,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
             }
         }
         return (CObject*)instance;
@@ -1121,7 +1121,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyRemittanceData(CRemittanceData* data)
     {
-        akik((CCmdTarget*)data);
+        CCmdTarget_OnFinalRelease((CCmdTarget*)data);
     }
 
     internal static unsafe AFX_MSGMAP* GetRemittanceDataMessageMap(CRemittanceData* data)
@@ -1143,7 +1143,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
             }
         }
         return (CObject*)instance;
@@ -1156,7 +1156,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyRemittanceIndex(CRemittanceIndex* index)
     {
-        akik((CCmdTarget*)index);
+        CCmdTarget_OnFinalRelease((CCmdTarget*)index);
     }
 
     internal static unsafe AFX_MSGMAP* GetRemittanceIndexMessageMap(CRemittanceIndex* index)
@@ -1178,7 +1178,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
             }
         }
         return (CObject*)instance;
@@ -1191,7 +1191,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyRemittanceRecord(CRemittanceRecord* record)
     {
-        akik((CCmdTarget*)record);
+        CCmdTarget_OnFinalRelease((CCmdTarget*)record);
     }
 
     internal static unsafe AFX_MSGMAP* GetRemittanceRecordMessageMap(CRemittanceRecord* record)
@@ -1260,7 +1260,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
             }
         }
         return (CObject*)instance;
@@ -1273,7 +1273,7 @@ internal partial class Module1
 
     internal static unsafe void DestroySalesActiveIndex(CSalesActiveIndex* index)
     {
-        aewq((CSDOIndexFile*)index);
+        SdoIndexFile_OnFinalRelease((CSDOIndexFile*)index);
     }
 
     internal static unsafe AFX_MSGMAP* GetSalesActiveIndexMessageMap(CSalesActiveIndex* index)
@@ -1295,7 +1295,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
             }
         }
         return (CObject*)instance;
@@ -1308,7 +1308,7 @@ internal partial class Module1
 
     internal static unsafe void DestroySalDelData(CSalDelData* data)
     {
-        aiip((CSDOFile*)data);
+        DestroySdoFile((CSDOFile*)data);
     }
 
     internal static unsafe AFX_MSGMAP* GetSalDelDataMessageMap(CSalDelData* data)
@@ -1330,7 +1330,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&aaoj), (void*)memory);
+                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
             }
         }
         return (CObject*)instance;
@@ -1343,7 +1343,7 @@ internal partial class Module1
 
     internal static unsafe void DestroySalDelIndex(CSalDelIndex* index)
     {
-        aewq((CSDOIndexFile*)index);
+        SdoIndexFile_OnFinalRelease((CSDOIndexFile*)index);
     }
 
     internal static unsafe AFX_MSGMAP* GetSalDelIndexMessageMap(CSalDelIndex* index)

@@ -51,7 +51,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static void AccessDataOnFinalRelease(CAccessData* h)
 	{
-		akik((CCmdTarget*)h);
+		CCmdTarget_OnFinalRelease((CCmdTarget*)h);
 	}
 
 	internal unsafe static AFX_MSGMAP* AccessDataGetMessageMap(CAccessData* h)
@@ -184,7 +184,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static void AccrualDataOnFinalRelease(CAccrualData* h)
 	{
-		akik((CCmdTarget*)h);
+		CCmdTarget_OnFinalRelease((CCmdTarget*)h);
 	}
 
 	internal unsafe static AFX_MSGMAP* AccrualDataGetMessageMap(CAccrualData* h)
@@ -266,7 +266,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static void AccountStatusDataOnFinalRelease(CAccountStatusData* h)
 	{
-		akik((CCmdTarget*)h);
+		CCmdTarget_OnFinalRelease((CCmdTarget*)h);
 	}
 
 	internal unsafe static AFX_MSGMAP* AccountStatusDataGetMessageMap(CAccountStatusData* h)
@@ -306,12 +306,12 @@ internal unsafe partial class Module1
 
 	internal unsafe static CRuntimeClass* AgedBalancesGetBaseClass()
 	{
-		return ahxr();
+		return CSDOBusObj_GetThisClass();
 	}
 
 	internal unsafe static void AgedBalancesOnFinalRelease(CAgedBalances* h)
 	{
-		akik((CCmdTarget*)h);
+		CCmdTarget_OnFinalRelease((CCmdTarget*)h);
 	}
 
 	internal unsafe static AFX_MSGMAP* AgedBalancesGetMessageMap(CAgedBalances* h)
@@ -473,7 +473,7 @@ internal unsafe partial class Module1
 		// bits; one more would wrap the multiply below to a small size.
 		if (_Count > 268435455U)
 		{
-			aasx();
+			ThrowBadArrayNewLength();
 		}
 		// Each aged balance period takes 16 bytes, so 3 periods need 48 bytes.
 		uint num = _Count * 16U;
@@ -529,7 +529,7 @@ internal unsafe partial class Module1
 	{
 		if (_Count > 268435455U)
 		{
-			aasx();
+			ThrowBadArrayNewLength();
 		}
 		return _Count * 16U;
 	}
@@ -628,7 +628,7 @@ internal unsafe partial class Module1
 		uint num = _Bytes + 35U;
 		if (num <= _Bytes)
 		{
-			aasx();
+			ThrowBadArrayNewLength();
 		}
 		uint size = num;
 		uint num2 = (uint)Module1.@new(size);
@@ -745,7 +745,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static void AssetCategoryOnFinalRelease(CAssetCategory* h)
 	{
-		akik((CCmdTarget*)h);
+		CCmdTarget_OnFinalRelease((CCmdTarget*)h);
 	}
 
 	internal unsafe static AFX_MSGMAP* AssetCategoryGetMessageMap(CAssetCategory* h)
@@ -799,7 +799,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static void AssetDataOnFinalRelease(CAssetData* h)
 	{
-		akik((CCmdTarget*)h);
+		CCmdTarget_OnFinalRelease((CCmdTarget*)h);
 	}
 
 	internal unsafe static AFX_MSGMAP* AssetDataGetMessageMap(CAssetData* h)
@@ -844,7 +844,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static void AssetIndexOnFinalRelease(CAssetIndex* h)
 	{
-		akik((CCmdTarget*)h);
+		CCmdTarget_OnFinalRelease((CCmdTarget*)h);
 	}
 
 	internal unsafe static AFX_MSGMAP* AssetIndexGetMessageMap(CAssetIndex* h)
@@ -909,7 +909,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static void AssetRecordOnFinalRelease(CAssetRecord* h)
 	{
-		akik((CCmdTarget*)h);
+		CCmdTarget_OnFinalRelease((CCmdTarget*)h);
 	}
 
 	internal unsafe static AFX_MSGMAP* AssetRecordGetMessageMap(CAssetRecord* h)
@@ -963,7 +963,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static void BankHeaderDataOnFinalRelease(CBankHeaderData* h)
 	{
-		akik((CCmdTarget*)h);
+		CCmdTarget_OnFinalRelease((CCmdTarget*)h);
 	}
 
 	internal unsafe static AFX_MSGMAP* BankHeaderDataGetMessageMap(CBankHeaderData* h)
@@ -1003,12 +1003,12 @@ internal unsafe partial class Module1
 
 	internal unsafe static CRuntimeClass* BankReconciliationDataGetBaseClass()
 	{
-		return ahxr();
+		return CSDOBusObj_GetThisClass();
 	}
 
 	internal unsafe static void BankReconciliationDataOnFinalRelease(CBankReconciliationData* h)
 	{
-		ahxw((CSDOBusObj*)h);
+		BusObjDestroy((CSDOBusObj*)h);
 	}
 
 	internal unsafe static AFX_MSGMAP* BankReconciliationDataGetMessageMap(CBankReconciliationData* h)
@@ -1159,12 +1159,12 @@ internal unsafe partial class Module1
 
 	internal unsafe static CRuntimeClass* BankReconciliationsGetBaseClass()
 	{
-		return ahxr();
+		return CSDOBusObj_GetThisClass();
 	}
 
 	internal unsafe static void BankReconciliationsOnFinalRelease(CBankReconciliations* h)
 	{
-		ahxw((CSDOBusObj*)h);
+		BusObjDestroy((CSDOBusObj*)h);
 	}
 
 	internal unsafe static AFX_MSGMAP* BankReconciliationsGetMessageMap(CBankReconciliations* h)
@@ -1179,11 +1179,11 @@ internal unsafe partial class Module1
 		{
 			// An unknown item raises the not found error; the dispatch lookup after it is reached
 			// only when the item exists or the error call returns.
-			aedj(__MIDL___MIDL_itf_SdoEng_0001_0000_0009.sdoItemNotFound, 1);
+			ThrowSdoError(__MIDL___MIDL_itf_SdoEng_0001_0000_0009.sdoItemNotFound, 1);
 		}
 		// The second argument asks for a reference to be added, so the caller owns the returned
 		// dispatch pointer.
-		return akmg((CCmdTarget*)ptr, 1);
+		return CCmdTarget_GetIDispatch((CCmdTarget*)ptr, 1);
 	}
 
 	internal unsafe static void CollectionDestruct(uh* h)
@@ -1260,7 +1260,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static void BankRemittanceDataOnFinalRelease(CBankRemittanceData* h)
 	{
-		akik((CCmdTarget*)h);
+		CCmdTarget_OnFinalRelease((CCmdTarget*)h);
 	}
 
 	internal unsafe static AFX_MSGMAP* BankRemittanceDataGetMessageMap(CBankRemittanceData* h)
@@ -1305,7 +1305,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static void BankRemittanceIndexOnFinalRelease(CBankRemittanceIndex* h)
 	{
-		akik((CCmdTarget*)h);
+		CCmdTarget_OnFinalRelease((CCmdTarget*)h);
 	}
 
 	internal unsafe static AFX_MSGMAP* BankRemittanceIndexGetMessageMap(CBankRemittanceIndex* h)
@@ -1350,7 +1350,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static void BankRemittanceRecordOnFinalRelease(CBankRemittanceRecord* h)
 	{
-		akik((CCmdTarget*)h);
+		CCmdTarget_OnFinalRelease((CCmdTarget*)h);
 	}
 
 	internal unsafe static AFX_MSGMAP* BankRemittanceRecordGetMessageMap(CBankRemittanceRecord* h)
@@ -1404,7 +1404,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static void BankDataOnFinalRelease(CBankData* h)
 	{
-		akik((CCmdTarget*)h);
+		CCmdTarget_OnFinalRelease((CCmdTarget*)h);
 	}
 
 	internal unsafe static AFX_MSGMAP* BankDataGetMessageMap(CBankData* h)
@@ -1449,7 +1449,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static void BankIndexOnFinalRelease(CBankIndex* h)
 	{
-		akik((CCmdTarget*)h);
+		CCmdTarget_OnFinalRelease((CCmdTarget*)h);
 	}
 
 	internal unsafe static AFX_MSGMAP* BankIndexGetMessageMap(CBankIndex* h)
@@ -1494,7 +1494,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static void BankRecordOnFinalRelease(CBankRecord* h)
 	{
-		akik((CCmdTarget*)h);
+		CCmdTarget_OnFinalRelease((CCmdTarget*)h);
 	}
 
 	internal unsafe static AFX_MSGMAP* BankRecordGetMessageMap(CBankRecord* h)
@@ -1518,7 +1518,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static void BusObjFactoryOnFinalRelease(CBusObjFactory* h)
 	{
-		akik((CCmdTarget*)h);
+		CCmdTarget_OnFinalRelease((CCmdTarget*)h);
 	}
 
 	internal unsafe static AFX_MSGMAP* BusObjFactoryGetMessageMap(CBusObjFactory* h)
@@ -1558,12 +1558,12 @@ internal unsafe partial class Module1
 
 	internal unsafe static CRuntimeClass* CalendarEventGetBaseClass()
 	{
-		return ahxr();
+		return CSDOBusObj_GetThisClass();
 	}
 
 	internal unsafe static void CalendarEventOnFinalRelease(CCalendarEvent* h)
 	{
-		ahxw((CSDOBusObj*)h);
+		BusObjDestroy((CSDOBusObj*)h);
 	}
 
 	internal unsafe static AFX_MSGMAP* CalendarEventGetMessageMap(CCalendarEvent* h)
