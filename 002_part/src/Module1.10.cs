@@ -173,12 +173,12 @@ internal unsafe partial class Module1
         // The text member sits at byte offset 100. SalesRecordSetText uses the same offset, so the
         // two must change together.
         var ptr = (ATL.tp*)((nint)self + 100);
-        return akla(ptr);
+        return CString_AllocSysString(ptr);
     }
     internal static unsafe void SalesRecordSetText(CSalesRecord* self, sbyte* lpszNewValue)
     {
         var ptr = (ATL.tp*)((nint)self + 100);
-        akzp(ptr, lpszNewValue);
+        CString_Assign(ptr, lpszNewValue);
     }
     internal static unsafe void delete(void* pointer, void* place, et.__clr_placement_new_t tag)
     {

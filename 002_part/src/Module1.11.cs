@@ -59,13 +59,13 @@ internal partial class Module1
 		return (short)(*(int*)((nint)self + 40));
 	}
 	internal static unsafe char* GetErrorText(CSDOError* self) {
-		return akla((ATL.tp*)((nint)self + 44));
+		return CString_AllocSysString((ATL.tp*)((nint)self + 44));
 	}
 	internal static unsafe void SetErrorCode(CSDOError* self, __MIDL___MIDL_itf_SdoEng_0001_0000_0009 errorCode) {
 		*(int*)((nint)self + 40) = (int)errorCode;
 	}
 	internal static unsafe void SetErrorText(CSDOError* self, sbyte* lpcszText) {
-		akzp((ATL.tp*)((nint)self + 44), lpcszText);
+		CString_Assign((ATL.tp*)((nint)self + 44), lpcszText);
 	}
 	internal static unsafe void SetErrorText(CSDOError* self, int iStringID) {
 		algx((ATL.tp*)((nint)self + 44), (uint)iStringID);
@@ -87,7 +87,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe CSDOError* CopyError(CSDOError* self, CSDOError* source) {
 		*(int*)((nint)self + 40) = *(int*)((nint)source + 40);
-		akzp((ATL.tp*)((nint)self + 44), (ATL.tp*)((nint)source + 44));
+		CString_Assign((ATL.tp*)((nint)self + 44), (ATL.tp*)((nint)source + 44));
 		return self;
 	}
 	internal static unsafe CRuntimeClass* GetSdoBaseRuntimeClass() {
@@ -426,7 +426,7 @@ internal partial class Module1
 		return aiob();
 	}
 	internal static unsafe char* GetSopItemValue(CSopItem* self) {
-		return akla((ATL.tp*)((nint)self + 112));
+		return CString_AllocSysString((ATL.tp*)((nint)self + 112));
 	}
 	/// <summary>
 	/// A null value is ignored and the stored text is kept.
@@ -435,7 +435,7 @@ internal partial class Module1
 		if (lpszNewValue == null) {
 			return;
 		}
-		akzp((ATL.tp*)((nint)self + 112), lpszNewValue);
+		CString_Assign((ATL.tp*)((nint)self + 112), lpszNewValue);
 	}
 	internal static unsafe void DestroyCollection(bvy* self) {
 		amql((bwa*)self);

@@ -549,7 +549,7 @@ unsafe internal partial class Module1
 
     internal static void CCompanyAddress_OnFinalRelease(CCompanyAddress* self)
     {
-        CSDOBusObj_OnFinalRelease((CSDOBusObj*)self);
+        BusObjDestroy((CSDOBusObj*)self);
     }
 
     internal static AFX_MSGMAP* CCompanyAddress_GetMessageMap(CCompanyAddress* self)
@@ -680,7 +680,7 @@ unsafe internal partial class Module1
 
     internal static void CCompanyAddresses_OnFinalRelease(CCompanyAddresses* self)
     {
-        CSDOBusObj_OnFinalRelease((CSDOBusObj*)self);
+        BusObjDestroy((CSDOBusObj*)self);
     }
 
     internal static AFX_MSGMAP* CCompanyAddresses_GetMessageMap(CCompanyAddresses* self)
@@ -1178,7 +1178,7 @@ unsafe internal partial class Module1
 
     internal static void CContactHistorys_OnFinalRelease(CContactHistorys* self)
     {
-        CSDOBusObj_OnFinalRelease((CSDOBusObj*)self);
+        BusObjDestroy((CSDOBusObj*)self);
     }
 
     internal static AFX_MSGMAP* CContactHistorys_GetMessageMap(CContactHistorys* self)

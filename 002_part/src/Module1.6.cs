@@ -553,7 +553,7 @@ internal unsafe partial class Module1
 
     internal static char* InvItem_GetCustomReference(CInvItem* h)
     {
-        return akla((ATL.tp*)((byte*)h + 112));
+        return CString_AllocSysString((ATL.tp*)((byte*)h + 112));
     }
 
     /// <summary>
@@ -563,7 +563,7 @@ internal unsafe partial class Module1
     {
         if (lpszNewValue != null)
         {
-            akzp((ATL.tp*)((byte*)h + 112), lpszNewValue);
+            CString_Assign((ATL.tp*)((byte*)h + 112), lpszNewValue);
         }
     }
 

@@ -299,7 +299,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe char* GetSdoObjectText(CSDObject* sdoObject)
     {
-        return akla((ATL.tp*)((byte*)sdoObject + 48));
+        return CString_AllocSysString((ATL.tp*)((byte*)sdoObject + 48));
     }
 
     internal static unsafe short GetSdoObjectCode(CSDObject* sdoObject)
@@ -497,7 +497,7 @@ internal partial class Module1
 
     internal static unsafe char* GetPopItemText(CPopItem* popItem)
     {
-        return akla((ATL.tp*)((byte*)popItem + 112));
+        return CString_AllocSysString((ATL.tp*)((byte*)popItem + 112));
     }
 
     /// <summary>
@@ -507,7 +507,7 @@ internal partial class Module1
     {
         if (lpszNewValue != null)
         {
-            akzp((ATL.tp*)((byte*)popItem + 112), lpszNewValue);
+            CString_Assign((ATL.tp*)((byte*)popItem + 112), lpszNewValue);
         }
     }
 

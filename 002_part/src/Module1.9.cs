@@ -286,12 +286,12 @@ internal partial class Module1
 
     internal static unsafe char* GetPurchaseRecordText(CPurchaseRecord* record)
     {
-        return akla((ATL.tp*)((nint)record + 100));
+        return CString_AllocSysString((ATL.tp*)((nint)record + 100));
     }
 
     internal static unsafe void SetPurchaseRecordText(CPurchaseRecord* record, sbyte* lpszNewValue)
     {
-        akzp((ATL.tp*)((nint)record + 100), lpszNewValue);
+        CString_Assign((ATL.tp*)((nint)record + 100), lpszNewValue);
     }
 
     /// <summary>
@@ -1016,7 +1016,7 @@ internal partial class Module1
 
     internal static unsafe char* GetRecordText(CSDORecord* record)
     {
-        return akla((ATL.tp*)((nint)record + 52));
+        return CString_AllocSysString((ATL.tp*)((nint)record + 52));
     }
 
     /// <summary>
@@ -1026,7 +1026,7 @@ internal partial class Module1
     {
         if (lpszNewValue != null)
         {
-            akzp((ATL.tp*)((nint)record + 52), lpszNewValue);
+            CString_Assign((ATL.tp*)((nint)record + 52), lpszNewValue);
         }
     }
 

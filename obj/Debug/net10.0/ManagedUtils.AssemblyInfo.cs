@@ -13,7 +13,7 @@ using System.Reflection;
 [assembly: System.Reflection.AssemblyCompanyAttribute("ManagedUtils")]
 [assembly: System.Reflection.AssemblyConfigurationAttribute("Debug")]
 [assembly: System.Reflection.AssemblyFileVersionAttribute("1.0.0.0")]
-[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+8cb5920bd5f4318d17f71b9497999ed913b23a2c")]
+[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+e9e0532481792f292f5e53fb37a1acf26374b82a")]
 [assembly: System.Reflection.AssemblyProductAttribute("ManagedUtils")]
 [assembly: System.Reflection.AssemblyTitleAttribute("ManagedUtils")]
 [assembly: System.Reflection.AssemblyVersionAttribute("1.0.0.0")]
