@@ -154,10 +154,10 @@ internal unsafe partial class Module1
 		return HostObjects.Dispatch((void*)h);
 	}
 
-	/// <summary>CCmdTarget::FromIDispatch.</summary>
-	internal unsafe static CCmdTarget* ahsi(IDispatch* A_0)
+	/// <summary>CCmdTarget::FromIDispatch, as the 4-byte address the callers keep.</summary>
+	internal unsafe static int ahsi(IDispatch* A_0)
 	{
-		return (CCmdTarget*)HostObjects.FromDispatch(A_0);
+		return (int)HostObjects.FromDispatch(A_0);
 	}
 
 	/// <summary>CObject::IsKindOf.</summary>

@@ -12,6 +12,27 @@ namespace Sage.Managed.Utils
     {
         private unsafe CAppScopedLogger* m_scopedLogger;
 
+        /// <summary>Opens a scoped log entry with the given text; the native logger closes it on
+        /// Dispose or finalization.</summary>
+        public unsafe ScopedLogEntry(string text)
+        {
+            CAppScopedLogger* logger = (CAppScopedLogger*)Module1.@new(0x34U);
+            IntPtr ansi = Marshal.StringToHGlobalAnsi(text);
+            try
+            {
+                this.m_scopedLogger = logger != null ? Module1.CAppScopedLogger_new(logger, (sbyte*)ansi) : null;
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(ansi);
+            }
+        }
+
+        ~ScopedLogEntry()
+        {
+            this.FinalizeLogger();
+        }
+
         private void FinalizeLogger()
         {
             this.ReleaseLogger();

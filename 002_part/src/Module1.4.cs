@@ -874,8 +874,8 @@ unsafe internal partial class Module1
 
     internal static int CListCtrl_InsertItem(CListCtrl* self, tagLVITEMA* pItem)
     {
-        // 4101 is LVM_INSERTITEMA. The result is the new item's index, or -1 on failure.
-        return SendMessageA(*(HWND__**)((byte*)self + 32), 4101u, 0u, (int)pItem);
+        // 4103 is LVM_INSERTITEMA. The result is the new item's index, or -1 on failure.
+        return SendMessageA(*(HWND__**)((byte*)self + 32), 4103u, 0u, (int)pItem);
     }
 
     internal static int CListCtrl_GetNextSelectedItem(CListCtrl* self, __POSITION** pos)

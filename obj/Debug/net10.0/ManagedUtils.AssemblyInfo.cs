@@ -13,7 +13,7 @@ using System.Reflection;
 [assembly: System.Reflection.AssemblyCompanyAttribute("ManagedUtils")]
 [assembly: System.Reflection.AssemblyConfigurationAttribute("Debug")]
 [assembly: System.Reflection.AssemblyFileVersionAttribute("1.0.0.0")]
-[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+e9e0532481792f292f5e53fb37a1acf26374b82a")]
+[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+83d2f6d4b115dd7bb81842a986de78da590018b5")]
 [assembly: System.Reflection.AssemblyProductAttribute("ManagedUtils")]
 [assembly: System.Reflection.AssemblyTitleAttribute("ManagedUtils")]
 [assembly: System.Reflection.AssemblyVersionAttribute("1.0.0.0")]
