@@ -13,7 +13,7 @@ using System.Reflection;
 [assembly: System.Reflection.AssemblyCompanyAttribute("ManagedUtils")]
 [assembly: System.Reflection.AssemblyConfigurationAttribute("Debug")]
 [assembly: System.Reflection.AssemblyFileVersionAttribute("1.0.0.0")]
-[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+83d2f6d4b115dd7bb81842a986de78da590018b5")]
+[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+177665365dc7a3e1c22cb1e225ec806aca549254")]
 [assembly: System.Reflection.AssemblyProductAttribute("ManagedUtils")]
 [assembly: System.Reflection.AssemblyTitleAttribute("ManagedUtils")]
 [assembly: System.Reflection.AssemblyVersionAttribute("1.0.0.0")]
