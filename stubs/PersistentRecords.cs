@@ -800,14 +800,14 @@ internal unsafe partial class Module1
 		return HostRecords.Get<int>(h, nameof(aloh));
 	}
 
-	internal unsafe static int aloj(CDPersistentCommunicationAddress* h)
+	internal unsafe static uint aloj(CDPersistentCommunicationAddress* h)
 	{
-		return HostRecords.Get<int>(h, nameof(aloj));
+		return HostRecords.Get<uint>(h, nameof(alom));
 	}
 
-	internal unsafe static int alol(CDPersistentCommunicationAddress* h)
+	internal unsafe static eTraderType.eTraderType alol(CDPersistentCommunicationAddress* h)
 	{
-		return HostRecords.Get<int>(h, nameof(alol));
+		return HostRecords.Get<eTraderType.eTraderType>(h, nameof(aloo));
 	}
 
 	internal unsafe static void alom(CDPersistentCommunicationAddress* h, uint A_0)
@@ -1167,7 +1167,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static double amdu(CDPersistentProjectRecord* h)
 	{
-		return HostRecords.Get<double>(h, nameof(amdv));
+		return HostRecords.Get<double>(h, nameof(amdu));
 	}
 
 	internal unsafe static void amdv(CDPersistentProjectRecord* h, double A_0)
@@ -1197,7 +1197,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static double amea(CDPersistentProjectRecord* h)
 	{
-		return HostRecords.Get<double>(h, nameof(ameb));
+		return HostRecords.Get<double>(h, nameof(amea));
 	}
 
 	internal unsafe static void ameb(CDPersistentProjectRecord* h, double A_0)
@@ -1380,14 +1380,14 @@ internal unsafe partial class Module1
 		return HostRecords.Get<int>(h, nameof(amiw));
 	}
 
-	internal unsafe static int amaj(CDPersistentProjectStatus* h)
+	internal unsafe static short amaj(CDPersistentProjectStatus* h)
 	{
-		return HostRecords.Get<int>(h, nameof(amaj));
+		return HostRecords.Get<short>(h, nameof(amka));
 	}
 
-	internal unsafe static int amfx(CDPersistentProjectStatus* h)
+	internal unsafe static short amfx(CDPersistentProjectStatus* h)
 	{
-		return HostRecords.Get<int>(h, nameof(amfx));
+		return HostRecords.Get<short>(h, nameof(amjz));
 	}
 
 	internal unsafe static void amjz(CDPersistentProjectStatus* h, short A_0)

@@ -232,6 +232,8 @@ internal struct SharedTextBase { }
 internal struct SuspendDeadlockOrderCheck { }
 internal struct _FILETIME { }
 internal struct _Fake_proxy_ptr_impl { }
+// A GUID is 16 bytes: the code compares GUIDs through their bytes.
+[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 16)]
 internal struct _GUID { }
 internal struct _RTL_CRITICAL_SECTION { }
 internal struct _SYSTEMTIME { }
@@ -550,9 +552,17 @@ namespace std
 	internal struct aph { }
 	internal struct api { }
 	internal struct apk { }
+	// An iterator: one 4-byte slot address, passed and written by value.
+	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 4)]
 	internal struct bcj { }
+	// An iterator: one 4-byte slot address, passed and written by value.
+	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 4)]
 	internal struct bck { }
+	// An iterator: one 4-byte slot address, passed and written by value.
+	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 4)]
 	internal struct bcl { }
+	// An iterator: one 4-byte slot address, passed and written by value.
+	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 4)]
 	internal struct bcm { }
 	internal struct bdi { }
 	internal struct bdj { }

@@ -13,7 +13,7 @@ using System.Reflection;
 [assembly: System.Reflection.AssemblyCompanyAttribute("ManagedUtils")]
 [assembly: System.Reflection.AssemblyConfigurationAttribute("Debug")]
 [assembly: System.Reflection.AssemblyFileVersionAttribute("1.0.0.0")]
-[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+177665365dc7a3e1c22cb1e225ec806aca549254")]
+[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+862911f5cd426cc129ffe23e70b5c86afd1c4281")]
 [assembly: System.Reflection.AssemblyProductAttribute("ManagedUtils")]
 [assembly: System.Reflection.AssemblyTitleAttribute("ManagedUtils")]
 [assembly: System.Reflection.AssemblyVersionAttribute("1.0.0.0")]

@@ -1,0 +1,373 @@
+// Stand-in for the engine's aged-balance, bank-reconciliation and calendar record helpers (the
+// record holders at +52, the bank reconciliation record's fields, Find and Item of the bank
+// reconciliation and calendar objects, the category re-read), the std/ATL container internals they
+// use (pointer holders, the period vector, the tree's head erase, CRefCountObject::Release) and
+// OLE's VARIANT init/copy/clear on the real 16-byte layout (vt at 0, value at +8).
+using System;
+
+internal unsafe static class HostAgedBankCalendar
+{
+	internal const int DISP_E_BADVARTYPE = unchecked((int)0x80020008);
+	internal const int E_OUTOFMEMORY = unchecked((int)0x8007000E);
+
+	/// <summary>Whether a VARIANT type is one the stand-in holds: the scalar types, BSTR, DISPATCH,
+	/// UNKNOWN, DECIMAL, by value or by reference (VT_VARIANT only by reference); no arrays.</summary>
+	internal static bool ValidType(ushort vt)
+	{
+		ushort type = (ushort)(vt & 0x0FFF);
+		bool byRef = (vt & 0x4000) != 0;
+		if ((vt & 0xB000) != 0 || type >= 24 || type == 15)
+		{
+			return false;
+		}
+		if (byRef)
+		{
+			return type > 1;
+		}
+		return type != 12;
+	}
+
+	/// <summary>Frees a buffer the period allocator gave: a block of 4096 bytes or more was aligned
+	/// by hand and keeps its raw block's address in the 4 bytes below it.</summary>
+	internal static void FreeBuffer(void* p)
+	{
+		if (p == null)
+		{
+			return;
+		}
+		uint raw = *(uint*)((byte*)p - 4);
+		if (raw != 0u && raw < (uint)(nint)p && (uint)(nint)p - raw <= 35u)
+		{
+			Module1.delete((void*)(nint)raw);
+		}
+		else
+		{
+			Module1.delete(p);
+		}
+	}
+}
+
+internal unsafe partial class Module1
+{
+	/// <summary>The bank reconciliation record holder: whether a record is loaded.</summary>
+	internal unsafe static bool akku(ts* h)
+	{
+		return *(int*)h != 0;
+	}
+
+	/// <summary>The bank reconciliation record holder: the loaded record.</summary>
+	internal unsafe static void* akkx(ts* h)
+	{
+		return (void*)*(int*)h;
+	}
+
+	/// <summary>CDPersistentBankReconciliation::GetNumber.</summary>
+	internal unsafe static uint akln(CDPersistentBankReconciliation* h)
+	{
+		return HostRecords.Get<uint>(h, nameof(akln));
+	}
+
+	/// <summary>CDPersistentBankReconciliation::GetStatementDate (engine date).</summary>
+	internal unsafe static ushort aklj(CDPersistentBankReconciliation* h)
+	{
+		return HostRecords.Get<ushort>(h, nameof(aklj));
+	}
+
+	/// <summary>CDPersistentBankReconciliation::GetReconcileDate (engine date).</summary>
+	internal unsafe static ushort akli(CDPersistentBankReconciliation* h)
+	{
+		return HostRecords.Get<ushort>(h, nameof(akli));
+	}
+
+	/// <summary>CDPersistentBankReconciliation::GetStatementBalance.</summary>
+	internal unsafe static double aklh(CDPersistentBankReconciliation* h)
+	{
+		return HostRecords.Get<double>(h, nameof(aklh));
+	}
+
+	/// <summary>CDPersistentBankReconciliation::GetReconciledBalance.</summary>
+	internal unsafe static double aklg(CDPersistentBankReconciliation* h)
+	{
+		return HostRecords.Get<double>(h, nameof(aklg));
+	}
+
+	/// <summary>CBankReconciliationData::Find: loads the reconciliation whose number is the variant.</summary>
+	internal unsafe static bool aaxy(CBankReconciliationData* h, tagVARIANT* varUniqueID)
+	{
+		return HostCollections.Load(h, "CBankReconciliationData", varUniqueID, r => (int)akln((CDPersistentBankReconciliation*)r));
+	}
+
+	/// <summary>CCalendarEvent::Find: loads the event whose record number is the variant.</summary>
+	internal unsafe static bool abes(CCalendarEvent* h, tagVARIANT* varUniqueID)
+	{
+		return HostCollections.Load(h, "CCalendarEvent", varUniqueID, null);
+	}
+
+	/// <summary>CCalendarEventLabel::Find: loads the label whose unique id is the variant.</summary>
+	internal unsafe static bool abhe(CCalendarEventLabel* h, tagVARIANT* varUniqueID)
+	{
+		return HostCollections.Load(h, "CCalendarEventLabel", varUniqueID, r => (int)akpq((CDPersistentCalendarEventLabel*)r));
+	}
+
+	/// <summary>CCalendarRecurrencePattern::Find: loads the pattern whose unique id is the variant.</summary>
+	internal unsafe static bool abkt(CCalendarRecurrencePattern* h, tagVARIANT* varUniqueID)
+	{
+		return HostCollections.Load(h, "CCalendarRecurrencePattern", varUniqueID, r => aksl((CDPersistentCalendarRecurrencePattern*)r));
+	}
+
+	/// <summary>CBankReconciliations item lookup (1-based position or key); null when there is none.</summary>
+	internal unsafe static CBankReconciliationData* aayx(CBankReconciliations* h, tagVARIANT* varItem)
+	{
+		return (CBankReconciliationData*)HostCollections.Item(h, varItem);
+	}
+
+	/// <summary>CCalendarEventLabels item lookup.</summary>
+	internal unsafe static CCalendarEventLabel* abik(CCalendarEventLabels* h, tagVARIANT* varItem)
+	{
+		return (CCalendarEventLabel*)HostCollections.Item(h, varItem);
+	}
+
+	/// <summary>CCalendarEvents item lookup.</summary>
+	internal unsafe static CCalendarEvent* abjs(CCalendarEvents* h, tagVARIANT* varItem)
+	{
+		return (CCalendarEvent*)HostCollections.Item(h, varItem);
+	}
+
+	/// <summary>CCalendarRecurrencePatterns item lookup.</summary>
+	internal unsafe static CCalendarRecurrencePattern* abnn(CCalendarRecurrencePatterns* h, tagVARIANT* varItem)
+	{
+		return (CCalendarRecurrencePattern*)HostCollections.Item(h, varItem);
+	}
+
+	/// <summary>CCategory::ReadCategory: keeps the category number at +88 and positions the file on that record.</summary>
+	internal unsafe static void aboc(CCategory* h, int A_0)
+	{
+		*(int*)((byte*)h + 88) = A_0;
+		aijc((CSDOFile*)h, A_0);
+	}
+
+	// Pointer holders (smart pointers and the collections' list holders): one 4-byte slot each.
+
+	internal unsafe static void akit(ns* h)
+	{
+		*(int*)h = 0;
+	}
+
+	internal unsafe static void akit(ns* h, ns* A_0)
+	{
+		*(int*)h = *(int*)A_0;
+	}
+
+	internal unsafe static void akit(ns* h, oa* pSequence)
+	{
+		*(int*)h = (int)pSequence;
+	}
+
+	internal unsafe static void akis(ns* h, ns* A_0)
+	{
+		*(int*)h = *(int*)A_0;
+	}
+
+	internal unsafe static void akir(ns* h)
+	{
+		*(int*)h = 0;
+	}
+
+	internal unsafe static void akiq(nu* h)
+	{
+		*(int*)h = 0;
+	}
+
+	internal unsafe static void akiq(nu* h, nu* A_0)
+	{
+		*(int*)h = *(int*)A_0;
+	}
+
+	internal unsafe static void akiq(nu* h, nz* pSequence)
+	{
+		*(int*)h = (int)pSequence;
+	}
+
+	internal unsafe static void akip(nu* h, nu* A_0)
+	{
+		*(int*)h = *(int*)A_0;
+	}
+
+	internal unsafe static void akio(nu* h)
+	{
+		*(int*)h = 0;
+	}
+
+	internal unsafe static void akjn(rj* h, rj* A_0)
+	{
+		*(int*)h = *(int*)A_0;
+	}
+
+	internal unsafe static void akjm(rj* h)
+	{
+		*(int*)h = 0;
+	}
+
+	internal unsafe static void aklu(uj* h, uj* A_0)
+	{
+		*(int*)h = *(int*)A_0;
+	}
+
+	internal unsafe static void aklt(uj* h)
+	{
+		*(int*)h = 0;
+	}
+
+	internal unsafe static void akpx(wu* h, wu* A_0)
+	{
+		*(int*)h = *(int*)A_0;
+	}
+
+	internal unsafe static void akpw(wu* h)
+	{
+		*(int*)h = 0;
+	}
+
+	internal unsafe static void akqh(vl* h, vl* A_0)
+	{
+		*(int*)h = *(int*)A_0;
+	}
+
+	internal unsafe static void akqg(vl* h)
+	{
+		*(int*)h = 0;
+	}
+
+	internal unsafe static void aksq(yj* h, yj* A_0)
+	{
+		*(int*)h = *(int*)A_0;
+	}
+
+	internal unsafe static void aksp(yj* h)
+	{
+		*(int*)h = 0;
+	}
+
+	/// <summary>std::vector&lt;tagAGEDBALANCEPERIOD&gt; copy constructor: a buffer of the source's size holding its periods.</summary>
+	internal unsafe static void akiy(pr* h, pr* A_0)
+	{
+		ps* self = (ps*)h;
+		ps* src = (ps*)A_0;
+		self->_Myfirst = self->_Mylast = self->_Myend = null;
+		uint count = (uint)(src->_Mylast - src->_Myfirst);
+		if (count != 0u)
+		{
+			VectorAllocate(self, count);
+			Buffer.MemoryCopy(src->_Myfirst, self->_Myfirst, count * 16u, count * 16u);
+			self->_Mylast = self->_Myfirst + count;
+		}
+	}
+
+	/// <summary>std::vector&lt;tagAGEDBALANCEPERIOD&gt; destructor: frees the buffer; the vector is left empty.</summary>
+	internal unsafe static void akix(pr* h)
+	{
+		ps* self = (ps*)h;
+		HostAgedBankCalendar.FreeBuffer(self->_Myfirst);
+		self->_Myfirst = self->_Mylast = self->_Myend = null;
+	}
+
+	/// <summary>Frees a period vector's buffer, given its first element.</summary>
+	internal unsafe static void aaro(int _Myfirst)
+	{
+		HostAgedBankCalendar.FreeBuffer((void*)(nint)_Myfirst);
+	}
+
+	/// <summary>std::_Tree::_Erase_head: frees every node, then the head; the tree is left with no head.</summary>
+	internal unsafe static void abpo(std.zt* h, std.zs* _Al)
+	{
+		std.zw* head = (std.zw*)(nint)(*(int*)h);
+		if (head == null)
+		{
+			return;
+		}
+		abpk(h, _Al, (std.zw*)(nint)(*(int*)((nint)head + 4)));
+		abpi(_Al, head);
+		*(int*)h = 0;
+		*(int*)((nint)h + 4) = 0;
+	}
+
+	/// <summary>CRefCountObject::Release: the count (+4) drops by one; the last reference (count 0 or 1) frees the object.</summary>
+	internal unsafe static void akml(CRefCountObject* h)
+	{
+		int* count = (int*)((byte*)h + 4);
+		if (*count <= 1)
+		{
+			HostObjects.Release(h);
+		}
+		else
+		{
+			(*count)--;
+		}
+	}
+
+	/// <summary>AfxVariantInit: all 16 bytes zero (VT_EMPTY).</summary>
+	internal unsafe static void AfxVariantInit(tagVARIANT* pVar)
+	{
+		new Span<byte>(pVar, 16).Clear();
+	}
+
+	/// <summary>VariantClear: frees a held BSTR and leaves VT_EMPTY; DISP_E_BADVARTYPE for a type the stand-in does not hold.</summary>
+	internal unsafe static int VariantClear(tagVARIANT* pvarg)
+	{
+		ushort vt = *(ushort*)pvarg;
+		if (!HostAgedBankCalendar.ValidType(vt))
+		{
+			return HostAgedBankCalendar.DISP_E_BADVARTYPE;
+		}
+		if (vt == 8)
+		{
+			SysFreeString(*(int*)((byte*)pvarg + 8));
+		}
+		new Span<byte>(pvarg, 16).Clear();
+		return 0;
+	}
+
+	/// <summary>VariantCopy: clears the destination, then copies; a BSTR gets a new copy, an interface
+	/// pointer is shared, a by-reference variant copies the reference.</summary>
+	internal unsafe static int VariantCopy(tagVARIANT* pvargDest, tagVARIANT* pvargSrc)
+	{
+		ushort vt = *(ushort*)pvargSrc;
+		if (!HostAgedBankCalendar.ValidType(vt))
+		{
+			return HostAgedBankCalendar.DISP_E_BADVARTYPE;
+		}
+		if (pvargDest == pvargSrc)
+		{
+			return 0;
+		}
+		int hr = VariantClear(pvargDest);
+		if (hr < 0)
+		{
+			return hr;
+		}
+		Buffer.MemoryCopy(pvargSrc, pvargDest, 16, 16);
+		int bstr = *(int*)((byte*)pvargSrc + 8);
+		if (vt == 8 && bstr != 0)
+		{
+			char* copy = SysAllocStringByteLen(bstr, SysStringByteLen((uint)bstr));
+			if (copy == null)
+			{
+				*(ushort*)pvargDest = 0;
+				return HostAgedBankCalendar.E_OUTOFMEMORY;
+			}
+			*(int*)((byte*)pvargDest + 8) = (int)copy;
+		}
+		return 0;
+	}
+
+	/// <summary>AfxTryCleanup: the exception link holds nothing to clean up here (exceptions are managed).</summary>
+	internal unsafe static void AfxTryCleanup()
+	{
+	}
+
+	/// <summary>_invalid_parameter_noinfo_noreturn: the CRT's invalid-parameter stop, raised as an exception.</summary>
+	internal unsafe static void _invalid_parameter_noinfo_noreturn()
+	{
+		throw new InvalidOperationException("Invalid parameter passed to a C runtime function.");
+	}
+}

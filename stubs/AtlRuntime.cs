@@ -1,0 +1,323 @@
+// Stand-in for the ATL and C runtime pieces the module functions call, and the engine base classes'
+// final releases and posting: critical sections (a stand-in record per section), the Win32 heap
+// functions and free (all on the low heap), the static string manager, CString construction and
+// LoadString, smart-pointer holders, exception_ptr copies, atexit, RaiseException/GetLastError,
+// OLE date conversions and the server-time reset.
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+
+internal unsafe static class HostRuntime
+{
+	[ThreadStatic]
+	internal static uint LastError;
+
+	/// <summary>Live critical sections: the stand-in record of each, by address.</summary>
+	internal static readonly Dictionary<nint, object> Sections = new Dictionary<nint, object>();
+
+	/// <summary>Routines registered with _atexit_m, run last-first when the process exits.</summary>
+	internal static readonly List<nint> AtExit = new List<nint>();
+
+	/// <summary>Each posting asked of a posting object: the object and the posting type.</summary>
+	internal static readonly List<(nint Post, int Type)> Postings = new List<(nint Post, int Type)>();
+
+	/// <summary>The static CAtlStringMgr (28 bytes: vtable, memory manager, CNilStringData at +8).</summary>
+	internal static void* StringMgr;
+	internal static readonly object StringMgrGate = new object();
+
+	internal static sbyte* CopyAnsi(sbyte* dst, sbyte* src)
+	{
+		if (dst == null || src == null)
+		{
+			return null;
+		}
+		int i = 0;
+		do
+		{
+			dst[i] = src[i];
+		}
+		while (src[i++] != 0);
+		return dst;
+	}
+
+	internal static void RunAtExit(object sender, EventArgs e)
+	{
+		nint[] routines;
+		lock (AtExit)
+		{
+			routines = AtExit.ToArray();
+			AtExit.Clear();
+		}
+		for (int i = routines.Length - 1; i >= 0; i--)
+		{
+			((delegate*<void>)routines[i])();
+		}
+	}
+}
+
+internal unsafe partial class Module1
+{
+	/// <summary>CSDOLinkedFile::OnFinalRelease.</summary>
+	internal unsafe static void afsk(CSDOLinkedFile* h)
+	{
+		DestroySdoFile((CSDOFile*)h);
+	}
+
+	/// <summary>CSDOLinkedSubFile::OnFinalRelease.</summary>
+	internal unsafe static void ajjx(CSDOLinkedSubFile* h)
+	{
+		afsk((CSDOLinkedFile*)h);
+	}
+
+	/// <summary>CSDOIspPost::OnFinalRelease.</summary>
+	internal unsafe static void afqg(CSDOIspPost* h)
+	{
+		CCmdTarget_OnFinalRelease((CCmdTarget*)h);
+	}
+
+	/// <summary>CSDOIspPost::Update: posts the transaction of the given type; TRUE for a live posting object.</summary>
+	internal unsafe static int afqo(CSDOIspPost* h, int type)
+	{
+		if (h == null || HostObjects.ClassName(h) == null)
+		{
+			return 0;
+		}
+		lock (HostRuntime.Postings)
+		{
+			HostRuntime.Postings.Add(((nint)h, type));
+		}
+		return 1;
+	}
+
+	/// <summary>lstrcpyA into a buffer held in a 4-byte slot; a null buffer copies nothing and gives null.</summary>
+	internal unsafe static sbyte* lstrcpyA(int lpString1, sbyte* lpString2)
+	{
+		return HostRuntime.CopyAnsi((sbyte*)lpString1, lpString2);
+	}
+
+	internal unsafe static sbyte* lstrcpyA(sbyte* lpString1, int lpString2)
+	{
+		return HostRuntime.CopyAnsi(lpString1, (sbyte*)lpString2);
+	}
+
+	internal unsafe static void free(uint memblock)
+	{
+		LowHeap.Free((void*)memblock);
+	}
+
+	/// <summary>CAtlStringMgr::StaticInitialize: makes the static string manager once, its nil data owned by it.</summary>
+	internal unsafe static void aitz()
+	{
+		lock (HostRuntime.StringMgrGate)
+		{
+			if (HostRuntime.StringMgr != null)
+			{
+				return;
+			}
+			void* mgr = LowHeap.Alloc(28u);
+			ATL.CNilStringData* nil = (ATL.CNilStringData*)((byte*)mgr + 8);
+			InitNilStringData(nil);
+			SetStringManager(nil, (ATL.IAtlStringMgr*)mgr);
+			HostRuntime.StringMgr = mgr;
+		}
+	}
+
+	/// <summary>CServerTime::Clear: the time is marked not valid and zeroed; the data path buffer (MAX_PATH, malloc'd) is made if missing.</summary>
+	internal unsafe static void aikk(CServerTime* h)
+	{
+		*(byte*)h = 0;
+		*(double*)((nint)h + 8) = 0.0;
+		if (*(int*)((nint)h + 16) == 0)
+		{
+			*(int*)((nint)h + 16) = (int)LowHeap.Alloc(260u);
+		}
+	}
+
+	/// <summary>InitializeCriticalSectionEx: fills the section and keeps a stand-in record for it; 0 with the last error set on failure.</summary>
+	internal unsafe static int amqz(_RTL_CRITICAL_SECTION* lpCriticalSection, uint dwSpinCount, uint Flags)
+	{
+		if (lpCriticalSection == null)
+		{
+			HostRuntime.LastError = 87u;
+			return 0;
+		}
+		int* cs = (int*)lpCriticalSection;
+		cs[0] = -1;
+		cs[1] = -1;
+		cs[2] = 0;
+		cs[3] = 0;
+		cs[4] = 0;
+		cs[5] = (int)dwSpinCount;
+		lock (HostRuntime.Sections)
+		{
+			HostRuntime.Sections[(nint)lpCriticalSection] = new object();
+		}
+		return 1;
+	}
+
+	internal unsafe static void DeleteCriticalSection(_RTL_CRITICAL_SECTION* lpCriticalSection)
+	{
+		lock (HostRuntime.Sections)
+		{
+			HostRuntime.Sections.Remove((nint)lpCriticalSection);
+		}
+		new Span<byte>(lpCriticalSection, 24).Clear();
+	}
+
+	internal static uint GetLastError()
+	{
+		return HostRuntime.LastError;
+	}
+
+	/// <summary>Raises the code as a structured exception: an SEHException whose HResult is the code.</summary>
+	internal unsafe static void RaiseException(uint dwExceptionCode, uint dwExceptionFlags, uint nNumberOfArguments, uint* lpArguments)
+	{
+		throw new SEHException("Exception 0x" + dwExceptionCode.ToString("X8") + " raised") { HResult = (int)dwExceptionCode };
+	}
+
+	internal unsafe static void* HeapAlloc(int hHeap, uint dwFlags, uint dwBytes)
+	{
+		return LowHeap.Alloc(dwBytes);
+	}
+
+	internal unsafe static int HeapFree(int hHeap, uint dwFlags, void* lpMem)
+	{
+		LowHeap.Free(lpMem);
+		return 1;
+	}
+
+	/// <summary>HeapSize: the size asked for the block; (SIZE_T)-1 for null.</summary>
+	internal unsafe static uint HeapSize(int hHeap, uint dwFlags, void* lpMem)
+	{
+		return lpMem == null ? uint.MaxValue : LowHeap.SizeOf(lpMem);
+	}
+
+	/// <summary>CComPtrBase&lt;IEnum...&gt;::~CComPtrBase: lets go of the held pointer.</summary>
+	internal unsafe static void amps(apf* h)
+	{
+		*(int*)h = 0;
+	}
+
+	/// <summary>CComPtrBase&lt;IEnum...&gt;::CComPtrBase(T*): holds the pointer.</summary>
+	internal unsafe static void ampv(apf* h, ape* lp)
+	{
+		*(int*)h = (int)lp;
+	}
+
+	/// <summary>The collection smart pointer's destructor: lets go of the held pointer.</summary>
+	internal unsafe static void amql(bwa* h)
+	{
+		*(int*)h = 0;
+	}
+
+	/// <summary>The collection smart pointer's assignment: holds the source's pointer.</summary>
+	internal unsafe static void amqn(bwa* h, bwa* source)
+	{
+		*(int*)h = *(int*)source;
+	}
+
+	/// <summary>CString::LoadString: the stand-in module has no string table, so resource N reads "#N".</summary>
+	internal unsafe static int algx(ATL.tp* h, uint nID)
+	{
+		HostStrings.SetCString(h, "#" + nID);
+		return 1;
+	}
+
+	/// <summary>CString::CString(): an empty string.</summary>
+	internal unsafe static void aklm(ATL.tp* h)
+	{
+		*(int*)h = 0;
+	}
+
+	/// <summary>Destructor of CAtlReleaseManagedClassFactoriesObject, run at exit: the stand-in module has no class factories to release.</summary>
+	internal static void aits()
+	{
+	}
+
+	internal unsafe static int _atexit_m(delegate*<void> func)
+	{
+		lock (HostRuntime.AtExit)
+		{
+			if (HostRuntime.AtExit.Count == 0)
+			{
+				AppDomain.CurrentDomain.ProcessExit -= HostRuntime.RunAtExit;
+				AppDomain.CurrentDomain.ProcessExit += HostRuntime.RunAtExit;
+			}
+			HostRuntime.AtExit.Add((nint)func);
+		}
+		return 0;
+	}
+
+	/// <summary>COleDateTime::operator=(const FILETIME&amp;): local time to the second; status invalid (1) when out of range.</summary>
+	internal unsafe static ATL.COleDateTime* aeke(ATL.COleDateTime* h, _FILETIME* filetimeSrc)
+	{
+		try
+		{
+			DateTime local = DateTime.FromFileTimeUtc(*(long*)filetimeSrc).ToLocalTime();
+			*(double*)h = new DateTime(local.Ticks - local.Ticks % TimeSpan.TicksPerSecond).ToOADate();
+			*(int*)((nint)h + 8) = 0;
+		}
+		catch (ArgumentOutOfRangeException)
+		{
+			*(int*)((nint)h + 8) = 1;
+		}
+		return h;
+	}
+
+	/// <summary>std::exception_ptr's destructor: a pointer to the exception and one to its reference count.</summary>
+	internal unsafe static void __ExceptionPtrDestroy(void* ptr)
+	{
+		int* slots = (int*)ptr;
+		int* count = (int*)slots[1];
+		if (count != null && --*count == 0)
+		{
+			LowHeap.Free((void*)slots[0]);
+			LowHeap.Free(count);
+		}
+		slots[0] = 0;
+		slots[1] = 0;
+	}
+
+	/// <summary>std::exception_ptr's copy constructor: shares the exception and counts one more reference.</summary>
+	internal unsafe static void __ExceptionPtrCopy(void* ptr, void* rhs)
+	{
+		int* dst = (int*)ptr;
+		int* src = (int*)rhs;
+		if (src[1] != 0)
+		{
+			++*(int*)src[1];
+		}
+		dst[0] = src[0];
+		dst[1] = src[1];
+	}
+
+	/// <summary>VariantTimeToSystemTime: to the nearest second (milliseconds 0); 0 for a date outside 1 Jan 100 to 31 Dec 9999.</summary>
+	internal unsafe static int VariantTimeToSystemTime(double vtime, _SYSTEMTIME* lpSystemTime)
+	{
+		if (!(vtime > -657435.0 && vtime < 2958466.0))
+		{
+			return 0;
+		}
+		double days = Math.Truncate(vtime);
+		double seconds = Math.Round(Math.Abs(vtime - days) * 86400.0, MidpointRounding.AwayFromZero);
+		DateTime t;
+		try
+		{
+			t = new DateTime(1899, 12, 30).AddDays(days).AddSeconds(seconds);
+		}
+		catch (ArgumentOutOfRangeException)
+		{
+			return 0;
+		}
+		ushort* st = (ushort*)lpSystemTime;
+		st[0] = (ushort)t.Year;
+		st[1] = (ushort)t.Month;
+		st[2] = (ushort)t.DayOfWeek;
+		st[3] = (ushort)t.Day;
+		st[4] = (ushort)t.Hour;
+		st[5] = (ushort)t.Minute;
+		st[6] = (ushort)t.Second;
+		st[7] = 0;
+		return 1;
+	}
+}

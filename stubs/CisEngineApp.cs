@@ -1,0 +1,535 @@
+// Stand-in for the CIS record helpers (Read of the CIS settings, subcontractors, legacy records
+// and tax history from stand-in data files whose records carry the supplier account reference;
+// item lookup among the items a test puts in a collection with HostItemLists; the item-list
+// holders), the engine application callbacks, engine-date conversion, BSTR compare, component-
+// category registration, the message box, and the small MFC/ATL/std pieces the same code calls
+// (CObArray, CComBSTR, std::string assign, the error map's tree, the runtime's throw helpers).
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Runtime.InteropServices;
+
+internal unsafe static class HostEngine
+{
+	/// <summary>Component categories each CLSID was registered under (RegisterCLSIDInCategory).</summary>
+	internal static readonly Dictionary<Guid, List<Guid>> Categories = new Dictionary<Guid, List<Guid>>();
+
+	/// <summary>The workspace each business object was initialised with.</summary>
+	internal static readonly Dictionary<nint, nint> WorkSpaces = new Dictionary<nint, nint>();
+
+	/// <summary>How many times the engine's start-up ran.</summary>
+	internal static int Starts;
+
+	/// <summary>Field of a CIS record holding its supplier account reference, the key lookups use.</summary>
+	internal const string AccountRef = "AccountRef";
+
+	internal static readonly int CisSettings = HostFiles.New();
+	internal static readonly int CisSubcontractors = HostFiles.New();
+	internal static readonly int CisLegacy = HostFiles.New();
+	internal static readonly int CisTaxHistory = HostFiles.New();
+
+	/// <summary>The GUID's bytes, as many as _GUID holds (16 once it has its size).</summary>
+	internal static _GUID MakeGuid(string text)
+	{
+		Guid g = new Guid(text);
+		_GUID r = default(_GUID);
+		Buffer.MemoryCopy(&g, &r, sizeof(_GUID), Math.Min(sizeof(_GUID), 16));
+		return r;
+	}
+
+	internal static Guid ToGuid(_GUID* g)
+	{
+		Guid r = Guid.Empty;
+		Buffer.MemoryCopy(g, &r, 16, Math.Min(sizeof(_GUID), 16));
+		return r;
+	}
+
+	/// <summary>A variant's value: text for VT_BSTR, a number for the numeric and date types, else null.</summary>
+	internal static object VariantValue(tagVARIANT* v)
+	{
+		ushort vt = *(ushort*)v;
+		byte* p = (byte*)v + 8;
+		if ((vt & 0x4000) != 0)
+		{
+			p = (byte*)*(int*)p;
+			vt &= 0xBFFF;
+			if (vt == 12)
+			{
+				return VariantValue((tagVARIANT*)p);
+			}
+		}
+		switch (vt)
+		{
+			case 2:
+				return (double)*(short*)p;
+			case 3:
+			case 22:
+				return (double)*(int*)p;
+			case 4:
+				return (double)*(float*)p;
+			case 5:
+			case 7:
+				return *(double*)p;
+			case 17:
+				return (double)*p;
+			case 8:
+				return HostStrings.FromBstr((char*)*(int*)p);
+			default:
+				return null;
+		}
+	}
+
+	/// <summary>The record of the stand-in file whose account reference is the variant's text, or null.</summary>
+	internal static void* FindRecord(int file, tagVARIANT* key)
+	{
+		string text = VariantValue(key) as string;
+		foreach (nint rec in HostFiles.Get(file).Records)
+		{
+			if (text != null && string.Equals(HostRecords.GetText((void*)rec, AccountRef), text, StringComparison.OrdinalIgnoreCase))
+			{
+				return (void*)rec;
+			}
+		}
+		return null;
+	}
+
+	/// <summary>Puts the record behind the business object's +52 member; returns the object.</summary>
+	internal static void* Show(void* obj, void* rec)
+	{
+		*(int*)((byte*)obj + 52) = (int)rec;
+		return obj;
+	}
+}
+
+internal unsafe partial class Module1
+{
+	/// <summary>CATID_SafeForScripting.</summary>
+	internal static readonly _GUID evx = HostEngine.MakeGuid("7DD95801-9882-11CF-9FA9-00AA006C42C4");
+
+	/// <summary>CATID_SafeForInitializing.</summary>
+	internal static readonly _GUID evw = HostEngine.MakeGuid("7DD95802-9882-11CF-9FA9-00AA006C42C4");
+
+	internal unsafe static double Line50DateToVariantDate(ushort date)
+	{
+		return date;
+	}
+
+	/// <summary>Whole days of the OLE date; the time of day is dropped.</summary>
+	internal unsafe static ushort VariantDateToLine50Date(double date)
+	{
+		return (ushort)(long)Math.Truncate(date);
+	}
+
+	/// <summary>std::_Throw_bad_array_new_length.</summary>
+	internal unsafe static void ThrowBadArrayNewLength()
+	{
+		throw new OverflowException("bad array new length");
+	}
+
+	/// <summary>AfxThrowInvalidArgException.</summary>
+	internal unsafe static void AfxThrowInvalidArgException()
+	{
+		throw new ArgumentException("Invalid argument.");
+	}
+
+	/// <summary>ATL::AtlThrow: raises the HRESULT.</summary>
+	internal unsafe static void aekj(int hr)
+	{
+		throw new COMException("ATL error 0x" + hr.ToString("X8"), hr);
+	}
+
+	/// <summary>std::_Throw_tree_length_error.</summary>
+	internal unsafe static void aigl()
+	{
+		throw new InvalidOperationException("map/set too long");
+	}
+
+	/// <summary>CField::~CField: the object no longer answers as any class.</summary>
+	internal unsafe static void aeja(CField* h)
+	{
+		HostObjects.Construct(h, (string)null);
+	}
+
+	/// <summary>CSDOBusObj::Initialise: the object keeps its workspace.</summary>
+	internal unsafe static void ahxx(CSDOBusObj* h, CWorkSpace* pWorkSpace)
+	{
+		lock (HostEngine.WorkSpaces)
+		{
+			HostEngine.WorkSpaces[(nint)h] = (nint)pWorkSpace;
+		}
+	}
+
+	/// <summary>The engine's start-up, run when the application object is not yet set up.</summary>
+	internal unsafe static void ampl()
+	{
+		HostEngine.Starts++;
+	}
+
+	/// <summary>CSDOEngApp::SetLastError: the application record keeps the SDO error code.</summary>
+	internal unsafe static void ahzr(CSDOEngApp* h, __MIDL___MIDL_itf_SdoEng_0001_0000_0009 code)
+	{
+		HostRecords.Set(h, nameof(ahzr), (int)code);
+	}
+
+	/// <summary>CSDOEngApp: the application record keeps the engine's own error number.</summary>
+	internal unsafe static void aibf(CSDOEngApp* h, int error)
+	{
+		HostRecords.Set(h, nameof(aibf), error);
+	}
+
+	/// <summary>RegisterCLSIDInCategory: records the category for the CLSID in the stand-in registry.</summary>
+	internal unsafe static int RegisterCLSIDInCategory(_GUID* clsid, _GUID catid)
+	{
+		if (clsid == null)
+		{
+			return unchecked((int)0x80004003);
+		}
+		Guid cls = *(Guid*)clsid;
+		Guid cat = HostEngine.ToGuid(&catid);
+		lock (HostEngine.Categories)
+		{
+			if (!HostEngine.Categories.TryGetValue(cls, out List<Guid> cats))
+			{
+				HostEngine.Categories[cls] = cats = new List<Guid>();
+			}
+			if (!cats.Contains(cat))
+			{
+				cats.Add(cat);
+			}
+		}
+		return 0;
+	}
+
+	/// <summary>MessageBoxA: the text goes to stderr and the answer is IDOK.</summary>
+	internal unsafe static int MessageBoxA(HWND__* hWnd, sbyte* lpText, sbyte* lpCaption, uint uType)
+	{
+		string caption = HostStrings.FromAnsi(lpCaption);
+		string text = HostStrings.FromAnsi(lpText);
+		Console.Error.WriteLine(caption.Length == 0 ? text : caption + ": " + text);
+		return 1;
+	}
+
+	/// <summary>VarBstrCmp: VARCMP_LT 0, VARCMP_EQ 1, VARCMP_GT 2; a null BSTR counts as empty.</summary>
+	internal unsafe static int VarBstrCmp(int bstrLeft, int bstrRight, uint lcid, uint dwFlags)
+	{
+		string left = HostStrings.FromBstr((char*)bstrLeft);
+		string right = HostStrings.FromBstr((char*)bstrRight);
+		CompareOptions options = (dwFlags & 1u) != 0 ? CompareOptions.IgnoreCase : CompareOptions.None;
+		int c = string.Compare(left, right, CultureInfo.CurrentCulture, options);
+		return c < 0 ? 0 : c == 0 ? 1 : 2;
+	}
+
+	/// <summary>CComBSTR::operator==(LPCOLESTR); a null string equals an empty one.</summary>
+	internal unsafe static bool ahza(ATL.CComBSTR* h, char* pszSrc)
+	{
+		char* mine = (char*)*(int*)h;
+		string left = mine == null ? "" : new string(mine);
+		string right = pszSrc == null ? "" : new string(pszSrc);
+		return left == right;
+	}
+
+	/// <summary>CSimpleStringT::operator PCXSTR.</summary>
+	internal unsafe static sbyte* aknr(ATL.tw* h)
+	{
+		return CSimpleString_GetString((ATL.CSimpleStringT*)h);
+	}
+
+	/// <summary>std::string::assign(const char*, size_t), with the small-buffer layout the code reads.</summary>
+	internal unsafe static std.pe* aihd(std.pe* self, sbyte* ptr, uint count)
+	{
+		byte* s = (byte*)self;
+		uint cap = *(uint*)(s + 20);
+		if (count <= cap)
+		{
+			sbyte* buf = cap >= 16u ? (sbyte*)*(int*)s : (sbyte*)s;
+			Buffer.MemoryCopy(ptr, buf, count, count);
+			buf[count] = 0;
+			*(uint*)(s + 16) = count;
+			return self;
+		}
+		uint newCap = Math.Min(Math.Max(count | 15u, cap + cap / 2u), 2147483647u);
+		sbyte* fresh = AllocateChars((std.ph*)self, newCap + 1u);
+		Buffer.MemoryCopy(ptr, fresh, count, count);
+		fresh[count] = 0;
+		if (cap >= 16u)
+		{
+			sbyte* old = (sbyte*)*(int*)s;
+			delete(cap + 1u >= 4096u ? (void*)*(int*)(old - 4) : old);
+		}
+		*(sbyte**)s = fresh;
+		*(uint*)(s + 16) = count;
+		*(uint*)(s + 20) = newCap;
+		return self;
+	}
+
+	/// <summary>std::_Tree_val::_Erase_head: frees every node and the head.</summary>
+	internal unsafe static void aics(std.brc* self, std.bre* al)
+	{
+		std.brb* head = (std.brb*)*(int*)self;
+		if (head == null)
+		{
+			return;
+		}
+		TreeEraseSubtree(self, al, (std.brb*)*(int*)((nint)head + 4));
+		NodeFree(al, head);
+	}
+
+	/// <summary>std::_Tree::_Find: the node with the key, or the head when there is none.</summary>
+	internal unsafe static std.brb* aicr(std.bqz* self, __MIDL___MIDL_itf_SdoEng_0001_0000_0009* key)
+	{
+		byte* head = (byte*)*(int*)self;
+		byte* bound = head;
+		byte* node = (byte*)*(int*)(head + 4);
+		while (node[13] == 0)
+		{
+			if (*(int*)(node + 16) < *(int*)key)
+			{
+				node = (byte*)*(int*)(node + 8);
+			}
+			else
+			{
+				bound = node;
+				node = (byte*)*(int*)node;
+			}
+		}
+		return TreeIsDuplicate(self, (std.brb*)bound, key) ? (std.brb*)bound : (std.brb*)head;
+	}
+
+	/// <summary>std::_Tree::_Emplace_hint for a unique key (the hint is not needed; no rebalancing).</summary>
+	internal unsafe static std.brb* aied(std.bqz* self, std.brb* hint, std.bqy* val)
+	{
+		byte* head = (byte*)*(int*)self;
+		int key = *(int*)val;
+		byte* parent = head;
+		byte* node = (byte*)*(int*)(head + 4);
+		bool left = true;
+		while (node[13] == 0)
+		{
+			if (key == *(int*)(node + 16))
+			{
+				return (std.brb*)node;
+			}
+			parent = node;
+			left = key < *(int*)(node + 16);
+			node = (byte*)*(int*)(node + (left ? 0 : 8));
+		}
+		TreeCheckGrowth(self);
+		byte* fresh = (byte*)NodeAllocate((std.bre*)self, 1u);
+		*(int*)fresh = (int)head;
+		*(int*)(fresh + 4) = (int)parent;
+		*(int*)(fresh + 8) = (int)head;
+		fresh[12] = 0;
+		fresh[13] = 0;
+		*(long*)(fresh + 16) = *(long*)val;
+		if (parent == head)
+		{
+			fresh[12] = 1;
+			*(int*)head = (int)fresh;
+			*(int*)(head + 4) = (int)fresh;
+			*(int*)(head + 8) = (int)fresh;
+		}
+		else if (left)
+		{
+			*(int*)parent = (int)fresh;
+			if (*(int*)head == (int)parent)
+			{
+				*(int*)head = (int)fresh;
+			}
+		}
+		else
+		{
+			*(int*)(parent + 8) = (int)fresh;
+			if (*(int*)(head + 8) == (int)parent)
+			{
+				*(int*)(head + 8) = (int)fresh;
+			}
+		}
+		*(int*)((byte*)self + 4) += 1;
+		return (std.brb*)fresh;
+	}
+
+	/// <summary>CObArray::SetSize (data at +4, size +8, capacity +12, grow-by +16).</summary>
+	internal unsafe static void akzo(CObArray* h, int nNewSize, int nGrowBy)
+	{
+		if (nNewSize < 0)
+		{
+			AfxThrowInvalidArgException();
+		}
+		int* a = (int*)h;
+		if (nGrowBy >= 0)
+		{
+			a[4] = nGrowBy;
+		}
+		if (nNewSize == 0)
+		{
+			LowHeap.Free((void*)a[1]);
+			a[1] = 0;
+			a[2] = 0;
+			a[3] = 0;
+		}
+		else if (nNewSize <= a[3])
+		{
+			if (nNewSize > a[2])
+			{
+				new Span<int>((int*)a[1] + a[2], nNewSize - a[2]).Clear();
+			}
+			a[2] = nNewSize;
+		}
+		else
+		{
+			int grow = a[4] != 0 ? a[4] : Math.Min(1024, Math.Max(4, a[2] / 8));
+			int max = a[1] == 0 ? Math.Max(nNewSize, a[4]) : Math.Max(nNewSize, a[3] + grow);
+			int* data = (int*)LowHeap.Alloc((uint)max * 4u);
+			if (a[1] != 0)
+			{
+				Buffer.MemoryCopy((void*)a[1], data, (long)max * 4, (long)a[2] * 4);
+				LowHeap.Free((void*)a[1]);
+			}
+			a[1] = (int)data;
+			a[2] = nNewSize;
+			a[3] = max;
+		}
+	}
+
+	/// <summary>CObArray::InsertAt(nIndex, newElement): later elements move up one slot.</summary>
+	internal unsafe static void akzm(CObArray* h, int nIndex, CObject* newElement)
+	{
+		if (nIndex < 0)
+		{
+			AfxThrowInvalidArgException();
+		}
+		int* a = (int*)h;
+		int oldSize = a[2];
+		if (nIndex >= oldSize)
+		{
+			akzo(h, nIndex + 1, -1);
+		}
+		else
+		{
+			akzo(h, oldSize + 1, -1);
+			int* d = (int*)a[1];
+			Buffer.MemoryCopy(d + nIndex, d + nIndex + 1, (long)(oldSize - nIndex) * 4, (long)(oldSize - nIndex) * 4);
+		}
+		((int*)a[1])[nIndex] = (int)newElement;
+	}
+
+	/// <summary>Creates an engine object by class name: a block recorded as that class, with a record at +52.</summary>
+	internal unsafe static IDispatch* akdx(int owner, sbyte* className)
+	{
+		void* obj = @new(128u);
+		HostObjects.Construct((byte*)obj, HostStrings.FromAnsi(className), 52);
+		return HostObjects.Dispatch(obj);
+	}
+
+	/// <summary>CCisSetting::Read: shows the settings record of the stand-in file.</summary>
+	internal unsafe static bool abua(CCisSetting* h)
+	{
+		List<nint> records = HostFiles.Get(HostEngine.CisSettings).Records;
+		if (records.Count == 0)
+		{
+			return false;
+		}
+		HostEngine.Show(h, (void*)records[0]);
+		return true;
+	}
+
+	/// <summary>CCisSubcontractor::Read(account reference).</summary>
+	internal unsafe static bool abws(CCisSubcontractor* h, tagVARIANT* var)
+	{
+		void* rec = HostEngine.FindRecord(HostEngine.CisSubcontractors, var);
+		if (rec != null)
+		{
+			HostEngine.Show(h, rec);
+		}
+		return rec != null;
+	}
+
+	/// <summary>CCisSubcontractorLegacy::Read(account reference).</summary>
+	internal unsafe static bool abyc(CCisSubcontractorLegacy* h, tagVARIANT* var)
+	{
+		void* rec = HostEngine.FindRecord(HostEngine.CisLegacy, var);
+		if (rec != null)
+		{
+			HostEngine.Show(h, rec);
+		}
+		return rec != null;
+	}
+
+	/// <summary>CCisSubcontractorTaxHistory::Read(account reference, date): the record of that supplier and date.</summary>
+	internal unsafe static bool acbs(CCisSubcontractorTaxHistory* h, tagVARIANT* varSupp, tagVARIANT* varDate)
+	{
+		string supplier = HostEngine.VariantValue(varSupp) as string ?? "";
+		if (!(HostEngine.VariantValue(varDate) is double date))
+		{
+			return false;
+		}
+		ushort day = VariantDateToLine50Date(date);
+		foreach (nint rec in HostFiles.Get(HostEngine.CisTaxHistory).Records)
+		{
+			if (string.Equals(HostRecords.GetText((void*)rec, HostEngine.AccountRef), supplier, StringComparison.OrdinalIgnoreCase)
+				&& HostRecords.Get<ushort>((void*)rec, nameof(akyt)) == day)
+			{
+				HostEngine.Show(h, (void*)rec);
+				return true;
+			}
+		}
+		return false;
+	}
+
+	/// <summary>CCisSubcontractors item lookup by 1-based index among the items it holds; null when there is none.</summary>
+	internal unsafe static CCisSubcontractor* acai(CCisSubcontractors* h, tagVARIANT* varItem)
+	{
+		return (CCisSubcontractor*)HostItemLists.Find(h, varItem);
+	}
+
+	/// <summary>CCisSubcontractorLegacys item lookup by 1-based index; null when there is none.</summary>
+	internal unsafe static CCisSubcontractorLegacy* abzd(CCisSubcontractorLegacys* h, tagVARIANT* varItem)
+	{
+		return (CCisSubcontractorLegacy*)HostItemLists.Find(h, varItem);
+	}
+
+	/// <summary>CCisSubcontractorTaxHistorys item lookup by 1-based index; null when there is none.</summary>
+	internal unsafe static CCisSubcontractorTaxHistory* acct(CCisSubcontractorTaxHistorys* h, tagVARIANT* var)
+	{
+		return (CCisSubcontractorTaxHistory*)HostItemLists.Find(h, var);
+	}
+
+	// The CIS collections' item-list holders, held as shared pointers like the company address
+	// and contact history lists.
+
+	/// <summary>Legacy subcontractor list holder: releases its share.</summary>
+	internal unsafe static void akxm(acu* h)
+	{
+		HostSharedHolders.Release(h);
+	}
+
+	/// <summary>Legacy subcontractor list holder assignment: shares the other's list.</summary>
+	internal unsafe static void akxn(acu* h, acu* A_0)
+	{
+		HostSharedHolders.Assign(h, A_0);
+	}
+
+	/// <summary>Subcontractor list holder: releases its share.</summary>
+	internal unsafe static void akxx(qv* h)
+	{
+		HostSharedHolders.Release(h);
+	}
+
+	/// <summary>Subcontractor list holder assignment: shares the other's list.</summary>
+	internal unsafe static void akxy(qv* h, qv* A_0)
+	{
+		HostSharedHolders.Assign(h, A_0);
+	}
+
+	/// <summary>Tax history list holder: releases its share.</summary>
+	internal unsafe static void akyy(aeo* h)
+	{
+		HostSharedHolders.Release(h);
+	}
+
+	/// <summary>Tax history list holder assignment: shares the other's list.</summary>
+	internal unsafe static void akyz(aeo* h, aeo* A_0)
+	{
+		HostSharedHolders.Assign(h, A_0);
+	}
+}

@@ -1,0 +1,625 @@
+// Stand-in for the engine's SDO object list (the CSDObjects registry, CSDObject::CreateInstance's
+// CRuntimeClass::CreateObject, CMapStringToOb::operator[]) and for the constructors, Find, item
+// lookups and list holders of the nominal, POP, price, product, project, cost-code, resource,
+// status and transaction objects, plus the small CRT/ATL/std string helpers they use.
+// A collection keeps the items put in it (by position and optional key); a class's table keeps the
+// records its Find can load into an object's +52 slot. Tests fill both through HostCollections.
+using System;
+using System.Collections.Generic;
+
+internal unsafe static class HostCollections
+{
+	private sealed class Entry
+	{
+		internal string Key;
+		internal nint Slot;
+	}
+
+	private static readonly Dictionary<nint, List<Entry>> Collections = new Dictionary<nint, List<Entry>>();
+	private static readonly Dictionary<string, List<nint>> Tables = new Dictionary<string, List<nint>>();
+
+	/// <summary>Puts an item at the end of a collection, under a key (null: reachable by position only).</summary>
+	internal static void Add(void* collection, void* item, string key)
+	{
+		*NewSlot(collection, key) = item;
+	}
+
+	/// <summary>The value slot (8 bytes) kept for a key, made holding null when the key is new (CMapStringToOb::operator[]).</summary>
+	internal static void** Slot(void* collection, string key)
+	{
+		lock (Collections)
+		{
+			if (Collections.TryGetValue((nint)collection, out List<Entry> entries))
+			{
+				foreach (Entry e in entries)
+				{
+					if (e.Key != null && string.Equals(e.Key, key, StringComparison.Ordinal))
+					{
+						return (void**)e.Slot;
+					}
+				}
+			}
+		}
+		return NewSlot(collection, key);
+	}
+
+	/// <summary>A new entry; the collection's count, kept at +12 as the code reads it, grows by one.</summary>
+	private static void** NewSlot(void* collection, string key)
+	{
+		void** slot = (void**)LowHeap.Alloc(8u);
+		lock (Collections)
+		{
+			if (!Collections.TryGetValue((nint)collection, out List<Entry> entries))
+			{
+				Collections[(nint)collection] = entries = new List<Entry>();
+			}
+			entries.Add(new Entry { Key = key, Slot = (nint)slot });
+			*(int*)((byte*)collection + 12) = entries.Count;
+		}
+		return slot;
+	}
+
+	/// <summary>The item a variant names: a number is a 1-based position, a string a key (case ignored); null if none.</summary>
+	internal static void* Item(void* collection, tagVARIANT* v)
+	{
+		if (!Read(v, out long number, out string text))
+		{
+			return null;
+		}
+		lock (Collections)
+		{
+			if (!Collections.TryGetValue((nint)collection, out List<Entry> entries))
+			{
+				return null;
+			}
+			if (text == null)
+			{
+				return number >= 1 && number <= entries.Count ? *(void**)entries[(int)number - 1].Slot : null;
+			}
+			foreach (Entry e in entries)
+			{
+				if (e.Key != null && string.Equals(e.Key, text, StringComparison.OrdinalIgnoreCase))
+				{
+					return *(void**)e.Slot;
+				}
+			}
+			return null;
+		}
+	}
+
+	/// <summary>Adds a persistent record to a class's table, as the engine's table would hold it.</summary>
+	internal static void AddRecord(string cls, void* record)
+	{
+		lock (Tables)
+		{
+			if (!Tables.TryGetValue(cls, out List<nint> records))
+			{
+				Tables[cls] = records = new List<nint>();
+			}
+			records.Add((nint)record);
+		}
+	}
+
+	/// <summary>
+	/// Find: loads into the object's +52 slot the table record whose unique id (read by idOf, or its
+	/// 1-based position when the class has no id getter) equals the variant; false when none does.
+	/// </summary>
+	internal static bool Load(void* obj, string cls, tagVARIANT* v, Func<nint, int> idOf)
+	{
+		if (!Read(v, out long id, out string text))
+		{
+			return false;
+		}
+		if (text != null && !long.TryParse(text.Trim(), out id))
+		{
+			return false;
+		}
+		nint[] records;
+		lock (Tables)
+		{
+			if (!Tables.TryGetValue(cls, out List<nint> list))
+			{
+				return false;
+			}
+			records = list.ToArray();
+		}
+		for (int i = 0; i < records.Length; i++)
+		{
+			if ((idOf == null ? i + 1 : idOf(records[i])) == id)
+			{
+				*(int*)((byte*)obj + 52) = (int)records[i];
+				return true;
+			}
+		}
+		return false;
+	}
+
+	/// <summary>A variant's value as a whole number (doubles round half to even, as VariantChangeType does) or as text.</summary>
+	private static bool Read(tagVARIANT* v, out long number, out string text)
+	{
+		number = 0;
+		text = null;
+		if (v == null)
+		{
+			return false;
+		}
+		ushort vt = *(ushort*)v;
+		byte* value = (byte*)v + 8;
+		if ((vt & 0x4000) != 0)
+		{
+			vt &= 0xBFFF;
+			value = *(byte**)value;
+			if (value == null)
+			{
+				return false;
+			}
+			if (vt == 12)
+			{
+				return Read((tagVARIANT*)value, out number, out text);
+			}
+		}
+		switch (vt)
+		{
+			case 2:
+			case 11:
+				number = *(short*)value;
+				return true;
+			case 3:
+			case 22:
+				number = *(int*)value;
+				return true;
+			case 4:
+				number = (long)Math.Round(*(float*)value, MidpointRounding.ToEven);
+				return true;
+			case 5:
+				number = (long)Math.Round(*(double*)value, MidpointRounding.ToEven);
+				return true;
+			case 8:
+				text = HostStrings.FromBstr(*(char**)value);
+				return true;
+			case 16:
+				number = *(sbyte*)value;
+				return true;
+			case 17:
+				number = *value;
+				return true;
+			case 18:
+				number = *(ushort*)value;
+				return true;
+			case 19:
+			case 23:
+				number = *(uint*)value;
+				return true;
+			case 20:
+			case 21:
+				number = *(long*)value;
+				return true;
+			default:
+				return false;
+		}
+	}
+}
+
+internal unsafe partial class Module1
+{
+	/// <summary>The classes CRuntimeClass::CreateObject can make, each with its CreateObject factory.</summary>
+	private static readonly Dictionary<string, nint> SdoFactories = new Dictionary<string, nint>
+	{
+		{ "CAccessData", (nint)(delegate*<CObject*>)&CreateAccessData },
+		{ "CAccountStatusData", (nint)(delegate*<CObject*>)&CreateAccountStatusData },
+		{ "CAccrualData", (nint)(delegate*<CObject*>)&CreateAccrualData },
+		{ "CAgedBalances", (nint)(delegate*<CObject*>)&CreateAgedBalances },
+		{ "CAssetCategory", (nint)(delegate*<CObject*>)&CreateAssetCategory },
+		{ "CAssetData", (nint)(delegate*<CObject*>)&CreateAssetData },
+		{ "CAssetIndex", (nint)(delegate*<CObject*>)&CreateAssetIndex },
+		{ "CAssetRecord", (nint)(delegate*<CObject*>)&CreateAssetRecord },
+		{ "CBankData", (nint)(delegate*<CObject*>)&CreateBankData },
+		{ "CBankHeaderData", (nint)(delegate*<CObject*>)&CreateBankHeaderData },
+		{ "CBankIndex", (nint)(delegate*<CObject*>)&CreateBankIndex },
+		{ "CBankReconciliationData", (nint)(delegate*<CObject*>)&CreateBankReconciliationData },
+		{ "CBankReconciliations", (nint)(delegate*<CObject*>)&CreateBankReconciliations },
+		{ "CBankRecord", (nint)(delegate*<CObject*>)&CreateBankRecord },
+		{ "CBankRemittanceData", (nint)(delegate*<CObject*>)&CreateBankRemittanceData },
+		{ "CBankRemittanceIndex", (nint)(delegate*<CObject*>)&CreateBankRemittanceIndex },
+		{ "CBankRemittanceRecord", (nint)(delegate*<CObject*>)&CreateBankRemittanceRecord },
+		{ "CCOAS", (nint)(delegate*<CObject*>)&abre },
+		{ "CCalendarEvent", (nint)(delegate*<CObject*>)&CreateCalendarEvent },
+		{ "CCalendarEventLabel", (nint)(delegate*<CObject*>)&abgl },
+		{ "CCalendarEventLabels", (nint)(delegate*<CObject*>)&abhn },
+		{ "CCalendarEvents", (nint)(delegate*<CObject*>)&abiv },
+		{ "CCalendarRecurrencePattern", (nint)(delegate*<CObject*>)&abka },
+		{ "CCalendarRecurrencePatterns", (nint)(delegate*<CObject*>)&abmq },
+		{ "CCategory", (nint)(delegate*<CObject*>)&abnv },
+		{ "CCharityFundType", (nint)(delegate*<CObject*>)&CharityFundType_CreateObject },
+		{ "CChartData", (nint)(delegate*<CObject*>)&abqm },
+		{ "CCisSetting", (nint)(delegate*<CObject*>)&absa },
+		{ "CCisSubcontractor", (nint)(delegate*<CObject*>)&abui },
+		{ "CCisSubcontractorLegacy", (nint)(delegate*<CObject*>)&abww },
+		{ "CCisSubcontractorLegacys", (nint)(delegate*<CObject*>)&abyg },
+		{ "CCisSubcontractorTaxHistory", (nint)(delegate*<CObject*>)&acaq },
+		{ "CCisSubcontractorTaxHistorys", (nint)(delegate*<CObject*>)&acbw },
+		{ "CCisSubcontractors", (nint)(delegate*<CObject*>)&abzl },
+		{ "CComDelData", (nint)(delegate*<CObject*>)&acea },
+		{ "CComDelIndex", (nint)(delegate*<CObject*>)&acer },
+		{ "CComDelRec", (nint)(delegate*<CObject*>)&acfi },
+		{ "CComPurRec", (nint)(delegate*<CObject*>)&CComPurRec_CreateObject },
+		{ "CCompanies", (nint)(delegate*<CObject*>)&CCompanies_CreateObject },
+		{ "CCompany", (nint)(delegate*<CObject*>)&CCompany_CreateObject },
+		{ "CCompanyAddress", (nint)(delegate*<CObject*>)&CCompanyAddress_CreateObject },
+		{ "CCompanyAddresses", (nint)(delegate*<CObject*>)&CCompanyAddresses_CreateObject },
+		{ "CContactAccountIdxRecord", (nint)(delegate*<CObject*>)&CContactAccountIdxRecord_CreateObject },
+		{ "CContactAccountIndex", (nint)(delegate*<CObject*>)&CContactAccountIndex_CreateObject },
+		{ "CContactData", (nint)(delegate*<CObject*>)&CContactData_CreateObject },
+		{ "CContactDateIdxRecord", (nint)(delegate*<CObject*>)&CContactDateIdxRecord_CreateObject },
+		{ "CContactDateIndex", (nint)(delegate*<CObject*>)&CContactDateIndex_CreateObject },
+		{ "CContactHistorys", (nint)(delegate*<CObject*>)&CContactHistorys_CreateObject },
+		{ "CDepartment", (nint)(delegate*<CObject*>)&adra },
+		{ "CDepartmentData", (nint)(delegate*<CObject*>)&adrx },
+		{ "CDisputedReason", (nint)(delegate*<CObject*>)&adsq },
+		{ "CDocLinkContactHistory", (nint)(delegate*<CObject*>)&adtm },
+		{ "CDocLinkInvOrder", (nint)(delegate*<CObject*>)&aduu },
+		{ "CDocumentAddress", (nint)(delegate*<CObject*>)&adwa },
+		{ "CDocumentAddresses", (nint)(delegate*<CObject*>)&adxr },
+		{ "CDocumentLink", (nint)(delegate*<CObject*>)&adyw },
+		{ "CGDNData", (nint)(delegate*<CObject*>)&GdnData_CreateObject },
+		{ "CGDNIndex", (nint)(delegate*<CObject*>)&GdnIndex_CreateObject },
+		{ "CGDNRecord", (nint)(delegate*<CObject*>)&GdnRecord_CreateObject },
+		{ "CGoodsNotesData", (nint)(delegate*<CObject*>)&GoodsNotesData_CreateObject },
+		{ "CGoodsNotesIndex", (nint)(delegate*<CObject*>)&GoodsNotesIndex_CreateObject },
+		{ "CGoodsNotesRecord", (nint)(delegate*<CObject*>)&GoodsNotesRecord_CreateObject },
+		{ "CHeaderData", (nint)(delegate*<CObject*>)&HeaderData_CreateObject },
+		{ "CInvItem", (nint)(delegate*<CObject*>)&InvItem_CreateObject },
+		{ "CInvPost", (nint)(delegate*<CObject*>)&InvPost_CreateObject },
+		{ "CInvoice", (nint)(delegate*<CObject*>)&Invoice_CreateObject },
+		{ "CInvoiceData", (nint)(delegate*<CObject*>)&InvoiceData_CreateObject },
+		{ "CInvoiceIndex", (nint)(delegate*<CObject*>)&InvoiceIndex_CreateObject },
+		{ "CInvoiceLine", (nint)(delegate*<CObject*>)&InvoiceLine_CreateObject },
+		{ "CInvoiceRecord", (nint)(delegate*<CObject*>)&InvoiceRecord_CreateObject },
+		{ "CInvoices", (nint)(delegate*<CObject*>)&Invoices_CreateObject },
+		{ "CMetaData", (nint)(delegate*<CObject*>)&CreateMetaData },
+		{ "CNominal", (nint)(delegate*<CObject*>)&CreateNominal },
+		{ "CNominalData", (nint)(delegate*<CObject*>)&CreateNominalData },
+		{ "CNominalIndex", (nint)(delegate*<CObject*>)&CreateNominalIndex },
+		{ "CNominalRecord", (nint)(delegate*<CObject*>)&CreateNominalRecord },
+		{ "CPopData", (nint)(delegate*<CObject*>)&CreatePopData },
+		{ "CPopIndex", (nint)(delegate*<CObject*>)&CreatePopIndex },
+		{ "CPopItem", (nint)(delegate*<CObject*>)&CreatePopItem },
+		{ "CPopPost", (nint)(delegate*<CObject*>)&CreatePopPost },
+		{ "CPopRecord", (nint)(delegate*<CObject*>)&CreatePopRecord },
+		{ "CPrepayData", (nint)(delegate*<CObject*>)&CreatePrepayData },
+		{ "CPrice", (nint)(delegate*<CObject*>)&CreatePrice },
+		{ "CPriceData", (nint)(delegate*<CObject*>)&CreatePriceData },
+		{ "CPriceIndex", (nint)(delegate*<CObject*>)&CreatePriceIndex },
+		{ "CPriceList", (nint)(delegate*<CObject*>)&CreatePriceList },
+		{ "CPriceListData", (nint)(delegate*<CObject*>)&CreatePriceListData },
+		{ "CPricing", (nint)(delegate*<CObject*>)&CreatePricing },
+		{ "CProduct", (nint)(delegate*<CObject*>)&CreateProduct },
+		{ "CProject", (nint)(delegate*<CObject*>)&CreateProject },
+		{ "CProjectCostCode", (nint)(delegate*<CObject*>)&agpz },
+		{ "CProjectCostCodes", (nint)(delegate*<CObject*>)&agre },
+		{ "CProjectOnlyTransaction", (nint)(delegate*<CObject*>)&agsj },
+		{ "CProjectResource", (nint)(delegate*<CObject*>)&agua },
+		{ "CProjectResources", (nint)(delegate*<CObject*>)&agvk },
+		{ "CProjectStatus", (nint)(delegate*<CObject*>)&agxu },
+		{ "CProjectStatuses", (nint)(delegate*<CObject*>)&agzc },
+		{ "CProjectTransaction", (nint)(delegate*<CObject*>)&ahah },
+		{ "CProjectTransactions", (nint)(delegate*<CObject*>)&ahbu },
+		{ "CProjects", (nint)(delegate*<CObject*>)&agwp },
+		{ "CPurDelData", (nint)(delegate*<CObject*>)&CreatePurDelData },
+		{ "CPurDelIndex", (nint)(delegate*<CObject*>)&CreatePurDelIndex },
+		{ "CPurDelRec", (nint)(delegate*<CObject*>)&CreatePurDelRec },
+		{ "CPurchaseActiveIndex", (nint)(delegate*<CObject*>)&CreatePurchaseActiveIndex },
+		{ "CPurchaseData", (nint)(delegate*<CObject*>)&CreatePurchaseData },
+		{ "CPurchaseIndex", (nint)(delegate*<CObject*>)&CreatePurchaseIndex },
+		{ "CPurchaseRecord", (nint)(delegate*<CObject*>)&CreatePurchaseRecord },
+		{ "CQueueData", (nint)(delegate*<CObject*>)&CreateQueueData },
+		{ "CRecurringData", (nint)(delegate*<CObject*>)&CreateRecurringData },
+		{ "CRemittanceData", (nint)(delegate*<CObject*>)&CreateRemittanceData },
+		{ "CRemittanceIndex", (nint)(delegate*<CObject*>)&CreateRemittanceIndex },
+		{ "CRemittanceRecord", (nint)(delegate*<CObject*>)&CreateRemittanceRecord },
+		{ "CSDOBusObj", (nint)(delegate*<CObject*>)&BusObjCreateObject },
+		{ "CSDOCounterField", (nint)(delegate*<CObject*>)&CounterFieldCreateObject },
+		{ "CSDOError", (nint)(delegate*<CObject*>)&CreateSdoErrorObject },
+		{ "CSDOFile", (nint)(delegate*<CObject*>)&CreateSdoFileObject },
+		{ "CSDOIndexFile", (nint)(delegate*<CObject*>)&SdoIndexFile_CreateObject },
+		{ "CSDOPosting", (nint)(delegate*<CObject*>)&CreatePosting },
+		{ "CSDORecord", (nint)(delegate*<CObject*>)&CreateRecord },
+		{ "CSDORecordLinked", (nint)(delegate*<CObject*>)&CreateRecordLinked },
+		{ "CSalDelData", (nint)(delegate*<CObject*>)&CreateSalDelData },
+		{ "CSalDelIndex", (nint)(delegate*<CObject*>)&CreateSalDelIndex },
+		{ "CSalDelRec", (nint)(delegate*<CObject*>)&SalDelRecCreateObject },
+		{ "CSalesActiveIndex", (nint)(delegate*<CObject*>)&CreateSalesActiveIndex },
+		{ "CSalesData", (nint)(delegate*<CObject*>)&SalesDataCreateObject },
+		{ "CSalesIndex", (nint)(delegate*<CObject*>)&SalesIndexCreateObject },
+		{ "CSalesRecord", (nint)(delegate*<CObject*>)&SalesRecordCreateObject },
+		{ "CSetupData", (nint)(delegate*<CObject*>)&CreateSetupDataObject },
+		{ "CSopData", (nint)(delegate*<CObject*>)&CreateSopDataObject },
+		{ "CSopIndex", (nint)(delegate*<CObject*>)&CreateSopIndexObject },
+		{ "CSopItem", (nint)(delegate*<CObject*>)&CreateSopItemObject },
+		{ "CSopPost", (nint)(delegate*<CObject*>)&CreateSopPostObject },
+		{ "CSopRecord", (nint)(delegate*<CObject*>)&CreateSopRecordObject },
+		{ "CSplitData", (nint)(delegate*<CObject*>)&CreateSplitDataObject },
+		{ "CStockActiveIndex", (nint)(delegate*<CObject*>)&CreateStockActiveIndexObject },
+		{ "CStockCategory", (nint)(delegate*<CObject*>)&CreateStockCategoryObject },
+		{ "PriceListIndex", (nint)(delegate*<CObject*>)&CreatePriceListIndex },
+	};
+
+	/// <summary>CRuntimeClass::CreateObject on the runtime class kept (as a 4-byte slot) at CSDObject+44; null if the class has no factory.</summary>
+	internal unsafe static CObject* amco(int classId)
+	{
+		foreach (KeyValuePair<string, nint> factory in SdoFactories)
+		{
+			if ((nint)HostObjects.RuntimeClass(factory.Key) == (nint)classId)
+			{
+				return ((delegate*<CObject*>)factory.Value)();
+			}
+		}
+		return null;
+	}
+
+	/// <summary>CMapStringToOb::operator[]: the value slot of the key, added (null) if new.</summary>
+	internal unsafe static CObject** amcq(CMapStringToOb* map, sbyte* key)
+	{
+		return (CObject**)HostCollections.Slot(map, HostStrings.FromAnsi(key));
+	}
+
+	/// <summary>CSDObjects item lookup by position or name.</summary>
+	internal unsafe static CSDObject* afzt(CSDObjects* h, tagVARIANT* varItem)
+	{
+		return (CSDObject*)HostCollections.Item(h, varItem);
+	}
+
+	/// <summary>CString destructor.</summary>
+	internal unsafe static void amcw(bgn* h)
+	{
+		HostStrings.SetCString(h, "");
+	}
+
+	/// <summary>CString assignment.</summary>
+	internal unsafe static bgn* amcy(bgn* h, bgn* src)
+	{
+		HostStrings.SetCString(h, HostStrings.GetCString(src));
+		return h;
+	}
+
+	/// <summary>RemoteFileSdkControl destructor: the 12-byte control is torn down (its storage is freed by the caller).</summary>
+	internal unsafe static void amdi(RemoteFileSdkControl* h)
+	{
+		new Span<byte>(h, 12).Clear();
+	}
+
+	/// <summary>CRT _strupr_s: upper-cases a-z in place; EINVAL (22) for a null buffer or no terminator within size.</summary>
+	internal unsafe static int _strupr_s(sbyte* str, uint size)
+	{
+		if (str == null)
+		{
+			return 22;
+		}
+		uint n = 0;
+		while (n < size && str[n] != 0)
+		{
+			n++;
+		}
+		if (n == size)
+		{
+			if (size != 0)
+			{
+				*str = 0;
+			}
+			return 22;
+		}
+		for (uint i = 0; i < n; i++)
+		{
+			if (str[i] >= 'a' && str[i] <= 'z')
+			{
+				str[i] -= 32;
+			}
+		}
+		return 0;
+	}
+
+	/// <summary>std::string::assign(ptr, count): copies into the buffer, growing it (by half, at least count | 15) when too small.</summary>
+	internal unsafe static std.pe* aggh(std.pe* h, sbyte* ptr, uint count)
+	{
+		uint* size = (uint*)((byte*)h + 16);
+		uint* capacity = (uint*)((byte*)h + 20);
+		if (*capacity < 15u)
+		{
+			*size = 0;
+			*capacity = 15u;
+			*(sbyte*)h = 0;
+		}
+		uint oldCapacity = *capacity;
+		if (count <= oldCapacity)
+		{
+			sbyte* buffer = GetStringPointer(h);
+			Buffer.MemoryCopy(ptr, buffer, count, count);
+			buffer[count] = 0;
+			*size = count;
+			return h;
+		}
+		if (count > GetStringMaxSize(h))
+		{
+			throw new InvalidOperationException("string too long");
+		}
+		uint newCapacity = count | 15u;
+		if (newCapacity > GetStringMaxSize(h) || oldCapacity > GetStringMaxSize(h) - oldCapacity / 2u)
+		{
+			newCapacity = GetStringMaxSize(h);
+		}
+		else if (newCapacity < oldCapacity + oldCapacity / 2u)
+		{
+			newCapacity = oldCapacity + oldCapacity / 2u;
+		}
+		sbyte* fresh = AllocateChars((std.ph*)h, newCapacity + 1u);
+		Buffer.MemoryCopy(ptr, fresh, count, count);
+		fresh[count] = 0;
+		if (oldCapacity >= 16u)
+		{
+			sbyte* old = *(sbyte**)h;
+			delete(oldCapacity + 1u >= 4096u ? (void*)*(int*)((byte*)old - 4) : old);
+		}
+		*(sbyte**)h = fresh;
+		*size = count;
+		*capacity = newCapacity;
+		return h;
+	}
+
+	/// <summary>CCmdTarget release of the tax code handed out earlier (its final release).</summary>
+	internal unsafe static void akmi(uint obj)
+	{
+		if (obj != 0)
+		{
+			HostObjects.Release((void*)obj);
+		}
+	}
+
+	/// <summary>CTaxCode::CTaxCode(int code): a tax-code object whose record holds the code.</summary>
+	internal unsafe static CTaxCode* ajpe(CTaxCode* h, int code)
+	{
+		HostObjects.Construct(h, "CTaxCode", 52);
+		HostRecords.Set((void*)*(int*)((byte*)h + 52), nameof(ajpe), code);
+		return h;
+	}
+
+	/// <summary>CNominalRecord::GetType: the type field (keyed "afyf") of the record it last read (see ahor); 0 if none.</summary>
+	internal unsafe static int afyf(CNominalRecord* h)
+	{
+		nint record;
+		lock (HostFileObjects.Loaded)
+		{
+			HostFileObjects.Loaded.TryGetValue((nint)h, out record);
+		}
+		return record == 0 ? 0 : HostRecords.Get<int>((void*)record, nameof(afyf));
+	}
+
+	/// <summary>CMetaData::Find(varUniqueID), by the table metadata's first value.</summary>
+	internal unsafe static bool afvh(CMetaData* h, tagVARIANT* var)
+	{
+		return HostCollections.Load(h, "CMetaData", var, r => (int)amcf((CDPersistentTableMetadata*)r));
+	}
+
+	/// <summary>CNominal::Find(varUniqueID), by position (the code reads no id of a nominal record).</summary>
+	internal unsafe static bool afxl(CNominal* h, tagVARIANT* var)
+	{
+		return HostCollections.Load(h, "CNominal", var, null);
+	}
+
+	/// <summary>CProduct::Find(varUniqueID), by position (the code reads no id of a product record).</summary>
+	internal unsafe static bool agms(CProduct* h, tagVARIANT* var)
+	{
+		return HostCollections.Load(h, "CProduct", var, null);
+	}
+
+	/// <summary>CProject::Find(varUniqueID), by project id.</summary>
+	internal unsafe static bool agpv(CProject* h, tagVARIANT* var)
+	{
+		return HostCollections.Load(h, "CProject", var, r => (int)amfw((CDPersistentProjectRecord*)r));
+	}
+
+	/// <summary>CProjectCostCode::Find(varUniqueID), by cost-code id.</summary>
+	internal unsafe static bool agra(CProjectCostCode* h, tagVARIANT* var)
+	{
+		return HostCollections.Load(h, "CProjectCostCode", var, r => (int)amgm((CDPersistentProjectCostCode*)r));
+	}
+
+	/// <summary>CProjectResource::Find(varUniqueID), by resource id.</summary>
+	internal unsafe static bool agvg(CProjectResource* h, tagVARIANT* var)
+	{
+		return HostCollections.Load(h, "CProjectResource", var, r => (int)amiw((CDPersistentProjectResource*)r));
+	}
+
+	/// <summary>CProjectStatus::Find(varUniqueID), by status id.</summary>
+	internal unsafe static bool agza(CProjectStatus* h, tagVARIANT* var)
+	{
+		return HostCollections.Load(h, "CProjectStatus", var, r => (int)amkg((CDPersistentProjectStatus*)r));
+	}
+
+	/// <summary>CProjectTransaction::Find(varUniqueID), by transaction id.</summary>
+	internal unsafe static bool ahbt(CProjectTransaction* h, tagVARIANT* var)
+	{
+		return HostCollections.Load(h, "CProjectTransaction", var, r => (int)amls((CDPersistentProjectTransaction*)r));
+	}
+
+	internal unsafe static CProjectCostCode* agsb(CProjectCostCodes* h, tagVARIANT* varItem)
+	{
+		return (CProjectCostCode*)HostCollections.Item(h, varItem);
+	}
+
+	internal unsafe static CProjectResource* agwh(CProjectResources* h, tagVARIANT* varItem)
+	{
+		return (CProjectResource*)HostCollections.Item(h, varItem);
+	}
+
+	internal unsafe static CProject* agxm(CProjects* h, tagVARIANT* varItem)
+	{
+		return (CProject*)HostCollections.Item(h, varItem);
+	}
+
+	internal unsafe static CProjectStatus* agzz(CProjectStatuses* h, tagVARIANT* varItem)
+	{
+		return (CProjectStatus*)HostCollections.Item(h, varItem);
+	}
+
+	internal unsafe static CProjectTransaction* ahcr(CProjectTransactions* h, tagVARIANT* varItem)
+	{
+		return (CProjectTransaction*)HostCollections.Item(h, varItem);
+	}
+
+	/// <summary>Destructor of a collection's list holder: it lets go of the list it points at.</summary>
+	internal unsafe static void amgu(biw* h)
+	{
+		*(int*)h = 0;
+	}
+
+	/// <summary>Assignment of a collection's list holder: both point at the same list.</summary>
+	internal unsafe static biw* amgv(biw* h, biw* src)
+	{
+		*(int*)h = *(int*)src;
+		return h;
+	}
+
+	internal unsafe static void amja(bkm* h)
+	{
+		*(int*)h = 0;
+	}
+
+	internal unsafe static bkm* amjb(bkm* h, bkm* src)
+	{
+		*(int*)h = *(int*)src;
+		return h;
+	}
+
+	internal unsafe static void amjl(bld* h)
+	{
+		*(int*)h = 0;
+	}
+
+	internal unsafe static bld* amjm(bld* h, bld* src)
+	{
+		*(int*)h = *(int*)src;
+		return h;
+	}
+
+	internal unsafe static void amkk(bmc* h)
+	{
+		*(int*)h = 0;
+	}
+
+	internal unsafe static bmc* amkl(bmc* h, bmc* src)
+	{
+		*(int*)h = *(int*)src;
+		return h;
+	}
+
+	internal unsafe static void amlt(qy* h)
+	{
+		*(int*)h = 0;
+	}
+
+	internal unsafe static qy* amlu(qy* h, qy* src)
+	{
+		*(int*)h = *(int*)src;
+		return h;
+	}
+}
