@@ -216,11 +216,11 @@ internal unsafe partial class Module1
 		*(int*)h = *(int*)source;
 	}
 
-	/// <summary>CString::LoadString: the stand-in module has no string table, so resource N reads "#N".</summary>
+	/// <summary>CString::LoadString: the stand-in module has no string table, so no resource is found
+	/// and the string keeps its text.</summary>
 	internal unsafe static int algx(ATL.tp* h, uint nID)
 	{
-		HostStrings.SetCString(h, "#" + nID);
-		return 1;
+		return 0;
 	}
 
 	/// <summary>CString::CString(): an empty string.</summary>

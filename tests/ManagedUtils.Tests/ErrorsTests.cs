@@ -22,7 +22,7 @@ public unsafe class ErrorsTests
 		Assert.Equal(42, Module1.GetErrorCode(copy));
 		Assert.Equal("Account not found", HostStrings.FromBstr(Module1.GetErrorText(copy)));
 		Assert.Equal(7, Module1.GetErrorCode(error));
-		Assert.Equal("#305", HostStrings.FromBstr(Module1.GetErrorText(error)));
+		Assert.Equal("Account not found", HostStrings.FromBstr(Module1.GetErrorText(error)));
 	}
 
 	[Fact]
