@@ -1,0 +1,92 @@
+using Xunit;
+
+// Job 4, calendar: events, event labels and recurrence patterns, through their +52 records.
+public unsafe class CalendarTests
+{
+	private static void* Record(void* obj)
+	{
+		return (void*)*(int*)((byte*)obj + 52);
+	}
+
+	private static tagVARIANT* Long(int value)
+	{
+		tagVARIANT* v = (tagVARIANT*)LowHeap.Alloc(16u);
+		*(ushort*)v = 3;
+		*(int*)((byte*)v + 8) = value;
+		return v;
+	}
+
+	private static IDispatch* Dispatch(void* obj)
+	{
+		return Module1.CCmdTarget_GetIDispatch((CCmdTarget*)obj, 1);
+	}
+
+	// A label the engine's table holds, loaded through the label's own Find.
+	private static CCalendarEventLabel* Label(uint id)
+	{
+		void* rec = HostRecords.New();
+		HostRecords.Set(rec, "akpq", id);
+		HostCollections.AddRecord("CCalendarEventLabel", rec);
+		CCalendarEventLabel* label = (CCalendarEventLabel*)Module1.abgl();
+		Assert.Equal(1, Module1.abhd(label, Long((int)id)));
+		return label;
+	}
+
+	private static CCalendarRecurrencePattern* Pattern(int id)
+	{
+		void* rec = HostRecords.New();
+		HostRecords.Set(rec, "aksl", id);
+		HostCollections.AddRecord("CCalendarRecurrencePattern", rec);
+		CCalendarRecurrencePattern* pattern = (CCalendarRecurrencePattern*)Module1.abka();
+		Assert.Equal(1, Module1.abks(pattern, Long(id)));
+		return pattern;
+	}
+
+	[Fact]
+	public void EventLabelAndPatternPropertiesRoundTripThroughTheirRecords()
+	{
+		CCalendarEvent* ev = (CCalendarEvent*)Module1.CreateCalendarEvent();
+		Module1.abex(ev, (__MIDL___MIDL_itf_SdoEng_0001_0000_0046)2);
+		Module1.abfb(ev, 15);
+		Module1.abfd(ev, 45016.375);
+		Module1.abgb(ev, (__MIDL___MIDL_itf_SdoEng_0001_0000_0053)3);
+		Assert.Equal(2, (int)Module1.abew(ev));
+		Assert.Equal(15, Module1.abfa(ev));
+		Assert.Equal(45016.375, Module1.abfc(ev));
+		Assert.Equal(3, (int)Module1.abga(ev));
+
+		CCalendarEventLabel* label = Label(4101u);
+		Module1.abhl(label, 0x00FF8000u);
+		Assert.Equal(4101u, Module1.abhh(label));
+		Assert.Equal(0x00FF8000u, Module1.abhk(label));
+
+		CCalendarRecurrencePattern* pattern = Pattern(4102);
+		Module1.ablc(pattern, (__MIDL___MIDL_itf_SdoEng_0001_0000_0047)1);
+		Module1.ablu(pattern, 40000);
+		Module1.abmg(pattern, 70000.9);
+		Module1.abmk(pattern, 65535.9);
+		Assert.Equal(1, (int)Module1.ablb(pattern));
+		Assert.Equal(-25536, Module1.ablt(pattern));
+		Assert.Equal(4464.0, Module1.abmf(pattern));
+		Assert.Equal(65535.0, Module1.abmj(pattern));
+
+		// Each link keeps the unique id of an object of its class and ignores one of the other class.
+		Module1.abft(ev, Dispatch(label));
+		Module1.abez(ev, Dispatch(pattern));
+		Module1.abft(ev, Dispatch(pattern));
+		Module1.abez(ev, Dispatch(label));
+		Assert.Equal(4101u, HostRecords.Get<uint>(Record(ev), "akod"));
+		Assert.Equal(4102u, HostRecords.Get<uint>(Record(ev), "akox"));
+	}
+
+	[Fact]
+	public void FindOfAMissingIdReportsZeroAndKeepsTheLoadedRecord()
+	{
+		CCalendarEventLabel* label = Label(4121u);
+		CCalendarRecurrencePattern* pattern = Pattern(4122);
+		Assert.Equal(0, Module1.abhd(label, Long(4199)));
+		Assert.Equal(0, Module1.abks(pattern, Long(4199)));
+		Assert.Equal(4121u, Module1.abhh(label));
+		Assert.Equal(4122, Module1.abkw(pattern));
+	}
+}
