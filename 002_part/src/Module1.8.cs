@@ -1093,12 +1093,13 @@ internal partial class Module1
 		if (num != 0)
 		{
 			// Releases that earlier tax code before it is replaced, so repeated calls do not keep
-			// old ones alive.
+			// old ones alive; the slot is cleared so a later call does not release it again.
 			akmi(num);
+			*(int*)((nint)h + 84) = 0;
 		}
 		int num2 = amle(amkx((qd*)((nint)h + 52)));
 		// -1 means the transaction has no tax code; the method then returns null, and the slot at
-		// offset 84 is not refilled.
+		// offset 84 stays empty.
 		if (num2 != -1)
 		{
 			// Allocates 56 bytes for the tax-code object and constructs it in place with the code
