@@ -1,0 +1,118 @@
+using Xunit;
+
+// Job 4, CIS: settings, subcontractors, legacy subcontractors and tax history through the +52 record.
+public unsafe class CisTests
+{
+	private static tagVARIANT* Variant(ushort vt, long value)
+	{
+		byte* v = (byte*)LowHeap.Alloc(16u);
+		*(ushort*)v = vt;
+		*(long*)(v + 8) = value;
+		return (tagVARIANT*)v;
+	}
+
+	private static tagVARIANT* Text(string text) => Variant(8, (int)HostStrings.AllocBstr(text));
+
+	private static tagVARIANT* Date(double date) => Variant(7, System.BitConverter.DoubleToInt64Bits(date));
+
+	[Fact]
+	public void SettingsNarrowToShortAndKeepDatesAsWholeDays()
+	{
+		CCisSetting* s = (CCisSetting*)Module1.absa();
+		Module1.absu(s, 40000);
+		Assert.Equal(-25536, Module1.abst(s));
+		Assert.Equal(-25536, Module1.absv(s));
+		Module1.absw(s, 32767);
+		Assert.Equal(32767, Module1.abst(s));
+		Module1.abtx(s, 32768);
+		Assert.Equal(-32768, Module1.abtw(s));
+		Module1.abtg(s, 123456);
+		Assert.Equal(123456, Module1.abtf(s));
+		Module1.abti(s, 45123.75);
+		Assert.Equal(45123.0, Module1.abth(s));
+		Module1.abtk(s, 45123.75);
+		Assert.Equal(45123.75, Module1.abtj(s));
+		Module1.abtm(s, 0.2);
+		Assert.Equal(0.2, Module1.abtl(s));
+		Assert.Equal(32767, Module1.abst(s));
+	}
+
+	[Fact]
+	public void SubcontractorKeepsEnumsUncheckedDatesAndSeparateNumbers()
+	{
+		CCisSubcontractor* c = (CCisSubcontractor*)Module1.abui();
+		Module1.abve(c, (__MIDL___MIDL_itf_SdoEng_0001_0000_0038)2);
+		Module1.abwe(c, (__MIDL___MIDL_itf_SdoEng_0001_0000_0039)3);
+		Module1.abwi(c, (__MIDL___MIDL_itf_SdoEng_0001_0000_0041)99);
+		Module1.abwg(c, 44927.9);
+		Module1.abvm(c, 5);
+		Module1.abwk(c, 6);
+		Module1.abwm(c, 7);
+		Assert.Equal(2, (int)Module1.abvd(c));
+		Assert.Equal(3, (int)Module1.abwd(c));
+		Assert.Equal(99, (int)Module1.abwh(c));
+		Assert.Equal(44927.0, Module1.abwf(c));
+		Assert.Equal(5, Module1.abvl(c));
+		Assert.Equal(6, Module1.abwj(c));
+		Assert.Equal(7, Module1.abwl(c));
+	}
+
+	[Fact]
+	public void LegacySubcontractorKeepsItsTwoDatesApart()
+	{
+		CCisSubcontractorLegacy* l = (CCisSubcontractorLegacy*)Module1.abww();
+		Module1.abxs(l, (__MIDL___MIDL_itf_SdoEng_0001_0000_0042)1);
+		Module1.abxw(l, (__MIDL___MIDL_itf_SdoEng_0001_0000_0043)2);
+		Module1.abxy(l, 40000.5);
+		Module1.abya(l, 40100.0);
+		Assert.Equal(1, (int)Module1.abxr(l));
+		Assert.Equal(2, (int)Module1.abxv(l));
+		Assert.Equal(40000.0, Module1.abxx(l));
+		Assert.Equal(40100.0, Module1.abxz(l));
+	}
+
+	[Fact]
+	public void TaxHistoryKeepsTreatmentAndDate()
+	{
+		CCisSubcontractorTaxHistory* t = (CCisSubcontractorTaxHistory*)Module1.acaq();
+		Module1.acbn(t, (__MIDL___MIDL_itf_SdoEng_0001_0000_0040)(-1));
+		Module1.acbp(t, 45000.25);
+		Assert.Equal(-1, (int)Module1.acbm(t));
+		Assert.Equal(45000.0, Module1.acbo(t));
+	}
+
+	[Fact]
+	public void ReadsLoadTheMatchingRecordAndLeaveTheObjectAloneOnAMiss()
+	{
+		CCisSetting* s = (CCisSetting*)Module1.absa();
+		Module1.absu(s, 5);
+		Assert.Equal(0, Module1.abtz(s));
+		Assert.Equal(5, Module1.abst(s));
+		Module1.akus((CDPersistentCISSettings*)HostFiles.AddRecord(HostEngine.CisSettings), 9);
+		Assert.Equal(1, Module1.abtz(s));
+		Assert.Equal(9, Module1.abst(s));
+
+		void* sub = HostFiles.AddRecord(HostEngine.CisSubcontractors);
+		HostRecords.Set(sub, HostEngine.AccountRef, "SUB001");
+		Module1.akvn((CDPersistentCISSubcontractor*)sub, 45000);
+		CCisSubcontractor* c = (CCisSubcontractor*)Module1.abui();
+		Module1.abwg(c, 100.0);
+		Assert.Equal(0, Module1.abwr(c, Text("NOBODY")));
+		Assert.Equal(0, Module1.abwr(c, Variant(3, 1)));
+		Assert.Equal(100.0, Module1.abwf(c));
+		Assert.Equal(1, Module1.abwr(c, Text("sub001")));
+		Assert.Equal(45000.0, Module1.abwf(c));
+
+		void* tax = HostFiles.AddRecord(HostEngine.CisTaxHistory);
+		HostRecords.Set(tax, HostEngine.AccountRef, "SUB001");
+		Module1.akyt((CDPersistentCISSubcontractorTaxHistory*)tax, 45000);
+		Module1.akyp((CDPersistentCISSubcontractorTaxHistory*)tax, (eCISTaxTreatment.eCISTaxTreatment)2);
+		CCisSubcontractorTaxHistory* t = (CCisSubcontractorTaxHistory*)Module1.acaq();
+		Assert.Equal(0, Module1.acbr(t, Text("SUB001"), Date(45001.0)));
+		Assert.Equal(0, Module1.acbr(t, Text("SUB001"), Text("today")));
+		Assert.Equal(0, (int)Module1.acbm(t));
+		Assert.Equal(1, Module1.acbr(t, Text("sub001"), Date(45000.6)));
+		Assert.Equal(2, (int)Module1.acbm(t));
+		Assert.Equal(45000.0, Module1.acbo(t));
+	}
+}

@@ -1,0 +1,196 @@
+using System.Runtime.InteropServices;
+using Xunit;
+
+// Job 4, contacts and documents: contact history, departments, disputed reasons, document links,
+// document addresses and company addresses through the +52 record.
+public unsafe class ContactsDocumentsTests
+{
+	static ContactsDocumentsTests()
+	{
+		for (int i = 0; i < 3; i++)
+		{
+			HostCollections.AddRecord("CDepartment", HostRecords.New());
+			HostCollections.AddRecord("CDisputedReason", HostRecords.New());
+		}
+	}
+
+	private static tagVARIANT* Variant(ushort vt, int value)
+	{
+		byte* v = (byte*)LowHeap.Alloc(16u);
+		*(ushort*)v = vt;
+		*(int*)(v + 8) = value;
+		return (tagVARIANT*)v;
+	}
+
+	private static tagVARIANT* Int(int value) => Variant(3, value);
+
+	private static tagVARIANT* Text(string text) => Variant(8, (int)HostStrings.AllocBstr(text));
+
+	private static void* Record(void* obj) => (void*)*(int*)((byte*)obj + 52);
+
+	/// <summary>An engine object the host made (no factory here), its record holding the given fields.</summary>
+	private static IDispatch* HostObject(string cls, params (string Field, object Value)[] fields)
+	{
+		byte* obj = HostObjects.Construct((byte*)Module1.@new(60u), cls, 52);
+		foreach ((string field, object value) in fields)
+		{
+			HostRecords.Set(Record(obj), field, value);
+		}
+		return Module1.CCmdTarget_GetIDispatch((CCmdTarget*)obj, 1);
+	}
+
+	[Fact]
+	public void ContactHistoryFromItsCollectionKeepsItsShorts()
+	{
+		CContactHistorys* list = (CContactHistorys*)Module1.CContactHistorys_CreateObject();
+		void* item = HostObjects.Construct((byte*)Module1.@new(56u), "CContactHistory", 52);
+		HostItemLists.Add(list, item);
+		CContactHistory* h = (CContactHistory*)Module1.ahsi(Module1.CContactHistorys_GetItem(list, Int(1)));
+		Assert.True(h == item);
+		Module1.adnu(h, -3);
+		Module1.adnw(h, 300);
+		Assert.Equal(-3, Module1.adnt(h));
+		Assert.Equal(300, Module1.adnv(h));
+	}
+
+	[Fact]
+	public void DepartmentNumberIsItsRecordNumberLessOne()
+	{
+		CDepartment* d = (CDepartment*)Module1.adra();
+		Assert.Equal(-1, Module1.adrt(d));
+		Assert.Equal(1, Module1.adrv(d, Int(2)));
+		Assert.Equal(2, Module1.adrt(d));
+		Assert.Equal(1, Module1.adrv(d, Int(0)));
+		Assert.Equal(0, Module1.adrt(d));
+	}
+
+	[Fact]
+	public void DisputedReasonIsMinusOneUntilFound()
+	{
+		CDisputedReason* r = (CDisputedReason*)Module1.adsq();
+		Assert.Equal(-1, Module1.adtj(r));
+		Assert.Equal(1, Module1.adtk(r, Int(2)));
+		Assert.Equal(2, Module1.adtj(r));
+	}
+
+	[Fact]
+	public void DocumentLinksKeepIdsLedgerAndAreFoundByThem()
+	{
+		CDocumentLink* link = (CDocumentLink*)Module1.adyw();
+		Module1.adzr(link, 7001);
+		Assert.Equal(7001, Module1.adzq(link));
+		HostCollections.AddRecord("CDocumentLink", Record(link));
+		CDocumentLink* found = (CDocumentLink*)Module1.adyw();
+		Assert.Equal(1, Module1.adzu(found, Int(7001)));
+		Assert.Equal(7001, Module1.adzq(found));
+
+		CDocLinkContactHistory* ch = (CDocLinkContactHistory*)Module1.adtm();
+		Module1.aduh(ch, -1);
+		Assert.Equal(-1, Module1.adug(ch));
+		Module1.aduh(ch, 7002);
+		Module1.aduj(ch, (sbyte)'S');
+		Module1.adul(ch, HostStrings.ToAnsi("ABC01"));
+		Assert.Equal(7002, Module1.adug(ch));
+		Assert.Equal((sbyte)'S', Module1.adui(ch));
+		HostCollections.AddRecord("CDocLinkContactHistory", Record(ch));
+		CDocLinkContactHistory* chFound = (CDocLinkContactHistory*)Module1.adtm();
+		Assert.Equal(1, Module1.aduo(chFound, Int(7002), Text("s"), Text("abc01")));
+		Assert.Equal((sbyte)'S', Module1.adui(chFound));
+
+		CDocLinkInvOrder* io = (CDocLinkInvOrder*)Module1.aduu();
+		Module1.advp(io, 7003);
+		Module1.advr(io, 2);
+		Assert.Equal(7003, Module1.advo(io));
+		Assert.Equal(2, Module1.advq(io));
+	}
+
+	[Fact]
+	public void DocumentAddressKeepsItsValuesAndTakesThemFromLinkedObjects()
+	{
+		CDocumentAddress* a = (CDocumentAddress*)Module1.adwa();
+		Module1.adwx(a, (__MIDL___MIDL_itf_SdoEng_0001_0000_0051)5);
+		Module1.adxb(a, 11);
+		Module1.adxd(a, 12);
+		Assert.Equal(5, (int)Module1.adww(a));
+		Assert.Equal(11, Module1.adxa(a));
+		Assert.Equal(12, Module1.adxc(a));
+
+		Module1.adxf(a, HostObject("CDocumentType", ("aeax", 4)));
+		Assert.Equal(4, Module1.adxa(a));
+		Module1.adxj(a, HostObject("CCustomerAddress", ("adhl", "CUST01"), ("adhk", 3)));
+		Assert.Equal(1, (int)Module1.adww(a));
+		Assert.Equal(3, Module1.adxc(a));
+		Module1.adxn(a, HostObject("CSupplierAddress", ("ajlz", "SUPP01"), ("ajly", 8)));
+		Assert.Equal(2, (int)Module1.adww(a));
+		Assert.Equal(8, Module1.adxc(a));
+		Assert.Equal(4, Module1.adxa(a));
+	}
+
+	[Fact]
+	public void CompanyAddressKeepsTypeAndLinesAndReadsAHeldAddress()
+	{
+		CCompanyAddress* held = (CCompanyAddress*)Module1.CCompanyAddress_CreateObject();
+		Module1.CCompanyAddress_SetAddressType(held, (__MIDL___MIDL_itf_SdoEng_0001_0000_0045)2);
+		Module1.CCompanyAddress_SetAddress1(held, HostStrings.ToAnsi("1 High Street"));
+		Module1.CCompanyAddress_SetAddress5(held, HostStrings.ToAnsi("NE1 1AA"));
+		Assert.Equal(2, (int)Module1.CCompanyAddress_GetAddressType(held));
+		Assert.Equal("1 High Street", HostRecords.GetText(Record(held), "CDPersistentDeliveryAddressBase_SetAddressLine:0"));
+		Assert.Equal("NE1 1AA", HostRecords.GetText(Record(held), "CDPersistentDeliveryAddressBase_SetAddressLine:4"));
+		HostRecords.Set(Record(held), nameof(Module1.CDPersistentDeliveryAddressBase_GetAddressReference), 7301);
+		HostItemLists.Add(Module1.CCompanyAddresses_CreateObject(), held);
+
+		CCompanyAddress* read = (CCompanyAddress*)Module1.CCompanyAddress_CreateObject();
+		Assert.Equal(1, Module1.CCompanyAddress_Read(read, Int(7301)));
+		Assert.Equal(7301, Module1.CCompanyAddress_GetAddressReference(read));
+		Assert.Equal(2, (int)Module1.CCompanyAddress_GetAddressType(read));
+	}
+
+	[Fact]
+	public void LookupsThatMissLeaveTheObjectAsItWas()
+	{
+		CContactHistorys* list = (CContactHistorys*)Module1.CContactHistorys_CreateObject();
+		COMException e = Assert.Throws<COMException>(() => Module1.CContactHistorys_GetItem(list, Int(1)));
+		Assert.Equal(1, e.HResult);
+
+		CDepartment* d = (CDepartment*)Module1.adra();
+		Assert.Equal(1, Module1.adrv(d, Int(1)));
+		Assert.Equal(0, Module1.adrv(d, Int(3)));
+		Assert.Equal(1, Module1.adrt(d));
+		CDisputedReason* r = (CDisputedReason*)Module1.adsq();
+		Assert.Equal(0, Module1.adtk(r, Int(4)));
+		Assert.Equal(-1, Module1.adtj(r));
+
+		CDocLinkContactHistory* ch = (CDocLinkContactHistory*)Module1.adtm();
+		Module1.aduh(ch, 7012);
+		Module1.aduj(ch, (sbyte)'S');
+		Module1.adul(ch, HostStrings.ToAnsi("ABC02"));
+		HostCollections.AddRecord("CDocLinkContactHistory", Record(ch));
+		CDocLinkContactHistory* other = (CDocLinkContactHistory*)Module1.adtm();
+		Assert.Equal(0, Module1.aduo(other, Int(7012), Text("P"), Text("ABC02")));
+		Assert.Equal(0, Module1.aduo(other, Int(7012), Text("S"), Text("XYZ")));
+		Assert.Equal(0, Module1.adug(other));
+
+		CCompanyAddress* a = (CCompanyAddress*)Module1.CCompanyAddress_CreateObject();
+		Module1.CCompanyAddress_SetAddressType(a, (__MIDL___MIDL_itf_SdoEng_0001_0000_0045)1);
+		Assert.Equal(0, Module1.CCompanyAddress_Read(a, Int(7399)));
+		Assert.Equal(1, (int)Module1.CCompanyAddress_GetAddressType(a));
+	}
+
+	[Fact]
+	public void DocumentAddressLinksIgnoreObjectsOfAnotherClass()
+	{
+		CDocumentAddress* a = (CDocumentAddress*)Module1.adwa();
+		Module1.adwx(a, (__MIDL___MIDL_itf_SdoEng_0001_0000_0051)5);
+		Module1.adxb(a, 11);
+		Module1.adxd(a, 12);
+		IDispatch* docType = HostObject("CDocumentType", ("aeax", 4));
+		IDispatch* customer = HostObject("CCustomerAddress", ("adhl", "CUST01"), ("adhk", 3));
+		Module1.adxf(a, customer);
+		Module1.adxj(a, docType);
+		Module1.adxn(a, customer);
+		Module1.adxf(a, null);
+		Assert.Equal(5, (int)Module1.adww(a));
+		Assert.Equal(11, Module1.adxa(a));
+		Assert.Equal(12, Module1.adxc(a));
+	}
+}
