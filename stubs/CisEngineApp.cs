@@ -1,6 +1,6 @@
 // Stand-in for the CIS record helpers (Read of the CIS settings, subcontractors, legacy records
 // and tax history from stand-in data files whose records carry the supplier account reference;
-// item lookup among the items a test puts in a collection with HostItemLists; the item-list
+// item lookup among the items a test puts in a collection with HostCollections; the item-list
 // holders), the engine application callbacks, engine-date conversion, BSTR compare, component-
 // category registration, the message box, and the small MFC/ATL/std pieces the same code calls
 // (CObArray, CComBSTR, std::string assign, the error map's tree, the runtime's throw helpers).
@@ -479,19 +479,19 @@ internal unsafe partial class Module1
 	/// <summary>CCisSubcontractors item lookup by 1-based index among the items it holds; null when there is none.</summary>
 	internal unsafe static CCisSubcontractor* acai(CCisSubcontractors* h, tagVARIANT* varItem)
 	{
-		return (CCisSubcontractor*)HostItemLists.Find(h, varItem);
+		return (CCisSubcontractor*)HostCollections.Item(h, varItem);
 	}
 
 	/// <summary>CCisSubcontractorLegacys item lookup by 1-based index; null when there is none.</summary>
 	internal unsafe static CCisSubcontractorLegacy* abzd(CCisSubcontractorLegacys* h, tagVARIANT* varItem)
 	{
-		return (CCisSubcontractorLegacy*)HostItemLists.Find(h, varItem);
+		return (CCisSubcontractorLegacy*)HostCollections.Item(h, varItem);
 	}
 
 	/// <summary>CCisSubcontractorTaxHistorys item lookup by 1-based index; null when there is none.</summary>
 	internal unsafe static CCisSubcontractorTaxHistory* acct(CCisSubcontractorTaxHistorys* h, tagVARIANT* var)
 	{
-		return (CCisSubcontractorTaxHistory*)HostItemLists.Find(h, var);
+		return (CCisSubcontractorTaxHistory*)HostCollections.Item(h, var);
 	}
 
 	// The CIS collections' item-list holders, held as shared pointers like the company address

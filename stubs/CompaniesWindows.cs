@@ -1,12 +1,11 @@
 // Stand-in for the companies list (the companies a test registers with HostCompanies), the company
-// address and contact history collections and reader (items a test puts in with HostItemLists), the
+// address and contact history collections and reader (items and records a test puts in with HostCollections), the
 // shared text and shared list holders, the company vector's growth and release, memmove, and the
 // Windows/MFC window calls: SendMessageA on stand-in windows and list controls (HostWindows),
 // EnableWindow, and dialog data exchange (DDX_Control, DDX_Text). No real windows: a window is a
 // record keeping its text, enabled state, list items and every message sent to it.
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 
 /// <summary>The companies the stand-in's company list holds, in order; a test adds them.</summary>
 internal unsafe static class HostCompanies
@@ -25,89 +24,6 @@ internal unsafe static class HostCompanies
 	internal static void FreeArray(int array, uint capacity)
 	{
 		Module1.delete(capacity * 4u >= 4096u ? (void*)*(int*)(array - 4) : (void*)array);
-	}
-}
-
-/// <summary>The items of each stand-in collection object (addresses, contact histories), in order.</summary>
-internal unsafe static class HostItemLists
-{
-	private static readonly Dictionary<nint, List<nint>> Items = new Dictionary<nint, List<nint>>();
-
-	internal static void Add(void* collection, void* item)
-	{
-		lock (Items)
-		{
-			if (!Items.TryGetValue((nint)collection, out List<nint> list))
-			{
-				Items[(nint)collection] = list = new List<nint>();
-			}
-			list.Add((nint)item);
-		}
-	}
-
-	/// <summary>The item at a 1-based position given as a VARIANT, or null.</summary>
-	internal static void* Find(void* collection, tagVARIANT* varItem)
-	{
-		int? index = VariantInt(varItem);
-		lock (Items)
-		{
-			return index.HasValue && Items.TryGetValue((nint)collection, out List<nint> list) && index.Value >= 1 && index.Value <= list.Count ? (void*)list[index.Value - 1] : null;
-		}
-	}
-
-	/// <summary>Every item of the given class held in any collection.</summary>
-	internal static List<nint> OfClass(string cls)
-	{
-		List<nint> found = new List<nint>();
-		lock (Items)
-		{
-			foreach (List<nint> list in Items.Values)
-			{
-				foreach (nint item in list)
-				{
-					if (HostObjects.ClassName((void*)item) == cls)
-					{
-						found.Add(item);
-					}
-				}
-			}
-		}
-		return found;
-	}
-
-	/// <summary>A VARIANT's value as a whole number (VariantChangeType to VT_I4), or null.</summary>
-	internal static int? VariantInt(tagVARIANT* v)
-	{
-		if (v == null)
-		{
-			return null;
-		}
-		ushort vt = *(ushort*)v;
-		byte* data = (byte*)v + 8;
-		if (vt == (0x4000 | 12))
-		{
-			return VariantInt((tagVARIANT*)*(int*)data);
-		}
-		if ((vt & 0x4000) != 0)
-		{
-			data = (byte*)*(int*)data;
-			vt = (ushort)(vt & ~0x4000);
-		}
-		switch (vt)
-		{
-			case 2: return *(short*)data;
-			case 3: case 22: return *(int*)data;
-			case 4: return (int)Math.Round(*(float*)data, MidpointRounding.ToEven);
-			case 5: return (int)Math.Round(*(double*)data, MidpointRounding.ToEven);
-			case 16: return *(sbyte*)data;
-			case 17: return *data;
-			case 18: return *(ushort*)data;
-			case 19: case 23: return (int)*(uint*)data;
-			case 20: case 21: return (int)*(long*)data;
-			case 8:
-				return double.TryParse(HostStrings.FromBstr((char*)*(int*)data), NumberStyles.Float, CultureInfo.InvariantCulture, out double d) ? (int)Math.Round(d, MidpointRounding.ToEven) : null;
-			default: return null;
-		}
 	}
 }
 
@@ -561,34 +477,21 @@ internal unsafe partial class Module1
 		return (CCompany*)*(int*)cursor;
 	}
 
-	/// <summary>CCompanyAddresses item lookup by 1-based index; null when there is none.</summary>
+	/// <summary>CCompanyAddresses item lookup; null when there is none.</summary>
 	internal unsafe static CCompanyAddress* CCompanyAddresses_FindItem(CCompanyAddresses* self, tagVARIANT* varItem)
 	{
-		return (CCompanyAddress*)HostItemLists.Find(self, varItem);
+		return (CCompanyAddress*)HostCollections.Item(self, varItem);
 	}
 
-	/// <summary>CContactHistorys item lookup by 1-based index; null when there is none.</summary>
+	/// <summary>CContactHistorys item lookup; null when there is none.</summary>
 	internal unsafe static CContactHistory* CContactHistorys_FindItem(CContactHistorys* self, tagVARIANT* varItem)
 	{
-		return (CContactHistory*)HostItemLists.Find(self, varItem);
+		return (CContactHistory*)HostCollections.Item(self, varItem);
 	}
 
-	/// <summary>CCompanyAddress::Read: loads the held address whose reference is the VARIANT's into this object's +52 pointer.</summary>
+	/// <summary>CCompanyAddress::Read: loads the company address record whose reference is the VARIANT's.</summary>
 	internal unsafe static bool CCompanyAddress_ReadAddress(CCompanyAddress* self, tagVARIANT* varAddressRefn)
 	{
-		int? reference = HostItemLists.VariantInt(varAddressRefn);
-		if (!reference.HasValue)
-		{
-			return false;
-		}
-		foreach (nint item in HostItemLists.OfClass("CCompanyAddress"))
-		{
-			if (item != (nint)self && CCompanyAddress_GetAddressReference((CCompanyAddress*)item) == reference.Value)
-			{
-				*(int*)((byte*)self + 52) = *(int*)((byte*)item + 52);
-				return true;
-			}
-		}
-		return false;
+		return HostCollections.Load(self, "CCompanyAddress", varAddressRefn, r => CDPersistentDeliveryAddressBase_GetAddressReference((CDPersistentDeliveryAddressBase*)r));
 	}
 }

@@ -322,9 +322,9 @@ internal unsafe partial class Module1
 	/// <summary>CDocLinkContactHistory::Find: contact history id, ledger (S/P) and account reference all match.</summary>
 	internal unsafe static bool aduq(CDocLinkContactHistory* h, tagVARIANT* uniqueID, tagVARIANT* salpur, tagVARIANT* refn)
 	{
-		int? id = HostItemLists.VariantInt(uniqueID);
+		int? id = HostCollections.Number(uniqueID);
 		string ledgerText = HostContactsInvoices.Bstr(salpur);
-		int? ledgerNumber = HostItemLists.VariantInt(salpur);
+		int? ledgerNumber = HostCollections.Number(salpur);
 		string account = HostContactsInvoices.Bstr(refn) ?? "";
 		if (id == null || (ledgerText == null && ledgerNumber == null))
 		{
@@ -347,8 +347,8 @@ internal unsafe partial class Module1
 	/// <summary>CDocLinkInvOrder::Find: document number and ledger id both match.</summary>
 	internal unsafe static bool advw(CDocLinkInvOrder* h, tagVARIANT* number, tagVARIANT* ledgerID)
 	{
-		int? wanted = HostItemLists.VariantInt(number);
-		int? ledger = HostItemLists.VariantInt(ledgerID);
+		int? wanted = HostCollections.Number(number);
+		int? ledger = HostCollections.Number(ledgerID);
 		if (wanted == null || ledger == null)
 		{
 			return false;
@@ -361,8 +361,8 @@ internal unsafe partial class Module1
 	/// <summary>CDocumentAddress::Find: account type, account reference and document type id all match.</summary>
 	internal unsafe static bool adwt(CDocumentAddress* h, tagVARIANT* varAccountType, tagVARIANT* varAccountRefn, tagVARIANT* varDocumentTypeID)
 	{
-		int? type = HostItemLists.VariantInt(varAccountType);
-		int? documentType = HostItemLists.VariantInt(varDocumentTypeID);
+		int? type = HostCollections.Number(varAccountType);
+		int? documentType = HostCollections.Number(varDocumentTypeID);
 		string account = HostContactsInvoices.Bstr(varAccountRefn) ?? "";
 		if (type == null || documentType == null)
 		{

@@ -106,11 +106,8 @@ internal unsafe static class HostCollections
 	/// </summary>
 	internal static bool Load(void* obj, string cls, tagVARIANT* v, Func<nint, int> idOf)
 	{
-		if (!Read(v, out long id, out string text))
-		{
-			return false;
-		}
-		if (text != null && !long.TryParse(text.Trim(), out id))
+		int? id = Number(v);
+		if (!id.HasValue)
 		{
 			return false;
 		}
@@ -125,13 +122,23 @@ internal unsafe static class HostCollections
 		}
 		for (int i = 0; i < records.Length; i++)
 		{
-			if ((idOf == null ? i + 1 : idOf(records[i])) == id)
+			if ((idOf == null ? i + 1 : idOf(records[i])) == id.Value)
 			{
 				*(int*)((byte*)obj + 52) = (int)records[i];
 				return true;
 			}
 		}
 		return false;
+	}
+
+	/// <summary>A variant's value as a whole number, a text converting as a number; null if it is none.</summary>
+	internal static int? Number(tagVARIANT* v)
+	{
+		if (!Read(v, out long number, out string text))
+		{
+			return null;
+		}
+		return text == null || long.TryParse(text.Trim(), out number) ? (int)number : null;
 	}
 
 	/// <summary>A variant's value as a whole number (doubles round half to even, as VariantChangeType does) or as text.</summary>

@@ -52,7 +52,7 @@ public unsafe class CollectionsTests
 	{
 		CCompanyAddresses* addresses = (CCompanyAddresses*)Module1.CCompanyAddresses_CreateObject();
 		CObject* address = Module1.CCompanyAddress_CreateObject();
-		HostItemLists.Add(addresses, address);
+		HostCollections.Add(addresses, address, null);
 		Assert.Equal((int)address, Module1.ahsi(Module1.CCompanyAddresses_GetItem(addresses, Int(1))));
 		NotFound(() => Module1.CCompanyAddresses_GetItem(addresses, Int(2)));
 

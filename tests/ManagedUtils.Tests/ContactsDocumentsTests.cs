@@ -44,7 +44,7 @@ public unsafe class ContactsDocumentsTests
 	{
 		CContactHistorys* list = (CContactHistorys*)Module1.CContactHistorys_CreateObject();
 		void* item = HostObjects.Construct((byte*)Module1.@new(56u), "CContactHistory", 52);
-		HostItemLists.Add(list, item);
+		HostCollections.Add(list, item, null);
 		CContactHistory* h = (CContactHistory*)Module1.ahsi(Module1.CContactHistorys_GetItem(list, Int(1)));
 		Assert.True(h == item);
 		Module1.adnu(h, -3);
@@ -137,7 +137,7 @@ public unsafe class ContactsDocumentsTests
 		Assert.Equal("1 High Street", HostRecords.GetText(Record(held), "CDPersistentDeliveryAddressBase_SetAddressLine:0"));
 		Assert.Equal("NE1 1AA", HostRecords.GetText(Record(held), "CDPersistentDeliveryAddressBase_SetAddressLine:4"));
 		HostRecords.Set(Record(held), nameof(Module1.CDPersistentDeliveryAddressBase_GetAddressReference), 7301);
-		HostItemLists.Add(Module1.CCompanyAddresses_CreateObject(), held);
+		HostCollections.AddRecord("CCompanyAddress", Record(held));
 
 		CCompanyAddress* read = (CCompanyAddress*)Module1.CCompanyAddress_CreateObject();
 		Assert.Equal(1, Module1.CCompanyAddress_Read(read, Int(7301)));
