@@ -3,7 +3,7 @@
 // item lookup among the items a test puts in a collection with HostCollections; the item-list
 // holders), the engine application callbacks, engine-date conversion, BSTR compare, component-
 // category registration, the message box, and the small MFC/ATL/std pieces the same code calls
-// (CObArray, CComBSTR, std::string assign, the error map's tree, the runtime's throw helpers).
+// (CObArray, CComBSTR, the error map's tree, the runtime's throw helpers).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -232,34 +232,6 @@ internal unsafe partial class Module1
 	internal unsafe static sbyte* aknr(ATL.tw* h)
 	{
 		return CSimpleString_GetString((ATL.CSimpleStringT*)h);
-	}
-
-	/// <summary>std::string::assign(const char*, size_t), with the small-buffer layout the code reads.</summary>
-	internal unsafe static std.pe* aihd(std.pe* self, sbyte* ptr, uint count)
-	{
-		byte* s = (byte*)self;
-		uint cap = *(uint*)(s + 20);
-		if (count <= cap)
-		{
-			sbyte* buf = cap >= 16u ? (sbyte*)*(int*)s : (sbyte*)s;
-			Buffer.MemoryCopy(ptr, buf, count, count);
-			buf[count] = 0;
-			*(uint*)(s + 16) = count;
-			return self;
-		}
-		uint newCap = Math.Min(Math.Max(count | 15u, cap + cap / 2u), 2147483647u);
-		sbyte* fresh = AllocateChars((std.ph*)self, newCap + 1u);
-		Buffer.MemoryCopy(ptr, fresh, count, count);
-		fresh[count] = 0;
-		if (cap >= 16u)
-		{
-			sbyte* old = (sbyte*)*(int*)s;
-			delete(cap + 1u >= 4096u ? (void*)*(int*)(old - 4) : old);
-		}
-		*(sbyte**)s = fresh;
-		*(uint*)(s + 16) = count;
-		*(uint*)(s + 20) = newCap;
-		return self;
 	}
 
 	/// <summary>std::_Tree_val::_Erase_head: frees every node and the head.</summary>

@@ -1094,13 +1094,13 @@ internal unsafe partial class Module1
         }
 
         var length = (int)(ptr - _Ptr);
-        return aihd(self, _Ptr, (uint)length);
+        return aggh(self, _Ptr, (uint)length);
     }
     internal static unsafe std.pe* StringSet(std.pe* self, sbyte* _Ptr)
     {
         sbyte* ptr;
         ptr = _Ptr;
-        // Same length count as StringAssign. A string "abc" passes length 3 to aihd.
+        // Same length count as StringAssign. A string "abc" passes length 3 to aggh.
         if (*_Ptr != 0)
         {
             do
@@ -1110,7 +1110,7 @@ internal unsafe partial class Module1
         }
 
         var length = (int)(ptr - _Ptr);
-        return aihd(self, _Ptr, (uint)length);
+        return aggh(self, _Ptr, (uint)length);
     }
 
     internal static unsafe int MessageBox(HWND__* hWnd, sbyte* lpText, sbyte* lpCaption, uint uType)
