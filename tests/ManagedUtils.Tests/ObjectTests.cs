@@ -18,9 +18,10 @@ public unsafe class ObjectTests
 	[Fact]
 	public void TheUnwindDeleterFreesTheBlockOfAConstructorThatThrew()
 	{
-		void* block = Module1.@new(88u);
+		// A size no other test asks for, so the freed block is the next one handed out.
+		void* block = Module1.@new(1000u);
 		Module1.___CxxCallUnwindDelDtor(&Module1.FreeObject, block);
-		Assert.True(block == Module1.@new(88u));
+		Assert.True(block == Module1.@new(1000u));
 	}
 
 	[Fact]
