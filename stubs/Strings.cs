@@ -6,6 +6,9 @@ using System.Text;
 
 internal unsafe static class HostStrings
 {
+	/// <summary>The text of an empty CString.</summary>
+	internal static readonly sbyte* Empty = (sbyte*)LowHeap.Alloc(1u);
+
 	internal static string FromAnsi(sbyte* text)
 	{
 		return text == null ? "" : new string(text, 0, Length(text), Encoding.Latin1);
@@ -107,7 +110,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static sbyte* CSimpleString_GetString(ATL.CSimpleStringT* h)
 	{
-		return *(int*)h == 0 ? (sbyte*)LowHeap.Alloc(1u) : (sbyte*)*(int*)h;
+		return *(int*)h == 0 ? HostStrings.Empty : (sbyte*)*(int*)h;
 	}
 
 	internal unsafe static char* SysAllocString(char* psz)
