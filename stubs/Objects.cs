@@ -44,6 +44,15 @@ internal unsafe static class HostObjects
 		return (CRuntimeClass*)Block(RuntimeClasses, cls, RuntimeClassNames);
 	}
 
+	/// <summary>The class a runtime-class block stands for; null for a block that is none.</summary>
+	internal static string RuntimeClassName(CRuntimeClass* rc)
+	{
+		lock (RuntimeClasses)
+		{
+			return RuntimeClassNames.TryGetValue((nint)rc, out string name) ? name : null;
+		}
+	}
+
 	internal static AFX_MSGMAP* MessageMap(string cls)
 	{
 		return (AFX_MSGMAP*)Block(MessageMaps, cls, null);
@@ -69,10 +78,7 @@ internal unsafe static class HostObjects
 	internal static bool IsKindOf(void* p, CRuntimeClass* rc)
 	{
 		string cls = ClassName(p);
-		lock (RuntimeClasses)
-		{
-			return cls != null && RuntimeClassNames.TryGetValue((nint)rc, out string name) && name == cls;
-		}
+		return cls != null && RuntimeClassName(rc) == cls;
 	}
 
 	/// <summary>The object's IDispatch: one small block per object, made on first request.</summary>

@@ -354,14 +354,8 @@ internal unsafe partial class Module1
 	/// <summary>CRuntimeClass::CreateObject on the runtime class kept (as a 4-byte slot) at CSDObject+44; null if the class has no factory.</summary>
 	internal unsafe static CObject* amco(int classId)
 	{
-		foreach (KeyValuePair<string, nint> factory in SdoFactories)
-		{
-			if ((nint)HostObjects.RuntimeClass(factory.Key) == (nint)classId)
-			{
-				return ((delegate*<CObject*>)factory.Value)();
-			}
-		}
-		return null;
+		string cls = HostObjects.RuntimeClassName((CRuntimeClass*)classId);
+		return cls != null && SdoFactories.TryGetValue(cls, out nint factory) ? ((delegate*<CObject*>)factory)() : null;
 	}
 
 	/// <summary>CMapStringToOb::operator[]: the value slot of the key, added (null) if new.</summary>
