@@ -109,13 +109,19 @@ internal unsafe static class HostObjects
 		}
 	}
 
-	/// <summary>Final release: the object is forgotten and its block freed.</summary>
+	/// <summary>Final release: the object is forgotten (with the record it last read and its collection
+	/// entries, so a block made later at its address starts clean) and its block freed.</summary>
 	internal static void Release(void* p)
 	{
 		lock (ClassOf)
 		{
 			ClassOf.Remove((nint)p);
 		}
+		lock (HostFileObjects.Loaded)
+		{
+			HostFileObjects.Loaded.Remove((nint)p);
+		}
+		HostCollections.Forget(p);
 		lock (DispatchOf)
 		{
 			if (DispatchOf.Remove((nint)p, out nint disp))

@@ -59,6 +59,21 @@ internal unsafe static class HostCollections
 		return slot;
 	}
 
+	/// <summary>Forgets a collection's entries (its block is being freed) and frees their slots.</summary>
+	internal static void Forget(void* collection)
+	{
+		lock (Collections)
+		{
+			if (Collections.Remove((nint)collection, out List<Entry> entries))
+			{
+				foreach (Entry e in entries)
+				{
+					LowHeap.Free((void*)e.Slot);
+				}
+			}
+		}
+	}
+
 	/// <summary>The item a variant names: a number is a 1-based position, a string a key (case ignored); null if none.</summary>
 	internal static void* Item(void* collection, tagVARIANT* v)
 	{
