@@ -44,45 +44,10 @@ internal unsafe static class HostEngine
 		return r;
 	}
 
-	/// <summary>A variant's value: text for VT_BSTR, a number for the numeric and date types, else null.</summary>
-	internal static object VariantValue(tagVARIANT* v)
-	{
-		ushort vt = *(ushort*)v;
-		byte* p = (byte*)v + 8;
-		if ((vt & 0x4000) != 0)
-		{
-			p = (byte*)*(int*)p;
-			vt &= 0xBFFF;
-			if (vt == 12)
-			{
-				return VariantValue((tagVARIANT*)p);
-			}
-		}
-		switch (vt)
-		{
-			case 2:
-				return (double)*(short*)p;
-			case 3:
-			case 22:
-				return (double)*(int*)p;
-			case 4:
-				return (double)*(float*)p;
-			case 5:
-			case 7:
-				return *(double*)p;
-			case 17:
-				return (double)*p;
-			case 8:
-				return HostStrings.FromBstr((char*)*(int*)p);
-			default:
-				return null;
-		}
-	}
-
 	/// <summary>The record of the stand-in file whose account reference is the variant's text, or null.</summary>
 	internal static void* FindRecord(int file, tagVARIANT* key)
 	{
-		string text = VariantValue(key) as string;
+		string text = HostCollections.Value(key) as string;
 		foreach (nint rec in HostFiles.Get(file).Records)
 		{
 			if (text != null && string.Equals(HostRecords.GetText((void*)rec, AccountRef), text, StringComparison.OrdinalIgnoreCase))
@@ -430,12 +395,13 @@ internal unsafe partial class Module1
 	/// <summary>CCisSubcontractorTaxHistory::Read(account reference, date): the record of that supplier and date.</summary>
 	internal unsafe static bool acbs(CCisSubcontractorTaxHistory* h, tagVARIANT* varSupp, tagVARIANT* varDate)
 	{
-		string supplier = HostEngine.VariantValue(varSupp) as string ?? "";
-		if (!(HostEngine.VariantValue(varDate) is double date))
+		string supplier = HostCollections.Value(varSupp) as string ?? "";
+		object date = HostCollections.Value(varDate);
+		if (!(date is double || date is long))
 		{
 			return false;
 		}
-		ushort day = VariantDateToLine50Date(date);
+		ushort day = VariantDateToLine50Date(Convert.ToDouble(date));
 		foreach (nint rec in HostFiles.Get(HostEngine.CisTaxHistory).Records)
 		{
 			if (string.Equals(HostRecords.GetText((void*)rec, HostEngine.AccountRef), supplier, StringComparison.OrdinalIgnoreCase)

@@ -29,30 +29,6 @@ internal unsafe static class HostContactsInvoices
 		vector[2] = 0;
 	}
 
-	/// <summary>A BSTR variant's text (by reference too), else null.</summary>
-	internal static string Bstr(tagVARIANT* v)
-	{
-		if (v == null)
-		{
-			return null;
-		}
-		ushort vt = *(ushort*)v;
-		byte* data = (byte*)v + 8;
-		if ((vt & 0x4000) != 0)
-		{
-			data = (byte*)(nint)(*(int*)data);
-			if (data == null)
-			{
-				return null;
-			}
-			if ((vt & 0xBFFF) == 12)
-			{
-				return Bstr((tagVARIANT*)data);
-			}
-		}
-		return (vt & 0xBFFF) == 8 ? HostStrings.FromBstr((char*)(nint)(*(int*)data)) : null;
-	}
-
 	/// <summary>A record field as a whole number, whatever numeric type was stored; 0 when unset.</summary>
 	internal static long Number(void* record, string field)
 	{
@@ -323,9 +299,9 @@ internal unsafe partial class Module1
 	internal unsafe static bool aduq(CDocLinkContactHistory* h, tagVARIANT* uniqueID, tagVARIANT* salpur, tagVARIANT* refn)
 	{
 		int? id = HostCollections.Number(uniqueID);
-		string ledgerText = HostContactsInvoices.Bstr(salpur);
+		string ledgerText = HostCollections.Value(salpur) as string;
 		int? ledgerNumber = HostCollections.Number(salpur);
-		string account = HostContactsInvoices.Bstr(refn) ?? "";
+		string account = HostCollections.Value(refn) as string ?? "";
 		if (id == null || (ledgerText == null && ledgerNumber == null))
 		{
 			return false;
@@ -363,7 +339,7 @@ internal unsafe partial class Module1
 	{
 		int? type = HostCollections.Number(varAccountType);
 		int? documentType = HostCollections.Number(varDocumentTypeID);
-		string account = HostContactsInvoices.Bstr(varAccountRefn) ?? "";
+		string account = HostCollections.Value(varAccountRefn) as string ?? "";
 		if (type == null || documentType == null)
 		{
 			return false;

@@ -134,11 +134,11 @@ internal unsafe partial class Module1
 		int first = *(int*)((byte*)self + 84);
 		*(int*)((byte*)self + 84) = 0;
 		HostFiles.DataFile file = HostFileObjects.File(self);
-		if (file == null || (*(ushort*)varField & 0xFFF) != 8)
+		string field = HostCollections.Value(varField) as string;
+		if (file == null || field == null)
 		{
 			return 0;
 		}
-		string field = HostStrings.FromBstr((char*)(nint)(*(uint*)VariantData(varField)));
 		int start = first != 0 ? 1 : HostFileObjects.Position(self) + 1;
 		for (int n = Math.Max(start, 1); n <= file.Records.Count; n++)
 		{
@@ -149,48 +149,33 @@ internal unsafe partial class Module1
 		}
 		return 0;
 
-		static byte* VariantData(tagVARIANT* v)
-		{
-			byte* data = (byte*)v + 8;
-			return (*(ushort*)v & 0x4000) != 0 ? (byte*)(nint)(*(uint*)data) : data;
-		}
-
 		static bool VariantMatches(object value, tagVARIANT* search)
 		{
 			ushort vt = (ushort)(*(ushort*)search & 0xFFF);
-			byte* data = VariantData(search);
+			object wanted = HostCollections.Value(search);
 			string text = value as string ?? (value == null ? null : Convert.ToString(value, CultureInfo.InvariantCulture));
-			switch (vt)
+			if (vt <= 1)
 			{
-				case 0:
-				case 1:
-					return string.IsNullOrEmpty(text);
-				case 8:
-					return string.Equals(text ?? "", HostStrings.FromBstr((char*)(nint)(*(uint*)data)), StringComparison.OrdinalIgnoreCase);
-				case 11:
-					return value is IConvertible && !(value is string) && Convert.ToBoolean(value, CultureInfo.InvariantCulture) == (*(short*)data != 0);
+				return string.IsNullOrEmpty(text);
 			}
-			double wanted;
-			switch (vt)
+			if (wanted is string s)
 			{
-				case 2: wanted = *(short*)data; break;
-				case 3: case 22: wanted = *(int*)data; break;
-				case 4: wanted = *(float*)data; break;
-				case 5: case 7: wanted = *(double*)data; break;
-				case 6: wanted = *(long*)data / 10000.0; break;
-				case 16: wanted = *(sbyte*)data; break;
-				case 17: wanted = *data; break;
-				case 18: wanted = *(ushort*)data; break;
-				case 19: case 23: wanted = *(uint*)data; break;
-				case 20: wanted = *(long*)data; break;
-				case 21: wanted = *(ulong*)data; break;
-				default: return false;
+				return string.Equals(text ?? "", s, StringComparison.OrdinalIgnoreCase);
 			}
-			if (value is string s)
+			if (vt == 11)
 			{
-				return double.TryParse(s, NumberStyles.Float, CultureInfo.InvariantCulture, out double parsed) && parsed == wanted;
+				return wanted is long b && value is IConvertible && !(value is string) && Convert.ToBoolean(value, CultureInfo.InvariantCulture) == (b != 0);
 			}
-			return value is IConvertible && !(value is bool) && Convert.ToDouble(value, CultureInfo.InvariantCulture) == wanted;
+			if (!(wanted is double || wanted is long))
+			{
+				return false;
+			}
+			double number = Convert.ToDouble(wanted);
+			if (value is string stored)
+			{
+				return double.TryParse(stored, NumberStyles.Float, CultureInfo.InvariantCulture, out double parsed) && parsed == number;
+			}
+			return value is IConvertible && !(value is bool) && Convert.ToDouble(value, CultureInfo.InvariantCulture) == number;
 		}
 	}
 

@@ -77,7 +77,10 @@ internal unsafe static class HostCollections
 	/// <summary>The item a variant names: a number is a 1-based position, a string a key (case ignored); null if none.</summary>
 	internal static void* Item(void* collection, tagVARIANT* v)
 	{
-		if (!Read(v, out long number, out string text))
+		object value = Value(v);
+		string text = value as string;
+		long? number = Whole(value);
+		if (text == null && number == null)
 		{
 			return null;
 		}
@@ -89,7 +92,7 @@ internal unsafe static class HostCollections
 			}
 			if (text == null)
 			{
-				return number >= 1 && number <= entries.Count ? *(void**)entries[(int)number - 1].Slot : null;
+				return number >= 1 && number <= entries.Count ? *(void**)entries[(int)number.Value - 1].Slot : null;
 			}
 			foreach (Entry e in entries)
 			{
@@ -149,21 +152,29 @@ internal unsafe static class HostCollections
 	/// <summary>A variant's value as a whole number, a text converting as a number; null if it is none.</summary>
 	internal static int? Number(tagVARIANT* v)
 	{
-		if (!Read(v, out long number, out string text))
+		object value = Value(v);
+		if (value is string text)
 		{
-			return null;
+			return long.TryParse(text.Trim(), out long number) ? (int)number : null;
 		}
-		return text == null || long.TryParse(text.Trim(), out number) ? (int)number : null;
+		return (int?)Whole(value);
 	}
 
-	/// <summary>A variant's value as a whole number (doubles round half to even, as VariantChangeType does) or as text.</summary>
-	private static bool Read(tagVARIANT* v, out long number, out string text)
+	/// <summary>A number as a whole number (doubles round half to even, as VariantChangeType does); null for any other value.</summary>
+	private static long? Whole(object value)
 	{
-		number = 0;
-		text = null;
+		return value is double d ? (long)Math.Round(d, MidpointRounding.ToEven) : value as long?;
+	}
+
+	/// <summary>
+	/// A variant's value, following VT_BYREF (an 8-byte pointer; null when it is null): text for VT_BSTR,
+	/// a long for the integer types and VT_BOOL, the exact double for R4, R8, CY and DATE; null for any other type.
+	/// </summary>
+	internal static object Value(tagVARIANT* v)
+	{
 		if (v == null)
 		{
-			return false;
+			return null;
 		}
 		ushort vt = *(ushort*)v;
 		byte* value = (byte*)v + 8;
@@ -173,51 +184,44 @@ internal unsafe static class HostCollections
 			value = *(byte**)value;
 			if (value == null)
 			{
-				return false;
+				return null;
 			}
 			if (vt == 12)
 			{
-				return Read((tagVARIANT*)value, out number, out text);
+				return Value((tagVARIANT*)value);
 			}
 		}
 		switch (vt)
 		{
 			case 2:
 			case 11:
-				number = *(short*)value;
-				return true;
+				return (long)*(short*)value;
 			case 3:
 			case 22:
-				number = *(int*)value;
-				return true;
+				return (long)*(int*)value;
 			case 4:
-				number = (long)Math.Round(*(float*)value, MidpointRounding.ToEven);
-				return true;
+				return (double)*(float*)value;
 			case 5:
-				number = (long)Math.Round(*(double*)value, MidpointRounding.ToEven);
-				return true;
+			case 7:
+				return *(double*)value;
+			case 6:
+				return *(long*)value / 10000.0;
 			case 8:
-				text = HostStrings.FromBstr(*(char**)value);
-				return true;
+				return HostStrings.FromBstr(*(char**)value);
 			case 16:
-				number = *(sbyte*)value;
-				return true;
+				return (long)*(sbyte*)value;
 			case 17:
-				number = *value;
-				return true;
+				return (long)*value;
 			case 18:
-				number = *(ushort*)value;
-				return true;
+				return (long)*(ushort*)value;
 			case 19:
 			case 23:
-				number = *(uint*)value;
-				return true;
+				return (long)*(uint*)value;
 			case 20:
 			case 21:
-				number = *(long*)value;
-				return true;
+				return *(long*)value;
 			default:
-				return false;
+				return null;
 		}
 	}
 }
