@@ -26,25 +26,6 @@ internal unsafe static class HostAgedBankCalendar
 		}
 		return type != 12;
 	}
-
-	/// <summary>Frees a buffer the period allocator gave: a block of 4096 bytes or more was aligned
-	/// by hand and keeps its raw block's address in the 4 bytes below it.</summary>
-	internal static void FreeBuffer(void* p)
-	{
-		if (p == null)
-		{
-			return;
-		}
-		uint raw = *(uint*)((byte*)p - 4);
-		if (raw != 0u && raw < (uint)(nint)p && (uint)(nint)p - raw <= 35u)
-		{
-			Module1.delete((void*)(nint)raw);
-		}
-		else
-		{
-			Module1.delete(p);
-		}
-	}
 }
 
 internal unsafe partial class Module1
@@ -267,14 +248,16 @@ internal unsafe partial class Module1
 	internal unsafe static void akix(pr* h)
 	{
 		ps* self = (ps*)h;
-		HostAgedBankCalendar.FreeBuffer(self->_Myfirst);
+		LowHeap.Deallocate(self->_Myfirst, (uint)((byte*)self->_Myend - (byte*)self->_Myfirst));
 		self->_Myfirst = self->_Mylast = self->_Myend = null;
 	}
 
-	/// <summary>Frees a period vector's buffer, given its first element.</summary>
+	/// <summary>Frees a period vector's buffer, given only its first element: with no size to go by, it guesses from
+	/// the word below the block (a raw block address at most 35 bytes below: aligned by hand, so 4096 bytes or more).</summary>
 	internal unsafe static void aaro(int _Myfirst)
 	{
-		HostAgedBankCalendar.FreeBuffer((void*)(nint)_Myfirst);
+		uint raw = _Myfirst == 0 ? 0u : *(uint*)(nint)(_Myfirst - 4);
+		LowHeap.Deallocate((void*)(nint)_Myfirst, raw != 0u && raw < (uint)_Myfirst && (uint)_Myfirst - raw <= 35u ? 4096u : 0u);
 	}
 
 	/// <summary>std::_Tree::_Erase_head: frees every node, then the head; the tree is left with no head.</summary>

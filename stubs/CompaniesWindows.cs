@@ -19,12 +19,6 @@ internal unsafe static class HostCompanies
 			List.Add((name, path, secondaryPath));
 		}
 	}
-
-	/// <summary>Frees a company-pointer array as Allocator_Allocate made it: 4096 bytes or more were aligned, the raw block's address just below.</summary>
-	internal static void FreeArray(int array, uint capacity)
-	{
-		Module1.delete(capacity * 4u >= 4096u ? (void*)*(int*)(array - 4) : (void*)array);
-	}
 }
 
 /// <summary>Stand-in windows: a handle is a small heap block; its record keeps text, state, list items and messages.</summary>
@@ -396,14 +390,7 @@ internal unsafe partial class Module1
 	/// <summary>std::vector&lt;CCompany*&gt;::_Tidy: frees the array the way Allocator_Allocate made it and empties the vector.</summary>
 	internal unsafe static void CompanyVector_Tidy(std.CompanyVector* vector)
 	{
-		int first = *(int*)vector;
-		if (first != 0)
-		{
-			HostCompanies.FreeArray(first, CompanyVector_Capacity(vector));
-			*(int*)vector = 0;
-			*(int*)((byte*)vector + 4) = 0;
-			*(int*)((byte*)vector + 8) = 0;
-		}
+		HostContactsInvoices.Tidy((int*)vector);
 	}
 
 	/// <summary>std::vector&lt;CCompany*&gt;::emplace_back on the 4-byte slots: appends, growing by the vector's own rule when full.</summary>
@@ -429,7 +416,7 @@ internal unsafe partial class Module1
 		if (first != 0)
 		{
 			CompanyVector_MoveIfNoExcept(vector, (CCompany**)first, (CCompany**)last, (CCompany**)array);
-			HostCompanies.FreeArray(first, oldCapacity);
+			LowHeap.Deallocate((void*)first, oldCapacity * 4u);
 		}
 		*(int*)vector = array;
 		*(int*)((byte*)vector + 4) = array + ((int)size + 1) * 4;

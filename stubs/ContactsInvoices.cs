@@ -10,20 +10,10 @@ using System;
 
 internal unsafe static class HostContactsInvoices
 {
-	/// <summary>Frees a vector block the std allocation rule made (4096 bytes or more: aligned, raw pointer 4 bytes below).</summary>
-	internal static void FreeBlock(byte* first, uint capacityBytes)
-	{
-		if (first == null)
-		{
-			return;
-		}
-		Module1.delete(capacityBytes >= 4096u ? (void*)(nint)(*(int*)(first - 4)) : first);
-	}
-
 	/// <summary>Releases a vector (first, last, end words) and leaves it empty.</summary>
 	internal static void Tidy(int* vector)
 	{
-		FreeBlock((byte*)(nint)vector[0], (uint)(vector[2] - vector[0]));
+		LowHeap.Deallocate((void*)(nint)vector[0], (uint)(vector[2] - vector[0]));
 		vector[0] = 0;
 		vector[1] = 0;
 		vector[2] = 0;
@@ -167,7 +157,7 @@ internal unsafe partial class Module1
 		Buffer.MemoryCopy(first, block, before, before);
 		*(int*)(block + before) = value;
 		Buffer.MemoryCopy(at, block + before + 4, after, after);
-		HostContactsInvoices.FreeBlock(first, capacity * 4u);
+		LowHeap.Deallocate(first, capacity * 4u);
 		vector[0] = (int)block;
 		vector[1] = (int)(block + (size + 1u) * 4u);
 		vector[2] = (int)(block + newCapacity * 4u);

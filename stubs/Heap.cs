@@ -71,6 +71,13 @@ internal unsafe static class LowHeap
 		}
 	}
 
+	/// <summary>std::_Deallocate: frees a block the std allocation rule made for that many bytes; one of 4096
+	/// bytes or more was aligned by hand and keeps its raw block's address in the 4 bytes below it.</summary>
+	internal static void Deallocate(void* p, uint bytes)
+	{
+		Free(bytes >= 4096u && p != null ? (void*)*(int*)((byte*)p - 4) : p);
+	}
+
 	internal static uint SizeOf(void* p)
 	{
 		return *(uint*)((byte*)p - 8);

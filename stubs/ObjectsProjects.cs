@@ -476,8 +476,7 @@ internal unsafe partial class Module1
 		fresh[count] = 0;
 		if (oldCapacity >= 16u)
 		{
-			sbyte* old = *(sbyte**)h;
-			delete(oldCapacity + 1u >= 4096u ? (void*)*(int*)((byte*)old - 4) : old);
+			LowHeap.Deallocate(*(sbyte**)h, oldCapacity + 1u);
 		}
 		*(sbyte**)h = fresh;
 		*size = count;
