@@ -464,13 +464,14 @@ internal unsafe partial class Module1
 		CCmdTarget_OnFinalRelease((CCmdTarget*)h);
 	}
 
-	/// <summary>CSDOFileFactory::CreateSdoInstance: a file of the factory's class (+44), opened on the work space.</summary>
+	/// <summary>CSDOFileFactory::CreateSdoInstance: a file of the factory's class (+44), opened on the work space.
+	/// The stand-in factory knows no file id or file type for its class, so the file is opened with id 0 and type 0.</summary>
 	internal unsafe static CSageCmdTarget* aemi(CSDOFileFactory* h, CSDObjects* pObjects, CWorkSpace* pWorkSpace)
 	{
 		CSageCmdTarget* file = CreateSdoObjectInstance((CSDObject*)h, pObjects, pWorkSpace);
 		if (file != null)
 		{
-			aiix((CSDOFile*)file, pWorkSpace, null, (short)*(int*)((byte*)file + 76), (__MIDL___MIDL_itf_SdoEng_0001_0000_0013)(*(short*)((byte*)file + 80)));
+			aiix((CSDOFile*)file, pWorkSpace, null, 0, 0);
 		}
 		return file;
 	}
