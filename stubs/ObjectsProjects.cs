@@ -443,12 +443,6 @@ internal unsafe partial class Module1
 	{
 		uint* size = (uint*)((byte*)h + 16);
 		uint* capacity = (uint*)((byte*)h + 20);
-		if (*capacity < 15u)
-		{
-			*size = 0;
-			*capacity = 15u;
-			*(sbyte*)h = 0;
-		}
 		uint oldCapacity = *capacity;
 		if (count <= oldCapacity)
 		{
