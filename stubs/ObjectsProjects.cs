@@ -478,7 +478,7 @@ internal unsafe partial class Module1
 		return h;
 	}
 
-	/// <summary>CCmdTarget release of the tax code handed out earlier (its final release).</summary>
+	/// <summary>CCmdTarget release of the tax code handed out earlier: the stand-in keeps no reference count, so the release frees the object.</summary>
 	internal unsafe static void akmi(uint obj)
 	{
 		if (obj != 0)
