@@ -43,7 +43,7 @@ internal unsafe static class HostCollections
 		return NewSlot(collection, key);
 	}
 
-	/// <summary>A new entry; the collection's count, kept at +12 as the code reads it, grows by one.</summary>
+	/// <summary>A new entry; the count at +12 grows by one (the code reads a CMapStringToOb's and a CSDObjects' count there: GetMapCount, GetSdoObjectsCount).</summary>
 	private static void** NewSlot(void* collection, string key)
 	{
 		void** slot = (void**)LowHeap.Alloc(8u);
