@@ -350,12 +350,10 @@ internal unsafe partial class Module1
 		((int*)a[1])[nIndex] = (int)newElement;
 	}
 
-	/// <summary>Creates an engine object by class name: a block recorded as that class, with a record at +52.</summary>
+	/// <summary>Creates an engine object by class name through that class's project factory; its IDispatch, or null for a class with no factory.</summary>
 	internal unsafe static IDispatch* akdx(int owner, sbyte* className)
 	{
-		void* obj = @new(128u);
-		HostObjects.Construct((byte*)obj, HostStrings.FromAnsi(className), 52);
-		return HostObjects.Dispatch(obj);
+		return SdoFactories.TryGetValue(HostStrings.FromAnsi(className), out nint factory) ? HostObjects.Dispatch(((delegate*<CObject*>)factory)()) : null;
 	}
 
 	/// <summary>CCisSetting::Read: shows the settings record of the stand-in file.</summary>
