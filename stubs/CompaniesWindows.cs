@@ -283,11 +283,11 @@ internal unsafe partial class Module1
 		return SendMessageA((HWND__*)hWnd, Msg, wParam, lParam);
 	}
 
-	/// <summary>CDialog::Create: the dialog's stand-in window goes to m_hWnd (+32), then the dialog initialises.</summary>
+	/// <summary>CDialog::Create: the dialog's stand-in window goes to m_hWnd (+32), then the recorded class's OnInitDialog runs.</summary>
 	internal unsafe static int CDialog_Create(CDialog* self, sbyte* lpszTemplateName, CWnd* pParentWnd)
 	{
 		*(int*)((byte*)self + 32) = (int)HostWindows.Create();
-		return alcx(self);
+		return HostObjects.ClassName(self) == "CRegAppDlg" ? RegAppDlgOnInitDialog((CRegAppDlg*)self) : alcx(self);
 	}
 
 	/// <summary>CListCtrl::InsertItem with its fields: an LVITEMA in the low heap, sent as LVM_INSERTITEMA.</summary>
