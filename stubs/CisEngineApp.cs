@@ -184,13 +184,11 @@ internal unsafe partial class Module1
 		return c < 0 ? 0 : c == 0 ? 1 : 2;
 	}
 
-	/// <summary>CComBSTR::operator==(LPCOLESTR); a null string equals an empty one.</summary>
+	/// <summary>CComBSTR::operator==(LPCOLESTR): true when both are null, or both are non-null with the same text (a null string does not equal an empty one).</summary>
 	internal unsafe static bool ahza(ATL.CComBSTR* h, char* pszSrc)
 	{
 		char* mine = (char*)*(int*)h;
-		string left = mine == null ? "" : new string(mine);
-		string right = pszSrc == null ? "" : new string(pszSrc);
-		return left == right;
+		return mine == null || pszSrc == null ? mine == pszSrc : new string(mine) == new string(pszSrc);
 	}
 
 	/// <summary>CSimpleStringT::operator PCXSTR.</summary>
