@@ -264,31 +264,17 @@ internal unsafe partial class Module1
 		return h;
 	}
 
-	/// <summary>std::exception_ptr's destructor: a pointer to the exception and one to its reference count.</summary>
+	/// <summary>std::exception_ptr's destructor: the exception and its control block (use count at +4) are held like a shared pointer.</summary>
 	internal unsafe static void __ExceptionPtrDestroy(void* ptr)
 	{
-		int* slots = (int*)ptr;
-		int* count = (int*)slots[1];
-		if (count != null && --*count == 0)
-		{
-			LowHeap.Free((void*)slots[0]);
-			LowHeap.Free(count);
-		}
-		slots[0] = 0;
-		slots[1] = 0;
+		HostSharedHolders.Release(ptr);
 	}
 
-	/// <summary>std::exception_ptr's copy constructor: shares the exception and counts one more reference.</summary>
+	/// <summary>std::exception_ptr's copy constructor: the new (empty) holder shares the exception, one more use.</summary>
 	internal unsafe static void __ExceptionPtrCopy(void* ptr, void* rhs)
 	{
-		int* dst = (int*)ptr;
-		int* src = (int*)rhs;
-		if (src[1] != 0)
-		{
-			++*(int*)src[1];
-		}
-		dst[0] = src[0];
-		dst[1] = src[1];
+		*(long*)ptr = 0;
+		HostSharedHolders.Assign(ptr, rhs);
 	}
 
 	/// <summary>VariantTimeToSystemTime: to the nearest second (milliseconds 0); 0 for a date outside 1 Jan 100 to 31 Dec 9999.</summary>
