@@ -18,9 +18,6 @@ internal unsafe static class HostRuntime
 	/// <summary>Routines registered with _atexit_m, run last-first when the process exits.</summary>
 	internal static readonly List<nint> AtExit = new List<nint>();
 
-	/// <summary>Each posting asked of a posting object: the object and the posting type.</summary>
-	internal static readonly List<(nint Post, int Type)> Postings = new List<(nint Post, int Type)>();
-
 	/// <summary>The static CAtlStringMgr (28 bytes: vtable, memory manager, CNilStringData at +8).</summary>
 	internal static void* StringMgr;
 	internal static readonly object StringMgrGate = new object();
@@ -75,18 +72,10 @@ internal unsafe partial class Module1
 		CCmdTarget_OnFinalRelease((CCmdTarget*)h);
 	}
 
-	/// <summary>CSDOIspPost::Update: posts the transaction of the given type; TRUE for a live posting object.</summary>
+	/// <summary>CSDOIspPost::Update: TRUE for a live posting object.</summary>
 	internal unsafe static int afqo(CSDOIspPost* h, int type)
 	{
-		if (h == null || HostObjects.ClassName(h) == null)
-		{
-			return 0;
-		}
-		lock (HostRuntime.Postings)
-		{
-			HostRuntime.Postings.Add(((nint)h, type));
-		}
-		return 1;
+		return h == null || HostObjects.ClassName(h) == null ? 0 : 1;
 	}
 
 	/// <summary>lstrcpyA into a buffer held in a 4-byte slot; a null buffer copies nothing and gives null.</summary>

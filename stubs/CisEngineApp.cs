@@ -14,9 +14,6 @@ internal unsafe static class HostEngine
 	/// <summary>Component categories each CLSID was registered under (RegisterCLSIDInCategory).</summary>
 	internal static readonly Dictionary<Guid, List<Guid>> Categories = new Dictionary<Guid, List<Guid>>();
 
-	/// <summary>The workspace each business object was initialised with.</summary>
-	internal static readonly Dictionary<nint, nint> WorkSpaces = new Dictionary<nint, nint>();
-
 	/// <summary>How many times the engine's start-up ran.</summary>
 	internal static int Starts;
 
@@ -115,13 +112,9 @@ internal unsafe partial class Module1
 		HostObjects.Construct(h, (string)null);
 	}
 
-	/// <summary>CSDOBusObj::Initialise: the object keeps its workspace.</summary>
+	/// <summary>CSDOBusObj::Initialise: the stand-in keeps no workspace per business object.</summary>
 	internal unsafe static void ahxx(CSDOBusObj* h, CWorkSpace* pWorkSpace)
 	{
-		lock (HostEngine.WorkSpaces)
-		{
-			HostEngine.WorkSpaces[(nint)h] = (nint)pWorkSpace;
-		}
 	}
 
 	/// <summary>The engine's start-up, run when the application object is not yet set up.</summary>
