@@ -28,8 +28,6 @@ internal unsafe static class HostWindows
 	{
 		internal readonly List<string> Texts = new List<string>();
 		internal uint State;
-		internal int Param;
-		internal int Image;
 	}
 
 	internal sealed class Window
@@ -130,35 +128,6 @@ internal unsafe static class HostWindows
 				case 197: // EM_LIMITTEXT
 					w.TextLimit = wParam == 0 ? 0x7FFFFFFE : (int)wParam;
 					return 0;
-				case 4100: // LVM_GETITEMCOUNT
-					return w.Items.Count;
-				case 4101: // LVM_GETITEMA
-				{
-					int index = *(int*)(p + 4);
-					if (index < 0 || index >= w.Items.Count)
-					{
-						return 0;
-					}
-					ListItem item = w.Items[index];
-					uint mask = *(uint*)p;
-					if ((mask & 1u) != 0)
-					{
-						CopyOut(SubItemText(item, *(int*)(p + 8)), (sbyte*)*(int*)(p + 20), *(int*)(p + 24));
-					}
-					if ((mask & 2u) != 0)
-					{
-						*(int*)(p + 28) = item.Image;
-					}
-					if ((mask & 4u) != 0)
-					{
-						*(int*)(p + 32) = item.Param;
-					}
-					if ((mask & 8u) != 0)
-					{
-						*(uint*)(p + 12) = item.State & *(uint*)(p + 16);
-					}
-					return 1;
-				}
 				case 4103: // LVM_INSERTITEMA
 				{
 					if (*(int*)(p + 8) != 0)
@@ -171,8 +140,6 @@ internal unsafe static class HostWindows
 					ListItem item = new ListItem();
 					int text = *(int*)(p + 20);
 					item.Texts.Add((mask & 1u) != 0 && text != 0 && text != -1 ? HostStrings.FromAnsi((sbyte*)text) : "");
-					item.Image = (mask & 2u) != 0 ? *(int*)(p + 28) : 0;
-					item.Param = (mask & 4u) != 0 ? *(int*)(p + 32) : 0;
 					item.State = (mask & 8u) != 0 ? *(uint*)(p + 12) & *(uint*)(p + 16) : 0u;
 					w.Items.Insert(index, item);
 					return index;
@@ -199,25 +166,6 @@ internal unsafe static class HostWindows
 					w.Columns.Insert(index, (*(uint*)p & 4u) != 0 && text != 0 ? HostStrings.FromAnsi((sbyte*)text) : "");
 					return index;
 				}
-				case 4139: // LVM_SETITEMSTATE
-				{
-					int index = (int)wParam;
-					if (index >= w.Items.Count || index < -1)
-					{
-						return 0;
-					}
-					uint mask = *(uint*)(p + 16);
-					for (int i = index == -1 ? 0 : index; i < (index == -1 ? w.Items.Count : index + 1); i++)
-					{
-						w.Items[i].State = (w.Items[i].State & ~mask) | (*(uint*)(p + 12) & mask);
-					}
-					return 1;
-				}
-				case 4141: // LVM_GETITEMTEXTA
-				{
-					int index = (int)wParam;
-					return index < 0 || index >= w.Items.Count ? 0 : CopyOut(SubItemText(w.Items[index], *(int*)(p + 8)), (sbyte*)*(int*)(p + 20), *(int*)(p + 24));
-				}
 				case 4150: // LVM_SETEXTENDEDLISTVIEWSTYLE
 				{
 					uint mask = wParam == 0 ? uint.MaxValue : wParam;
@@ -229,11 +177,6 @@ internal unsafe static class HostWindows
 					return 0;
 			}
 		}
-	}
-
-	private static string SubItemText(ListItem item, int subItem)
-	{
-		return subItem >= 0 && subItem < item.Texts.Count ? item.Texts[subItem] : "";
 	}
 }
 
