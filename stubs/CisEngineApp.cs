@@ -25,20 +25,10 @@ internal unsafe static class HostEngine
 	internal static readonly int CisLegacy = HostFiles.New();
 	internal static readonly int CisTaxHistory = HostFiles.New();
 
-	/// <summary>The GUID's bytes, as many as _GUID holds (16 once it has its size).</summary>
 	internal static _GUID MakeGuid(string text)
 	{
 		Guid g = new Guid(text);
-		_GUID r = default(_GUID);
-		Buffer.MemoryCopy(&g, &r, sizeof(_GUID), Math.Min(sizeof(_GUID), 16));
-		return r;
-	}
-
-	internal static Guid ToGuid(_GUID* g)
-	{
-		Guid r = Guid.Empty;
-		Buffer.MemoryCopy(g, &r, 16, Math.Min(sizeof(_GUID), 16));
-		return r;
+		return *(_GUID*)&g;
 	}
 
 	/// <summary>The record of the stand-in file whose account reference is the variant's text, or null.</summary>
@@ -143,7 +133,7 @@ internal unsafe partial class Module1
 			return unchecked((int)0x80004003);
 		}
 		Guid cls = *(Guid*)clsid;
-		Guid cat = HostEngine.ToGuid(&catid);
+		Guid cat = *(Guid*)&catid;
 		lock (HostEngine.Categories)
 		{
 			if (!HostEngine.Categories.TryGetValue(cls, out List<Guid> cats))
