@@ -44,13 +44,6 @@ internal unsafe static class HostEngine
 		}
 		return null;
 	}
-
-	/// <summary>Puts the record behind the business object's +52 member; returns the object.</summary>
-	internal static void* Show(void* obj, void* rec)
-	{
-		*(int*)((byte*)obj + 52) = (int)rec;
-		return obj;
-	}
 }
 
 internal unsafe partial class Module1
@@ -345,7 +338,7 @@ internal unsafe partial class Module1
 		{
 			return false;
 		}
-		HostEngine.Show(h, (void*)records[0]);
+		*(int*)((byte*)h + 52) = (int)records[0];
 		return true;
 	}
 
@@ -355,7 +348,7 @@ internal unsafe partial class Module1
 		void* rec = HostEngine.FindRecord(HostEngine.CisSubcontractors, var);
 		if (rec != null)
 		{
-			HostEngine.Show(h, rec);
+			*(int*)((byte*)h + 52) = (int)rec;
 		}
 		return rec != null;
 	}
@@ -366,7 +359,7 @@ internal unsafe partial class Module1
 		void* rec = HostEngine.FindRecord(HostEngine.CisLegacy, var);
 		if (rec != null)
 		{
-			HostEngine.Show(h, rec);
+			*(int*)((byte*)h + 52) = (int)rec;
 		}
 		return rec != null;
 	}
@@ -384,9 +377,9 @@ internal unsafe partial class Module1
 		foreach (nint rec in HostFiles.Get(HostEngine.CisTaxHistory).Records)
 		{
 			if (string.Equals(HostRecords.GetText((void*)rec, HostEngine.AccountRef), supplier, StringComparison.OrdinalIgnoreCase)
-				&& HostRecords.Get<ushort>((void*)rec, nameof(akyt)) == day)
+				&& akys((CDPersistentCISSubcontractorTaxHistory*)rec) == day)
 			{
-				HostEngine.Show(h, (void*)rec);
+				*(int*)((byte*)h + 52) = (int)rec;
 				return true;
 			}
 		}
