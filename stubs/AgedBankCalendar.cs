@@ -120,10 +120,9 @@ internal unsafe partial class Module1
 		return (CCalendarRecurrencePattern*)HostCollections.Item(h, varItem);
 	}
 
-	/// <summary>CCategory::ReadCategory: keeps the category number at +88 and positions the file on that record.</summary>
+	/// <summary>CCategory::ReadCategory: positions the file on the category's record (its caller passes the number kept at +88).</summary>
 	internal unsafe static void aboc(CCategory* h, int A_0)
 	{
-		*(int*)((byte*)h + 88) = A_0;
 		aijc((CSDOFile*)h, A_0);
 	}
 
