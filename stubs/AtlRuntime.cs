@@ -22,6 +22,12 @@ internal unsafe static class HostRuntime
 	internal static void* StringMgr;
 	internal static readonly object StringMgrGate = new object();
 
+	/// <summary>The exit handler is subscribed once, when the stand-in runtime is first used.</summary>
+	static HostRuntime()
+	{
+		AppDomain.CurrentDomain.ProcessExit += RunAtExit;
+	}
+
 	internal static sbyte* CopyAnsi(sbyte* dst, sbyte* src)
 	{
 		if (dst == null || src == null)
@@ -227,11 +233,6 @@ internal unsafe partial class Module1
 	{
 		lock (HostRuntime.AtExit)
 		{
-			if (HostRuntime.AtExit.Count == 0)
-			{
-				AppDomain.CurrentDomain.ProcessExit -= HostRuntime.RunAtExit;
-				AppDomain.CurrentDomain.ProcessExit += HostRuntime.RunAtExit;
-			}
 			HostRuntime.AtExit.Add((nint)func);
 		}
 		return 0;
