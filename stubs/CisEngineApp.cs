@@ -386,19 +386,19 @@ internal unsafe partial class Module1
 		return false;
 	}
 
-	/// <summary>CCisSubcontractors item lookup by 1-based index among the items it holds; null when there is none.</summary>
+	/// <summary>CCisSubcontractors item lookup by 1-based position or key among the items it holds; null when there is none.</summary>
 	internal unsafe static CCisSubcontractor* acai(CCisSubcontractors* h, tagVARIANT* varItem)
 	{
 		return (CCisSubcontractor*)HostCollections.Item(h, varItem);
 	}
 
-	/// <summary>CCisSubcontractorLegacys item lookup by 1-based index; null when there is none.</summary>
+	/// <summary>CCisSubcontractorLegacys item lookup by 1-based position or key; null when there is none.</summary>
 	internal unsafe static CCisSubcontractorLegacy* abzd(CCisSubcontractorLegacys* h, tagVARIANT* varItem)
 	{
 		return (CCisSubcontractorLegacy*)HostCollections.Item(h, varItem);
 	}
 
-	/// <summary>CCisSubcontractorTaxHistorys item lookup by 1-based index; null when there is none.</summary>
+	/// <summary>CCisSubcontractorTaxHistorys item lookup by 1-based position or key; null when there is none.</summary>
 	internal unsafe static CCisSubcontractorTaxHistory* acct(CCisSubcontractorTaxHistorys* h, tagVARIANT* var)
 	{
 		return (CCisSubcontractorTaxHistory*)HostCollections.Item(h, var);
