@@ -3,7 +3,8 @@
 // lookups and list holders of the nominal, POP, price, product, project, cost-code, resource,
 // status and transaction objects, plus the small CRT/ATL/std string helpers they use.
 // A collection keeps the items put in it (by position and optional key); a class's table keeps the
-// records its Find can load into an object's +52 slot. Tests fill both through HostCollections.
+// records its Find can load into an object's +52 slot. Tests fill both through HostCollections,
+// which also holds the one VARIANT reader the stand-ins share (HostCollections.Value).
 using System;
 using System.Collections.Generic;
 
