@@ -11,17 +11,7 @@ internal unsafe static class HostStrings
 
 	internal static string FromAnsi(sbyte* text)
 	{
-		return text == null ? "" : new string(text, 0, Length(text), Encoding.Latin1);
-	}
-
-	internal static int Length(sbyte* text)
-	{
-		int n = 0;
-		while (text[n] != 0)
-		{
-			n++;
-		}
-		return n;
+		return text == null ? "" : new string(text, 0, (int)Module1.StringLength(text), Encoding.Latin1);
 	}
 
 	/// <summary>A null-terminated ANSI copy in the low heap.</summary>
@@ -105,7 +95,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static int CSimpleString_GetLength(ATL.CSimpleStringT* h)
 	{
-		return *(int*)h == 0 ? 0 : HostStrings.Length((sbyte*)*(int*)h);
+		return *(int*)h == 0 ? 0 : (int)StringLength((sbyte*)*(int*)h);
 	}
 
 	internal unsafe static sbyte* CSimpleString_GetString(ATL.CSimpleStringT* h)
