@@ -80,10 +80,6 @@ internal unsafe static class HostWindows
 	internal static HWND__* PrepareCtrl(CDataExchange* pDX, int id, bool edit)
 	{
 		byte* dialog = (byte*)*(int*)((byte*)pDX + 4);
-		if (Get((void*)*(int*)(dialog + 32)) == null)
-		{
-			*(int*)(dialog + 32) = (int)Create();
-		}
 		*(int*)((byte*)pDX + 8) = id;
 		*(int*)((byte*)pDX + 12) = edit ? 1 : 0;
 		return Child((void*)*(int*)(dialog + 32), id);

@@ -30,7 +30,12 @@ internal unsafe static class LowHeap
 	/// <summary>A zeroed block; its size is kept in the 8 bytes in front of it.</summary>
 	internal static void* Alloc(uint bytes)
 	{
-		uint rounded = (bytes + 15u) & ~15u;
+		ulong size = ((ulong)bytes + 15u) & ~15UL;
+		if (size + 16u > ArenaSize)
+		{
+			return null;
+		}
+		uint rounded = (uint)size;
 		lock (Gate)
 		{
 			byte* block;

@@ -34,7 +34,7 @@ internal unsafe static class HostCollections
 			{
 				foreach (Entry e in entries)
 				{
-					if (e.Key != null && string.Equals(e.Key, key, StringComparison.Ordinal))
+					if (e.Key != null && string.Equals(e.Key, key, StringComparison.OrdinalIgnoreCase))
 					{
 						return (void**)e.Slot;
 					}

@@ -73,9 +73,10 @@ public unsafe class CollectionsTests
 		CObject* first = Module1.CreateSdoFileObject();
 		CObject* second = Module1.CreateSdoFileObject();
 		Module1.SetMapValue((CMapStringToOb*)objects, HostStrings.ToAnsi("SDOFile"), first);
-		Module1.SetMapValue((CMapStringToOb*)objects, HostStrings.ToAnsi("SDOFile"), second);
+		Module1.SetMapValue((CMapStringToOb*)objects, HostStrings.ToAnsi("SDOFILE"), second);
 		Assert.Equal(1, Module1.GetSdoObjectsCount(objects));
 		Assert.Equal((int)second, Module1.ahsi(Module1.GetSdoObjectsItem(objects, Int(1))));
+		Assert.Equal((int)second, Module1.ahsi(Module1.GetSdoObjectsItem(objects, Text("SDOFile"))));
 		NotFound(() => Module1.GetSdoObjectsItem(objects, Int(0)));
 		NotFound(() => Module1.GetSdoObjectsItem(objects, Int(-1)));
 	}

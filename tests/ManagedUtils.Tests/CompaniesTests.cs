@@ -39,8 +39,8 @@ public unsafe class CompaniesTests
 		WithCompanies(() =>
 		{
 			CCompanies* companies = (CCompanies*)Module1.CCompanies_CreateObject();
-			Module1.CCompanies_SetPath(companies, HostStrings.ToAnsi(@"C:\Sage\Accounts"));
-			Assert.Equal(@"C:\Sage\Accounts", HostStrings.GetCString(Module1.CCompanies_GetPathString(companies)));
+			Module1.CCompanies_SetPath(companies, HostStrings.ToAnsi(@"C:\Data\Accounts"));
+			Assert.Equal(@"C:\Data\Accounts", HostStrings.GetCString(Module1.CCompanies_GetPathString(companies)));
 			CCompany* first = Module1.CCompanies_GetFirstCompany(companies);
 			Assert.Equal("Acme Ltd", Name(first));
 			Assert.Equal(@"C:\Data\Acme", HostStrings.FromBstr(Module1.CCompany_GetPath(first)));

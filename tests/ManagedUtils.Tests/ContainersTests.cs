@@ -56,6 +56,8 @@ public unsafe class ContainersTests
 		Assert.Equal(4096u + 35u, LowHeap.SizeOf((void*)raw));
 		Assert.True(Module1.AllocateStorage(0u) == null);
 		Assert.Throws<OverflowException>(() => { Module1.AllocateManuallyAligned(uint.MaxValue - 30u); });
+		// The largest request that does not wrap still fails when new finds no room.
+		Assert.Throws<InvalidOperationException>(() => { Module1.AllocateStorage(uint.MaxValue - 35u); });
 		Assert.Throws<OverflowException>(() => { Module1.Allocator_Allocate(null, 1073741824u); });
 		Assert.Throws<OverflowException>(() => { Module1.AllocatorAllocate(null, 268435456u); });
 		// A capacity past two thirds of the maximum can no longer grow by half: the maximum is given.

@@ -46,7 +46,7 @@ public unsafe class DatesTests
 		Module1.ClearServerTime(server);
 		Assert.False(Module1.IsServerTimeValid(server));
 		Assert.Equal(0.0, Module1.GetServerTime(server));
-		Module1.SetDataPath(server, HostStrings.ToAnsi(@"C:\Sage\Accounts\Company.000"));
+		Module1.SetDataPath(server, HostStrings.ToAnsi(@"C:\Data\Accounts\Company.000"));
 		// The engine marks the time valid when it has read it from the server.
 		*(byte*)server = 1;
 		*(double*)((byte*)server + 8) = 45366.5;
@@ -54,7 +54,7 @@ public unsafe class DatesTests
 		Assert.Equal(45366.5, Module1.GetServerTime(server));
 		sbyte* path = (sbyte*)LowHeap.Alloc(260u);
 		Module1.GetDataPath(server, path);
-		Assert.Equal(@"C:\Sage\Accounts\Company.000", HostStrings.FromAnsi(path));
+		Assert.Equal(@"C:\Data\Accounts\Company.000", HostStrings.FromAnsi(path));
 		Assert.False(Module1.IsServerTimeValid(server));
 		Assert.Equal(0.0, Module1.GetServerTime(server));
 		Module1.DestroyServerTime(server);

@@ -36,7 +36,7 @@ public unsafe class DialogsTests
 	{
 		byte* dialog = Dialog("CRegAppDlg", 464u);
 		HostStrings.SetCString(dialog + 456, "ABC1234");
-		Assert.Equal(1, Module1.RegAppDlgOnInitDialog((CRegAppDlg*)dialog));
+		Assert.Equal(1, Module1.CDialog_Create((CDialog*)dialog, 201u, null));
 		void* hwnd = (void*)*(int*)(dialog + 32);
 		Assert.True(*(int*)(dialog + 232) == (int)HostWindows.Child(hwnd, 1006));
 		Assert.True(*(int*)(dialog + 360) == (int)HostWindows.Child(hwnd, 1007));
@@ -105,14 +105,14 @@ public unsafe class DialogsTests
 		int answer;
 		try
 		{
-			answer = Module1.MessageBox(null, HostStrings.ToAnsi("Company data missing"), HostStrings.ToAnsi("Sage"), 0u);
+			answer = Module1.MessageBox(null, HostStrings.ToAnsi("Company data missing"), HostStrings.ToAnsi("Accounts"), 0u);
 		}
 		finally
 		{
 			Console.SetError(saved);
 		}
 		Assert.Equal(1, answer);
-		Assert.Contains("Sage: Company data missing", captured.ToString());
+		Assert.Contains("Accounts: Company data missing", captured.ToString());
 	}
 
 	[Fact]
