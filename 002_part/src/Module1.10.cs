@@ -410,24 +410,24 @@ internal unsafe partial class Module1
     {
         // Frees the GCHandle, then zeroes the slot so the released handle value cannot be read
         // again as a live root.
-        var gchandle = GCHandle.FromIntPtr(new IntPtr(*(int*)(self)));
+        var gchandle = GCHandle.FromIntPtr(*(nint*)(self));
         gchandle.Free();
-        *(int*)(self) = 0;
+        *(nint*)(self) = 0;
     }
     [System.Runtime.CompilerServices.SpecialNameAttribute]
     internal static unsafe bqc* GcRootAssign(bqc* self, bqc* r)
     {
         // Allocates a new handle to the same target, so the two roots hold separate handles. Each
         // one must be freed on its own.
-        var gchandle = GCHandle.FromIntPtr(new IntPtr(*(int*)(r)));
+        var gchandle = GCHandle.FromIntPtr(*(nint*)(r));
         nint handle = GCHandle.ToIntPtr(GCHandle.Alloc(gchandle.Target));
-        *(int*)(self) = (int)handle;
+        *(nint*)(self) = handle;
         return self;
     }
     internal static unsafe bqc* GcRootAssign(bqc* self, object t)
     {
         nint handle = GCHandle.ToIntPtr(GCHandle.Alloc(t));
-        *(int*)(self) = (int)handle;
+        *(nint*)(self) = handle;
         return self;
     }
     internal static unsafe std.bqd* RangeInit(std.bqd* self, std.bqy* _First_arg, std.bqy* _Last_arg)
@@ -688,7 +688,7 @@ internal unsafe partial class Module1
     [System.Security.SecuritySafeCriticalAttribute]
     internal static unsafe object GcRootGetTarget(bqc* self)
     {
-        var gchandle = GCHandle.FromIntPtr(new IntPtr(*(int*)(self)));
+        var gchandle = GCHandle.FromIntPtr(*(nint*)(self));
         return gchandle.Target;
     }
     internal static unsafe std.brc* TreeGetValuesConst(std.bqz* self)

@@ -859,7 +859,7 @@ internal partial class Module1 {
 	}
 	internal unsafe static void aboz(std.zw** _Obj, std.zw** _Val)
 	{
-		*_Obj = *_Val;
+		*(int*)_Obj = *(int*)_Val;
 	}
 	/// <summary>
 	/// Creates the sentinel (head) node of an empty tree. Its three links at offsets 0, 4 and 8 all
@@ -923,8 +923,8 @@ internal partial class Module1 {
 	}
 	internal unsafe static std.zw* abpj(std.zw** _Val, std.zw** _New_val)
 	{
-		std.zw* result = *_Val;
-		*_Val = *_New_val;
+		std.zw* result = (std.zw*)*(int*)_Val;
+		*(int*)_Val = *(int*)_New_val;
 		return result;
 	}
 	/// <summary>
@@ -940,9 +940,9 @@ internal partial class Module1 {
 		{
 			do
 			{
-				abpk(h, _Al, *(std.zw**)((nint)_Rootnode + 8));
+				abpk(h, _Al, (std.zw*)*(int*)((nint)_Rootnode + 8));
 				std.zw* ptr = _Rootnode;
-				_Rootnode = *(std.zw**)_Rootnode;
+				_Rootnode = (std.zw*)*(int*)_Rootnode;
 				// The size 24 must match the node size used by abov, or the sized delete gets the
 				// wrong size.
 				delete(ptr, 24u);

@@ -90,12 +90,12 @@ unsafe internal partial class Module1
 
     internal static CCompany** VectorIterator_Dereference(std.VectorIterator* iterator)
     {
-        return *(CCompany***)iterator;
+        return (CCompany**)*(int*)iterator;
     }
 
     internal static bool VectorConstIterator_NotEquals(std.VectorConstIterator* left, std.VectorConstIterator* right)
     {
-        return *(CCompany***)left != *(CCompany***)right;
+        return *(int*)left != *(int*)right;
     }
 
     internal static std.VectorConstIterator* VectorConstIterator_Construct(std.VectorConstIterator* iterator)
@@ -106,7 +106,7 @@ unsafe internal partial class Module1
 
     internal static CCompany** CompanyVector_At(std.CompanyVector* vector, uint position)
     {
-        return *(CCompany***)vector + position;
+        return (CCompany**)(*(int*)vector + position * 4);
     }
 
     internal static uint CompanyVector_Size(std.CompanyVector* vector)
@@ -118,19 +118,19 @@ unsafe internal partial class Module1
 
     internal static std.VectorIterator* CompanyVector_End(std.CompanyVector* vector, std.VectorIterator* result)
     {
-        *(CCompany***)result = *(CCompany***)((byte*)vector + 4);
+        *(int*)result = *(int*)((byte*)vector + 4);
         return result;
     }
 
     internal static std.VectorIterator* CompanyVector_Begin(std.CompanyVector* vector, std.VectorIterator* result)
     {
-        *(CCompany***)result = *(CCompany***)vector;
+        *(int*)result = *(int*)vector;
         return result;
     }
 
     internal static void CompanyVector_Clear(std.CompanyVector* vector)
     {
-        *(CCompany***)((byte*)vector + 4) = *(CCompany***)vector;
+        *(int*)((byte*)vector + 4) = *(int*)vector;
     }
 
     internal static void CompanyVector_PushBack(std.CompanyVector* vector, CCompany** value)
@@ -153,29 +153,29 @@ unsafe internal partial class Module1
 
     internal static std.VectorIterator* VectorIterator_Construct(std.VectorIterator* iterator, CCompany** pointer, std._Container_base0* container)
     {
-        *(CCompany***)iterator = pointer;
+        *(int*)iterator = (int)pointer;
         return iterator;
     }
 
     internal static bool VectorConstIterator_Equals(std.VectorConstIterator* left, std.VectorConstIterator* right)
     {
-        return *(CCompany***)left == *(CCompany***)right;
+        return *(int*)left == *(int*)right;
     }
 
     internal static std.VectorConstIterator* VectorConstIterator_Increment(std.VectorConstIterator* iterator)
     {
-        *(CCompany***)iterator = *(CCompany***)iterator + 1;
+        *(int*)iterator = *(int*)iterator + 4;
         return iterator;
     }
 
     internal static CCompany** VectorConstIterator_Dereference(std.VectorConstIterator* iterator)
     {
-        return *(CCompany***)iterator;
+        return (CCompany**)*(int*)iterator;
     }
 
     internal static std.VectorConstIterator* VectorConstIterator_Construct(std.VectorConstIterator* iterator, CCompany** pointer, std._Container_base0* container)
     {
-        *(CCompany***)iterator = pointer;
+        *(int*)iterator = (int)pointer;
         return iterator;
     }
 
@@ -218,7 +218,7 @@ unsafe internal partial class Module1
 
     internal static void Allocator_Construct(std.CompanyAllocator* allocator, CCompany** pointer, CCompany** value)
     {
-        *(CCompany**)pointer = *(CCompany**)value;
+        *(int*)pointer = *(int*)value;
     }
 
     internal static std.CompanyCompressedPair* CompressedPair_Construct(std.CompanyCompressedPair* pair, std._Zero_then_variadic_args_t tag)
@@ -358,20 +358,20 @@ unsafe internal partial class Module1
     internal static CCompany** UninitializedMove(CCompany** first, CCompany** last, CCompany** destination, std.CompanyAllocator* allocator)
     {
         CopyMemmove(first, last, destination);
-        return destination + (last - first);
+        return (CCompany**)((byte*)destination + ((byte*)last - (byte*)first));
     }
 
     internal static CCompany** UnwrapCompanyIterator(CCompany*** iterator)
     {
-        return *iterator;
+        return (CCompany**)*(int*)iterator;
     }
 
     internal static CCompany** UninitializedBackout_Release(std.UninitializedBackout* backout)
     {
         // Making first equal last marks the constructed range as handed over, so nothing is left
         // for the backout to undo.
-        CCompany** last = *(CCompany***)((byte*)backout + 4);
-        *(CCompany***)backout = last;
+        CCompany** last = (CCompany**)*(int*)((byte*)backout + 4);
+        *(int*)backout = (int)last;
         return last;
     }
 
@@ -381,9 +381,9 @@ unsafe internal partial class Module1
 
     internal static std.UninitializedBackout* UninitializedBackout_Construct(std.UninitializedBackout* backout, CCompany** destination, std.CompanyAllocator* allocator)
     {
-        *(CCompany***)backout = destination;
-        *(CCompany***)((byte*)backout + 4) = destination;
-        *(std.CompanyAllocator**)((byte*)backout + 8) = allocator;
+        *(int*)backout = (int)destination;
+        *(int*)((byte*)backout + 4) = (int)destination;
+        *(int*)((byte*)backout + 8) = (int)allocator;
         return backout;
     }
 
@@ -402,7 +402,7 @@ unsafe internal partial class Module1
 
     internal static CCompany** MoveCompanyIterator(CCompany*** value)
     {
-        return *value;
+        return (CCompany**)*(int*)value;
     }
 
     internal static CCompany** ForwardCompanyValue(CCompany** argument)
@@ -412,7 +412,7 @@ unsafe internal partial class Module1
 
     internal static void Allocator_ConstructCopy(std.CompanyAllocator* allocator, CCompany** pointer, CCompany** value)
     {
-        *(CCompany**)pointer = *(CCompany**)value;
+        *(int*)pointer = *(int*)value;
     }
 
     internal static uint GetSizeOfCompanyPointers(uint count)
@@ -717,7 +717,7 @@ unsafe internal partial class Module1
 
     internal static void CompanyAddressReader_SetWorkSpace(CompanyAddressReader* reader, CWorkSpace* pWorkSpace)
     {
-        *(CWorkSpace**)((byte*)reader + 24) = pWorkSpace;
+        *(int*)((byte*)reader + 24) = (int)pWorkSpace;
     }
 
     internal static CompanyAddressList* CompanyAddressList_Assign(CompanyAddressList* list, CompanyAddressList* other)
@@ -862,20 +862,20 @@ unsafe internal partial class Module1
     internal static int CListCtrl_InsertColumn(CListCtrl* self, int nCol, tagLVCOLUMNA* pColumn)
     {
         // 4123 is LVM_INSERTCOLUMNA. The HWND is read from offset 32 of the window object.
-        return SendMessageA(*(HWND__**)((byte*)self + 32), 4123u, (uint)nCol, (int)pColumn);
+        return SendMessageA((HWND__*)*(int*)((byte*)self + 32), 4123u, (uint)nCol, (int)pColumn);
     }
 
     internal static uint CListCtrl_SetExtendedStyle(CListCtrl* self, uint dwNewStyle)
     {
         // 4150 is LVM_SETEXTENDEDLISTVIEWSTYLE. A mask of 0 in wParam means every style bit is
         // replaced by dwNewStyle.
-        return (uint)SendMessageA(*(HWND__**)((byte*)self + 32), 4150u, 0u, (int)dwNewStyle);
+        return (uint)SendMessageA((HWND__*)*(int*)((byte*)self + 32), 4150u, 0u, (int)dwNewStyle);
     }
 
     internal static int CListCtrl_InsertItem(CListCtrl* self, tagLVITEMA* pItem)
     {
         // 4103 is LVM_INSERTITEMA. The result is the new item's index, or -1 on failure.
-        return SendMessageA(*(HWND__**)((byte*)self + 32), 4103u, 0u, (int)pItem);
+        return SendMessageA((HWND__*)*(int*)((byte*)self + 32), 4103u, 0u, (int)pItem);
     }
 
     internal static int CListCtrl_GetNextSelectedItem(CListCtrl* self, __POSITION** pos)
@@ -883,7 +883,7 @@ unsafe internal partial class Module1
         // A position is the item index plus 1, so a position of 0 means no selection. For example,
         // position 4 stands for item 3.
         uint nItem = (uint)((int)*pos - 1);
-        HWND__* window = *(HWND__**)((byte*)self + 32);
+        HWND__* window = (HWND__*)*(int*)((byte*)self + 32);
         *pos = (__POSITION*)(SendMessageA(window, 4108u, nItem, 2) + 1);
         return (int)nItem;
     }
@@ -896,14 +896,14 @@ unsafe internal partial class Module1
     internal static int CListCtrl_GetNextItem(CListCtrl* self, int nItem, int nFlags)
     {
         // Only the low 16 bits of nFlags are passed as lParam.
-        return SendMessageA(*(HWND__**)((byte*)self + 32), 4108u, (uint)nItem, (ushort)nFlags);
+        return SendMessageA((HWND__*)*(int*)((byte*)self + 32), 4108u, (uint)nItem, (ushort)nFlags);
     }
 
     internal static __POSITION* CListCtrl_GetFirstSelectedItemPosition(CListCtrl* self)
     {
         // Starting from -1 (uint.MaxValue) makes the search begin at the first item. The result
         // uses the same index + 1 encoding, so 0 means nothing is selected.
-        return (__POSITION*)(SendMessageA(*(HWND__**)((byte*)self + 32), 4108u, uint.MaxValue, 2) + 1);
+        return (__POSITION*)(SendMessageA((HWND__*)*(int*)((byte*)self + 32), 4108u, uint.MaxValue, 2) + 1);
     }
 
     internal static void CWnd_DoDataExchange(CWnd* self, CDataExchange* pDX)
@@ -913,12 +913,12 @@ unsafe internal partial class Module1
     internal static void CWnd_DisableWindow(CWnd* self)
     {
         // Works on the HWND at offset 32, so the window must already exist.
-        EnableWindow(*(HWND__**)((byte*)self + 32), 0);
+        EnableWindow((HWND__*)*(int*)((byte*)self + 32), 0);
     }
 
     internal static void CWnd_EnableWindow(CWnd* self)
     {
-        EnableWindow(*(HWND__**)((byte*)self + 32), 1);
+        EnableWindow((HWND__*)*(int*)((byte*)self + 32), 1);
     }
 
     internal static CObject* CComPurRec_CreateObject()
@@ -1215,7 +1215,7 @@ unsafe internal partial class Module1
 
     internal static void ContactHistoryReader_SetWorkSpace(ContactHistoryReader* reader, CWorkSpace* pWorkSpace)
     {
-        *(CWorkSpace**)((byte*)reader + 24) = pWorkSpace;
+        *(int*)((byte*)reader + 24) = (int)pWorkSpace;
     }
 
     internal static ContactHistoryList* ContactHistoryList_Assign(ContactHistoryList* list, ContactHistoryList* other)

@@ -23,8 +23,8 @@ internal partial class Module1
     internal static unsafe bool adoa(std.aog* h, std.aog* _Right) => *(int*)h != *(int*)_Right;
     internal static unsafe std.aoa* adob(std.aoa* h, ContactOutcome* _First_arg, ContactOutcome* _Last_arg)
     {
-        *(ContactOutcome**)h = _First_arg;
-        *(ContactOutcome**)((nint)h + 4) = _Last_arg;
+        *(int*)h = (int)_First_arg;
+        *(int*)((nint)h + 4) = (int)_Last_arg;
         return h;
     }
     /// <summary>
@@ -54,24 +54,24 @@ internal partial class Module1
     }
     internal static unsafe std.aob* adoi(std.aob* h, ContactOutcome* A_0, std._Container_base0* A_1)
     {
-        *(ContactOutcome**)h = A_0;
+        *(int*)h = (int)A_0;
         return h;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool adoj(std.aog* h, std.aog* _Right) => *(int*)h == *(int*)_Right;
     internal static unsafe std.aog* adok(std.aog* h, ContactOutcome* _Parg, std._Container_base0* _Pvector)
     {
-        *(ContactOutcome**)h = _Parg;
+        *(int*)h = (int)_Parg;
         return h;
     }
-    internal static unsafe ContactOutcome* adol(std.aoa* h) => *(ContactOutcome**)((nint)h + 4);
-    internal static unsafe ContactOutcome* adom(std.aoa* h) => *(ContactOutcome**)h;
+    internal static unsafe ContactOutcome* adol(std.aoa* h) => (ContactOutcome*)*(int*)((nint)h + 4);
+    internal static unsafe ContactOutcome* adom(std.aoa* h) => (ContactOutcome*)*(int*)h;
     internal static unsafe void adoo(std.aog* h, std.aog* _Right) { }
     internal static unsafe std.apg* adop(std.aoh* h) => (std.apg*)h;
     internal static unsafe void adoq(std.aoh* h, ContactOutcome* _First, ContactOutcome* _Last) { }
     internal static unsafe std.apg* ados(std.aph* h) => (std.apg*)h;
-    internal static unsafe ContactOutcome* adoy(std.aob* _It) => *(ContactOutcome**)_It;
-    internal static unsafe ContactOutcome* adoz(std.aob* _It) => *(ContactOutcome**)_It;
+    internal static unsafe ContactOutcome* adoy(std.aob* _It) => (ContactOutcome*)*(int*)_It;
+    internal static unsafe ContactOutcome* adoz(std.aob* _It) => (ContactOutcome*)*(int*)_It;
     internal static unsafe std.api* adpb(std.api* _Val) => _Val;
     /// <summary>
     /// Replaces the contents with the range [_First, _Last). adph is called only when the element
@@ -91,8 +91,8 @@ internal partial class Module1
 
         // The first pointer is read only after the possible reallocation, so the copy targets the
         // current block.
-        var outcomePtr = *(ContactOutcome**)h;
-        *(ContactOutcome**)outcomeArrayPtr = adqa(_First, _Last, outcomePtr);
+        var outcomePtr = (ContactOutcome*)*(int*)h;
+        *(int*)outcomeArrayPtr = (int)adqa(_First, _Last, outcomePtr);
     }
     internal static unsafe std.aph* adpd(std.aph* h, std._Zero_then_variadic_args_t A_0)
     {
@@ -102,7 +102,7 @@ internal partial class Module1
         return h;
     }
     internal static unsafe void adpe(ContactOutcome* _First, ContactOutcome* _Last, std.apg* _Al) { }
-    internal static unsafe ContactOutcome* adpf(std.aob* h) => *(ContactOutcome**)h;
+    internal static unsafe ContactOutcome* adpf(std.aob* h) => (ContactOutcome*)*(int*)h;
     internal static unsafe std.api* adpg(std.api* h)
     {
         *(int*)h = 0;
@@ -118,9 +118,9 @@ internal partial class Module1
     internal static unsafe void adpk(std.aoh* h, uint _Newcapacity)
     {
         var num = adpp((std.apg*)h, _Newcapacity);
-        *(ContactOutcome**)h = num;
-        *(ContactOutcome**)((nint)h + 4) = num;
-        *(ContactOutcome**)((nint)h + 8) = (ContactOutcome*)((nint)num + (nint)_Newcapacity * 4);
+        *(int*)h = (int)num;
+        *(int*)((nint)h + 4) = (int)num;
+        *(int*)((nint)h + 8) = (int)((nint)num + (nint)_Newcapacity * 4);
     }
     internal static unsafe uint adpl(std.aoh* h, uint _Newsize)
     {
@@ -215,8 +215,8 @@ internal partial class Module1
         memmove((void*)_Dest, (void*)_First, count);
         return (ContactOutcome*)((int)count + (nint)_Dest);
     }
-    internal static unsafe ContactOutcome* adqb(ContactOutcome** _Val) => *_Val;
-    internal static unsafe ContactOutcome* adqc(ContactOutcome** _Val) => *_Val;
+    internal static unsafe ContactOutcome* adqb(ContactOutcome** _Val) => (ContactOutcome*)*(int*)_Val;
+    internal static unsafe ContactOutcome* adqc(ContactOutcome** _Val) => (ContactOutcome*)*(int*)_Val;
     internal static unsafe ContactOutcome* adqd(ContactOutcome* _Ptr) => _Ptr;
     /// <summary>
     /// Offset is in elements and is scaled by 4 to get bytes.
@@ -224,7 +224,7 @@ internal partial class Module1
     internal static unsafe ContactOutcome* adqe(ContactOutcome* _First, int _Off) => (ContactOutcome*)(_Off * 4 + (nint)_First);
     internal static unsafe ContactOutcome* adqf(ContactOutcome* _First, ContactOutcome* _Last, ContactOutcome* _Dest) => adqa(_First, _Last, _Dest);
     internal static unsafe ContactOutcome* adqg(std.aoh* h, ContactOutcome* _First, ContactOutcome* _Last, ContactOutcome* _Dest) => adqq(_First, _Last, _Dest, (std.apg*)h);
-    internal static unsafe void adqh(std.aog* h, ContactOutcome* _It) => *(ContactOutcome**)h = _It;
+    internal static unsafe void adqh(std.aog* h, ContactOutcome* _It) => *(int*)h = (int)_It;
     /// <summary>
     /// Same search as adpv: the result is the first match or _Last, and an empty range returns
     /// _First.
@@ -257,15 +257,15 @@ internal partial class Module1
         // byte count.
         return (ContactOutcome*)(((nint)_Last - (nint)_First >> 2) * 4 + (nint)_Dest);
     }
-    internal static unsafe ContactOutcome* adqr(ContactOutcome** _It) => *_It;
+    internal static unsafe ContactOutcome* adqr(ContactOutcome** _It) => (ContactOutcome*)*(int*)_It;
     /// <summary>
     /// Copies the second field into the first and returns it, so both fields end at the same
     /// position.
     /// </summary>
     internal static unsafe ContactOutcome* adqs(std.apk* h)
     {
-        var outcome = *(ContactOutcome**)((nint)h + 4);
-        *(ContactOutcome**)h = outcome;
+        var outcome = (ContactOutcome*)*(int*)((nint)h + 4);
+        *(int*)h = (int)outcome;
         return outcome;
     }
     internal static unsafe void adqt(std.apk* h) { }
@@ -274,9 +274,9 @@ internal partial class Module1
     /// </summary>
     internal static unsafe std.apk* adqu(std.apk* h, ContactOutcome* _Dest, std.apg* _Al_)
     {
-        *(ContactOutcome**)h = _Dest;
-        *(ContactOutcome**)((nint)h + 4) = _Dest;
-        *(std.apg**)((nint)h + 8) = _Al_;
+        *(int*)h = (int)_Dest;
+        *(int*)((nint)h + 4) = (int)_Dest;
+        *(int*)((nint)h + 8) = (int)_Al_;
         return h;
     }
     internal static unsafe ContactOutcome* adqw(ContactOutcome* _Arg) => _Arg;
@@ -565,7 +565,7 @@ internal partial class Module1
     /// <summary>
     /// The workspace pointer is stored at offset 24 of the object.
     /// </summary>
-    internal static unsafe void adyp(atf* h, CWorkSpace* pWorkSpace) => *(CWorkSpace**)((nint)h + 24) = pWorkSpace;
+    internal static unsafe void adyp(atf* h, CWorkSpace* pWorkSpace) => *(int*)((nint)h + 24) = (int)pWorkSpace;
     [SpecialName]
     internal static unsafe asm* adyn(asm* h, asm* A_0)
     {

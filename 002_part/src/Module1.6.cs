@@ -943,7 +943,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void InvoiceCollection_SetWorkSpace(bbc* h, CWorkSpace* pWorkSpace)
     {
-        *(CWorkSpace**)((byte*)h + 24) = pWorkSpace;
+        *(int*)((byte*)h + 24) = (int)pWorkSpace;
     }
 
     internal static bba* InvoiceVector_CopyAssign(bba* h, bba* A_0)
@@ -1017,7 +1017,7 @@ internal unsafe partial class Module1
 
     internal static CWorkSpace* SdoRecord_GetWorkSpace(CSDORecord* h)
     {
-        return *(CWorkSpace**)((byte*)h + 40);
+        return (CWorkSpace*)*(int*)((byte*)h + 40);
     }
 
     internal static CObject* InvoiceRecord_CreateObject()
@@ -1180,7 +1180,7 @@ internal unsafe partial class Module1
 
     internal static bcx* InvoicesPosition_Get(std.bcm* h)
     {
-        return *(bcx**)h;
+        return (bcx*)*(int*)h;
     }
 
     /// <summary>
@@ -1194,7 +1194,7 @@ internal unsafe partial class Module1
 
     internal static bcx* InvoicesCursor_Get(std.bcl* h)
     {
-        return *(bcx**)h;
+        return (bcx*)*(int*)h;
     }
 
     internal static std.bcl* InvoicesCursor_Reset(std.bcl* h)
@@ -1224,7 +1224,7 @@ internal unsafe partial class Module1
 
     internal static ahy* InvoicePosition_Get(std.bck* h)
     {
-        return *(ahy**)h;
+        return (ahy*)*(int*)h;
     }
 
     /// <summary>
@@ -1238,7 +1238,7 @@ internal unsafe partial class Module1
 
     internal static ahy* InvoiceCursor_Get(std.bcj* h)
     {
-        return *(ahy**)h;
+        return (ahy*)*(int*)h;
     }
 
     internal static std.bcj* InvoiceCursor_Reset(std.bcj* h)
@@ -1270,7 +1270,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static ahy* InvoiceList_ElementAt(std.bdi* h, uint _Pos)
     {
-        return (ahy*)(*(byte**)h + _Pos * 4u);
+        return (ahy*)(*(int*)h + _Pos * 4u);
     }
 
     /// <summary>
@@ -1306,8 +1306,8 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void InvoiceList_Clear(std.bdi* h)
     {
-        ahy* end = *(ahy**)((byte*)h + 4);
-        ahy* item = *(ahy**)h;
+        ahy* end = (ahy*)*(int*)((byte*)h + 4);
+        ahy* item = (ahy*)*(int*)h;
         while (item != end)
         {
             alvl(item);
@@ -1340,8 +1340,8 @@ internal unsafe partial class Module1
         uint end = (uint)*(int*)last;
         if ((int)end != *(int*)((byte*)h + 8))
         {
-            alwh(*last, _Val);
-            *last = (ahy*)((byte*)*last + 4);
+            alwh((ahy*)*(int*)last, _Val);
+            *(int*)last = *(int*)last + 4;
         }
         else
         {
@@ -1356,8 +1356,8 @@ internal unsafe partial class Module1
     internal static void InvoiceList_EmplaceBackUnchecked(std.bdi* h, ahy* _Val)
     {
         ahy** last = (ahy**)((byte*)h + 4);
-        alwh(*last, _Val);
-        *last = (ahy*)((byte*)*last + 4);
+        alwh((ahy*)*(int*)last, _Val);
+        *(int*)last = *(int*)last + 4;
     }
 
     internal static void InvoiceList_PopBack(std.bdi* h)
@@ -1370,7 +1370,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static bcx* CursorList_ElementAt(std.bdj* h, uint _Pos)
     {
-        return (bcx*)(*(byte**)h + _Pos * 4u);
+        return (bcx*)(*(int*)h + _Pos * 4u);
     }
 
     /// <summary>

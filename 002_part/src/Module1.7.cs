@@ -1326,7 +1326,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void MarkPriceListMap(CPriceListData* priceListData)
     {
-        tagPRICELISTSMAP* ptr = *(tagPRICELISTSMAP**)((byte*)priceListData + 40);
+        tagPRICELISTSMAP* ptr = (tagPRICELISTSMAP*)*(int*)((byte*)priceListData + 40);
         if (ptr != null)
         {
             *(sbyte*)ptr = 0x50;

@@ -1199,7 +1199,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static void EnumeratorSetWorkSpace(uk* h, CWorkSpace* pWorkSpace)
 	{
-		*(CWorkSpace**)((byte*)h + 24) = pWorkSpace;
+		*(int*)((byte*)h + 24) = (int)pWorkSpace;
 	}
 
 	internal unsafe static void TypelessEnumeratorRelease(ITypelessEnumerator* h)

@@ -1,8 +1,8 @@
 using System;
 using Xunit;
 
-// Job 15: the engine application's callbacks, the restart-manager flags and the remote-file
-// control holder. (The gcroot handles keep a 64-bit GCHandle in a 4-byte slot: not run here.)
+// Job 15: the engine application's callbacks, the restart-manager flags, the gcroot handles and
+// the remote-file control holder.
 public unsafe class CallbacksTests
 {
 	private const __MIDL___MIDL_itf_SdoEng_0001_0000_0009 Code = (__MIDL___MIDL_itf_SdoEng_0001_0000_0009)77;
@@ -114,5 +114,20 @@ public unsafe class CallbacksTests
 		Assert.True(TornDown(control) && !Freed(control));
 		Module1.DeleteRemoteFileControlScalar(control, 1u);
 		Assert.True(Freed(control));
+	}
+
+	[Fact]
+	public void GcRootsHoldSeparateHandlesToTheirTarget()
+	{
+		object target = new object();
+		bqc* first = (bqc*)LowHeap.Alloc(8u);
+		bqc* second = (bqc*)LowHeap.Alloc(8u);
+		Module1.GcRootAssign(first, target);
+		Module1.GcRootAssign(second, first);
+		Assert.NotEqual(*(nint*)first, *(nint*)second);
+		Module1.GcRootFree(first);
+		Assert.Equal((nint)0, *(nint*)first);
+		Assert.Same(target, Module1.GcRootGetTarget(second));
+		Module1.GcRootFree(second);
 	}
 }

@@ -1,5 +1,6 @@
 using System.Runtime.InteropServices;
 using Xunit;
+using ContactOutcome = eContactHistoryContactOutcome.eContactHistoryContactOutcome;
 
 // Job 4, contacts and documents: contact history, departments, disputed reasons, document links,
 // document addresses and company addresses through the +52 record.
@@ -192,5 +193,30 @@ public unsafe class ContactsDocumentsTests
 		Assert.Equal(5, (int)Module1.adww(a));
 		Assert.Equal(11, Module1.adxa(a));
 		Assert.Equal(12, Module1.adxc(a));
+	}
+
+	[Fact]
+	public void ContactOutcomeListTakesThreeOutcomesAndReadsFirstAndLast()
+	{
+		int* outcomes = (int*)LowHeap.Alloc(12u);
+		outcomes[0] = 1;
+		outcomes[1] = 2;
+		outcomes[2] = 3;
+		int* range = (int*)LowHeap.Alloc(12u);
+		range[2] = -1;
+		Module1.adob((std.aoa*)range, (ContactOutcome*)outcomes, (ContactOutcome*)(outcomes + 3));
+		Assert.Equal(-1, range[2]);
+
+		int* list = (int*)LowHeap.Alloc(16u);
+		list[3] = -1; // the word after the list
+		Module1.adpc((std.aoh*)list, Module1.adom((std.aoa*)range), Module1.adol((std.aoa*)range), default);
+		Assert.Equal(3u, Module1.adoc((std.aoh*)list));
+		int* it = (int*)LowHeap.Alloc(8u);
+		it[1] = -1;
+		Module1.adoe((std.aoh*)list, (std.aob*)it);
+		Assert.Equal(1, *(int*)Module1.adoy((std.aob*)it));
+		Module1.adod((std.aoh*)list, (std.aob*)it);
+		Assert.Equal(3, *((int*)Module1.adoy((std.aob*)it) - 1));
+		Assert.Equal(-1, list[3]);
 	}
 }

@@ -209,4 +209,33 @@ public unsafe class ContainersTests
 		Assert.False(Module1.OptionalBool_HasValue(o));
 		Assert.True(Module1.OptionalBool_HasValue(copy));
 	}
+
+	[Fact]
+	public void CompanyVectorPositionsIteratorsAndClearKeepToFourByteSlots()
+	{
+		int* v = (int*)LowHeap.Alloc(16u);
+		v[3] = -1; // the word after the vector
+		std.CompanyVector* vector = Module1.CompanyVector_Construct((std.CompanyVector*)v);
+		for (int i = 0; i < 5; i++)
+		{
+			CCompany* company = (CCompany*)(0x2000 + i);
+			Module1.CompanyVector_PushBack(vector, &company);
+		}
+		Assert.Equal(0x2003, *(int*)Module1.CompanyVector_At(vector, 3u));
+
+		int* it = (int*)LowHeap.Alloc(16u);
+		it[1] = -1;
+		Module1.CompanyVector_Begin(vector, (std.VectorIterator*)it);
+		Assert.Equal(0x2000, *(int*)Module1.VectorIterator_Dereference((std.VectorIterator*)it));
+		Module1.VectorConstIterator_Increment((std.VectorConstIterator*)it);
+		Assert.Equal(0x2001, *(int*)Module1.VectorConstIterator_Dereference((std.VectorConstIterator*)it));
+		Module1.CompanyVector_End(vector, (std.VectorIterator*)(it + 2));
+		Assert.Equal(v[1], it[2]);
+		Assert.Equal(-1, it[1]);
+
+		Module1.CompanyVector_Clear(vector);
+		Assert.Equal(0u, Module1.CompanyVector_Size(vector));
+		Assert.Equal(6u, Module1.CompanyVector_Capacity(vector));
+		Assert.Equal(-1, v[3]);
+	}
 }

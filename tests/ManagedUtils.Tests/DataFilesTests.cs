@@ -174,4 +174,19 @@ public unsafe class DataFilesTests
 		Assert.Empty(entries.Locked);
 		Assert.Empty(data.Locked);
 	}
+
+	[Fact]
+	public void WorkSpacesAreKeptInTheirOwnSlots()
+	{
+		CSDORecord* record = RecordOn(FileWith(1));
+		void* workSpace = LowHeap.Alloc(4u);
+		*(int*)((byte*)record + 40) = (int)workSpace;
+		Assert.True(Module1.SdoRecord_GetWorkSpace(record) == workSpace);
+
+		int* enumerator = (int*)LowHeap.Alloc(32u);
+		enumerator[7] = -1;
+		Module1.EnumeratorSetWorkSpace((uk*)enumerator, (CWorkSpace*)workSpace);
+		Assert.Equal((int)workSpace, enumerator[6]);
+		Assert.Equal(-1, enumerator[7]);
+	}
 }

@@ -4,8 +4,7 @@ using System.Linq;
 using Xunit;
 
 // Job 13: the registration dialog, the company selection list, the message box, enable/disable window.
-// The CListCtrl_* and CWnd_* functions read m_hWnd (+32) as an 8-byte pointer (Module1.4.cs:865-921);
-// they run here because the stand-in's blocks are zeroed, so the 4 bytes after m_hWnd are 0.
+// A window object keeps a non-zero word after m_hWnd (+32), as a real one does.
 public unsafe class DialogsTests
 {
 	/// <summary>A dialog has no factory: the host allocates it and its constructor records the class.</summary>
@@ -24,6 +23,7 @@ public unsafe class DialogsTests
 		byte* dialog = Dialog("CCompSelList", 304u);
 		Assert.Equal(1, Module1.CDialog_Create((CDialog*)dialog, 200u, null));
 		CListCtrl* list = (CListCtrl*)(dialog + 168);
+		*(int*)((byte*)list + 36) = -1;
 		for (int i = 0; i < names.Length; i++)
 		{
 			Assert.Equal(i, Module1.CListCtrl_Insert(list, i, HostStrings.ToAnsi(names[i])));
@@ -120,6 +120,7 @@ public unsafe class DialogsTests
 	{
 		byte* wnd = (byte*)LowHeap.Alloc(64u);
 		*(int*)(wnd + 32) = (int)HostWindows.Create();
+		*(int*)(wnd + 36) = -1;
 		Module1.CWnd_DisableWindow((CWnd*)wnd);
 		Assert.False(Window(wnd).Enabled);
 		Module1.CWnd_EnableWindow((CWnd*)wnd);

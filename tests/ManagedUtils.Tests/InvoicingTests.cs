@@ -110,4 +110,29 @@ public unsafe class InvoicingTests
 		Module1.InvItem_SetCustomReference(item, null);
 		Assert.Equal("KEEP", HostStrings.FromBstr(Module1.InvItem_GetCustomReference(item)));
 	}
+
+	[Fact]
+	public void InvoiceListGrowsKeepsItsSlotsAndClears()
+	{
+		int* list = (int*)LowHeap.Alloc(16u);
+		list[3] = -1; // the word after the list
+		std.bdi* h = (std.bdi*)list;
+		for (int i = 0; i < 6; i++)
+		{
+			int holder = 0x3000 + i;
+			Module1.InvoiceList_PushBack(h, (ahy*)&holder);
+		}
+		Assert.Equal(6u, Module1.InvoiceList_Size(h));
+		Assert.Equal(0x3005, *(int*)Module1.InvoiceList_ElementAt(h, 5u));
+		int* n = (int*)LowHeap.Alloc(8u);
+		n[1] = -1;
+		Module1.InvoiceList_Begin(h, (std.bck*)n);
+		Assert.Equal(0x3000, *(int*)Module1.InvoicePosition_Get((std.bck*)n));
+
+		int first = list[0];
+		Module1.InvoiceList_Clear(h);
+		Assert.Equal(0u, Module1.InvoiceList_Size(h));
+		Assert.Equal(0, *(int*)(first + 20)); // each holder destroyed
+		Assert.Equal(-1, list[3]);
+	}
 }
