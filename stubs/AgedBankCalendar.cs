@@ -238,8 +238,7 @@ internal unsafe partial class Module1
 		if (count != 0u)
 		{
 			VectorAllocate(self, count);
-			Buffer.MemoryCopy(src->_Myfirst, self->_Myfirst, count * 16u, count * 16u);
-			self->_Mylast = self->_Myfirst + count;
+			self->_Mylast = CopyMemory(src->_Myfirst, src->_Mylast, self->_Myfirst);
 		}
 	}
 

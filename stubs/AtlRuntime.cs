@@ -28,19 +28,10 @@ internal unsafe static class HostRuntime
 		AppDomain.CurrentDomain.ProcessExit += RunAtExit;
 	}
 
+	/// <summary>lstrcpyA: copies the text and its terminator with the project's own CopyChars; a null buffer copies nothing and gives null.</summary>
 	internal static sbyte* CopyAnsi(sbyte* dst, sbyte* src)
 	{
-		if (dst == null || src == null)
-		{
-			return null;
-		}
-		int i = 0;
-		do
-		{
-			dst[i] = src[i];
-		}
-		while (src[i++] != 0);
-		return dst;
+		return dst == null || src == null ? null : Module1.CopyChars(dst, src, Module1.StringLength(src) + 1u);
 	}
 
 	internal static void RunAtExit(object sender, EventArgs e)
@@ -84,7 +75,7 @@ internal unsafe partial class Module1
 		return h == null || HostObjects.ClassName(h) == null ? 0 : 1;
 	}
 
-	/// <summary>lstrcpyA into a buffer held in a 4-byte slot; a null buffer copies nothing and gives null.</summary>
+	/// <summary>lstrcpyA with the buffer, or in the second form the text, held in a 4-byte slot.</summary>
 	internal unsafe static sbyte* lstrcpyA(int lpString1, sbyte* lpString2)
 	{
 		return HostRuntime.CopyAnsi((sbyte*)lpString1, lpString2);

@@ -327,7 +327,7 @@ internal unsafe partial class Module1
 	/// <summary>Creates an engine object by class name through that class's project factory; its IDispatch, or null for a class with no factory.</summary>
 	internal unsafe static IDispatch* akdx(int owner, sbyte* className)
 	{
-		return SdoFactories.TryGetValue(HostStrings.FromAnsi(className), out nint factory) ? HostObjects.Dispatch(((delegate*<CObject*>)factory)()) : null;
+		return HostObjects.Dispatch(CreateSdoObject(HostStrings.FromAnsi(className)));
 	}
 
 	/// <summary>CCisSetting::Read: shows the settings record of the stand-in file.</summary>

@@ -85,23 +85,6 @@ internal unsafe static class HostWindows
 		return Child((void*)*(int*)(dialog + 32), id);
 	}
 
-	/// <summary>Copies text into an ANSI buffer of the given size, null-terminated; returns the chars copied.</summary>
-	internal static int CopyOut(string text, sbyte* buffer, int size)
-	{
-		if (buffer == null || size <= 0)
-		{
-			return 0;
-		}
-		int n = Math.Min(text.Length, size - 1);
-		byte[] bytes = System.Text.Encoding.Latin1.GetBytes(text.Substring(0, n));
-		for (int i = 0; i < n; i++)
-		{
-			buffer[i] = (sbyte)bytes[i];
-		}
-		buffer[n] = 0;
-		return n;
-	}
-
 	/// <summary>The window procedure of every stand-in window: the edit, list-view and text messages.</summary>
 	internal static int Send(Window w, uint msg, uint wParam, int lParam)
 	{
@@ -118,7 +101,7 @@ internal unsafe static class HostWindows
 					w.Text = HostStrings.FromAnsi((sbyte*)p);
 					return 1;
 				case 13: // WM_GETTEXT
-					return CopyOut(w.Text, (sbyte*)p, (int)wParam);
+					return HostStrings.CopyOut(w.Text, (sbyte*)p, (int)wParam);
 				case 14: // WM_GETTEXTLENGTH
 					return w.Text.Length;
 				case 197: // EM_LIMITTEXT
@@ -367,7 +350,7 @@ internal unsafe partial class Module1
 	internal unsafe static CCompany* CCompanies_FindFirstCompany(CCompanies* self)
 	{
 		std.CompanyVector* vector = (std.CompanyVector*)((byte*)self + 44);
-		*(int*)((byte*)vector + 4) = *(int*)vector;
+		CompanyVector_Clear(vector);
 		(string Name, string Path, string SecondaryPath)[] companies;
 		lock (HostCompanies.List)
 		{

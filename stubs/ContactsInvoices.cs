@@ -29,12 +29,12 @@ internal unsafe static class HostContactsInvoices
 	/// <summary>Find by record number: loads the record at the position whose number (position + offset) the variant names.</summary>
 	internal static bool LoadByNumber(void* obj, string cls, tagVARIANT* v, int offset)
 	{
-		int position = 0;
-		if (!HostCollections.Load(obj, cls, v, r => ++position + offset))
+		int? number = HostCollections.Number(v);
+		if (number == null || !HostCollections.Load(obj, cls, (r, i) => i + 1 + offset == number.Value))
 		{
 			return false;
 		}
-		HostRecords.Set((void*)(nint)(*(int*)((byte*)obj + 52)), nameof(Module1.almc), (uint)position);
+		HostRecords.Set((void*)(nint)(*(int*)((byte*)obj + 52)), nameof(Module1.almc), (uint)(number.Value - offset));
 		return true;
 	}
 }
@@ -229,10 +229,7 @@ internal unsafe partial class Module1
 		}
 		uint capacity = adpl(h, _Newsize);
 		HostContactsInvoices.Tidy((int*)h);
-		int first = (int)adpp((std.apg*)h, capacity);
-		*(int*)h = first;
-		*(int*)((byte*)h + 4) = first;
-		*(int*)((byte*)h + 8) = first + (int)(capacity * 4u);
+		adpk(h, capacity);
 	}
 
 	// Record numbers and Find.
@@ -296,8 +293,7 @@ internal unsafe partial class Module1
 		{
 			return false;
 		}
-		int miss = id.Value ^ 1;
-		return HostCollections.Load(h, "CDocLinkContactHistory", uniqueID, r =>
+		return HostCollections.Load(h, "CDocLinkContactHistory", (r, i) =>
 		{
 			CDPersistentDocLinkContactHistory* record = (CDPersistentDocLinkContactHistory*)r;
 			int ledger = (byte)almu(record);
@@ -305,8 +301,7 @@ internal unsafe partial class Module1
 				? ledgerText.Length > 0 && char.ToUpperInvariant(ledgerText[0]) == char.ToUpperInvariant((char)ledger)
 				: ledgerNumber.Value == ledger;
 			return ledgerMatches && string.Equals(HostRecords.GetText(record, nameof(almt)), account, StringComparison.OrdinalIgnoreCase)
-				? (int)almw(record)
-				: miss;
+				&& (int)almw(record) == id.Value;
 		});
 	}
 
@@ -319,9 +314,8 @@ internal unsafe partial class Module1
 		{
 			return false;
 		}
-		int miss = wanted.Value ^ 1;
-		return HostCollections.Load(h, "CDocLinkInvOrder", number, r =>
-			(int)alnh((CDPersistentDocLinkInvOrder*)r) == ledger.Value ? (int)alnj((CDPersistentDocLinkInvOrder*)r) : miss);
+		return HostCollections.Load(h, "CDocLinkInvOrder", (r, i) =>
+			(int)alnh((CDPersistentDocLinkInvOrder*)r) == ledger.Value && (int)alnj((CDPersistentDocLinkInvOrder*)r) == wanted.Value);
 	}
 
 	/// <summary>CDocumentAddress::Find: account type, account reference and document type id all match.</summary>
@@ -334,12 +328,10 @@ internal unsafe partial class Module1
 		{
 			return false;
 		}
-		int miss = type.Value ^ 1;
-		return HostCollections.Load(h, "CDocumentAddress", varAccountType, r =>
+		return HostCollections.Load(h, "CDocumentAddress", (r, i) =>
 			HostContactsInvoices.Number((void*)r, nameof(alom)) == documentType.Value
 				&& string.Equals(HostRecords.GetText((void*)r, nameof(alon)), account, StringComparison.OrdinalIgnoreCase)
-				? (int)HostContactsInvoices.Number((void*)r, nameof(aloo))
-				: miss);
+				&& (int)HostContactsInvoices.Number((void*)r, nameof(aloo)) == type.Value);
 	}
 
 	// Collections' item lookup.

@@ -357,12 +357,7 @@ internal unsafe partial class Module1
 				}
 			}
 		}
-		byte[] bytes = System.Text.Encoding.Latin1.GetBytes(path);
-		for (int i = 0; i < bytes.Length; i++)
-		{
-			lpTempFileName[i] = (sbyte)bytes[i];
-		}
-		lpTempFileName[bytes.Length] = 0;
+		HostStrings.CopyOut(path, lpTempFileName, 260);
 		return unique;
 	}
 

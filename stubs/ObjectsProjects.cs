@@ -30,18 +30,19 @@ internal unsafe static class HostCollections
 	{
 		lock (Collections)
 		{
-			if (Collections.TryGetValue((nint)collection, out List<Entry> entries))
+			Entry e = Collections.TryGetValue((nint)collection, out List<Entry> entries) ? Find(entries, key) : null;
+			if (e != null)
 			{
-				foreach (Entry e in entries)
-				{
-					if (e.Key != null && string.Equals(e.Key, key, StringComparison.OrdinalIgnoreCase))
-					{
-						return (void**)e.Slot;
-					}
-				}
+				return (void**)e.Slot;
 			}
 		}
 		return NewSlot(collection, key);
+	}
+
+	/// <summary>The entry under the key, compared ignoring case; null when there is none.</summary>
+	private static Entry Find(List<Entry> entries, string key)
+	{
+		return entries.Find(e => e.Key != null && string.Equals(e.Key, key, StringComparison.OrdinalIgnoreCase));
 	}
 
 	/// <summary>A new entry; the count at +12 grows by one (the code reads a CMapStringToOb's and a CSDObjects' count there: GetMapCount, GetSdoObjectsCount).</summary>
@@ -95,14 +96,8 @@ internal unsafe static class HostCollections
 			{
 				return number >= 1 && number <= entries.Count ? *(void**)entries[(int)number.Value - 1].Slot : null;
 			}
-			foreach (Entry e in entries)
-			{
-				if (e.Key != null && string.Equals(e.Key, text, StringComparison.OrdinalIgnoreCase))
-				{
-					return *(void**)e.Slot;
-				}
-			}
-			return null;
+			Entry e = Find(entries, text);
+			return e == null ? null : *(void**)e.Slot;
 		}
 	}
 
@@ -126,10 +121,12 @@ internal unsafe static class HostCollections
 	internal static bool Load(void* obj, string cls, tagVARIANT* v, Func<nint, int> idOf)
 	{
 		int? id = Number(v);
-		if (!id.HasValue)
-		{
-			return false;
-		}
+		return id.HasValue && Load(obj, cls, (r, i) => (idOf == null ? i + 1 : idOf(r)) == id.Value);
+	}
+
+	/// <summary>Find: loads into the object's +52 slot the first table record (with its 0-based position) that matches.</summary>
+	internal static bool Load(void* obj, string cls, Func<nint, int, bool> matches)
+	{
 		nint[] records;
 		lock (Tables)
 		{
@@ -141,7 +138,7 @@ internal unsafe static class HostCollections
 		}
 		for (int i = 0; i < records.Length; i++)
 		{
-			if ((idOf == null ? i + 1 : idOf(records[i])) == id.Value)
+			if (matches(records[i], i))
 			{
 				*(int*)((byte*)obj + 52) = (int)records[i];
 				return true;
@@ -168,7 +165,7 @@ internal unsafe static class HostCollections
 	}
 
 	/// <summary>
-	/// A variant's value, following VT_BYREF (an 8-byte pointer; null when it is null): text for VT_BSTR,
+	/// A variant's value, following VT_BYREF (a 4-byte pointer; null when it is null): text for VT_BSTR,
 	/// a long for the integer types and VT_BOOL, the exact double for R4, R8, CY and DATE; null for any other type.
 	/// </summary>
 	internal static object Value(tagVARIANT* v)
@@ -182,7 +179,7 @@ internal unsafe static class HostCollections
 		if ((vt & 0x4000) != 0)
 		{
 			vt &= 0xBFFF;
-			value = *(byte**)value;
+			value = (byte*)*(int*)value;
 			if (value == null)
 			{
 				return null;
@@ -208,7 +205,7 @@ internal unsafe static class HostCollections
 			case 6:
 				return *(long*)value / 10000.0;
 			case 8:
-				return HostStrings.FromBstr(*(char**)value);
+				return HostStrings.FromBstr((char*)*(int*)value);
 			case 16:
 				return (long)*(sbyte*)value;
 			case 17:
@@ -374,7 +371,12 @@ internal unsafe partial class Module1
 	/// <summary>CRuntimeClass::CreateObject on the runtime class kept (as a 4-byte slot) at CSDObject+44; null if the class has no factory.</summary>
 	internal unsafe static CObject* amco(int classId)
 	{
-		string cls = HostObjects.RuntimeClassName((CRuntimeClass*)classId);
+		return CreateSdoObject(HostObjects.RuntimeClassName((CRuntimeClass*)classId));
+	}
+
+	/// <summary>A new object of the class through its project factory; null for a class with none.</summary>
+	private static CObject* CreateSdoObject(string cls)
+	{
 		return cls != null && SdoFactories.TryGetValue(cls, out nint factory) ? ((delegate*<CObject*>)factory)() : null;
 	}
 

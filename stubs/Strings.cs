@@ -23,6 +23,23 @@ internal unsafe static class HostStrings
 		return (sbyte*)copy;
 	}
 
+	/// <summary>Copies text into an ANSI buffer of the given size, null-terminated; returns the chars copied.</summary>
+	internal static int CopyOut(string text, sbyte* buffer, int size)
+	{
+		if (buffer == null || size <= 0)
+		{
+			return 0;
+		}
+		int n = Math.Min(text.Length, size - 1);
+		byte[] bytes = Encoding.Latin1.GetBytes(text.Substring(0, n));
+		for (int i = 0; i < n; i++)
+		{
+			buffer[i] = (sbyte)bytes[i];
+		}
+		buffer[n] = 0;
+		return n;
+	}
+
 	internal static string GetCString(void* slot)
 	{
 		return FromAnsi((sbyte*)*(int*)slot);
@@ -105,16 +122,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static char* SysAllocString(char* psz)
 	{
-		if (psz == null)
-		{
-			return null;
-		}
-		uint n = 0;
-		while (psz[n] != '\0')
-		{
-			n++;
-		}
-		return HostStrings.AllocBstr(psz, n);
+		return psz == null ? null : HostStrings.AllocBstr(new string(psz));
 	}
 
 	/// <summary>Copies len bytes of the source into a new BSTR.</summary>
