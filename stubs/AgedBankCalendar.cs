@@ -8,7 +8,6 @@ using System;
 internal unsafe static class HostAgedBankCalendar
 {
 	internal const int DISP_E_BADVARTYPE = unchecked((int)0x80020008);
-	internal const int E_OUTOFMEMORY = unchecked((int)0x8007000E);
 
 	/// <summary>Whether a VARIANT type is one the stand-in holds: the scalar types, BSTR, DISPATCH,
 	/// UNKNOWN, DECIMAL, by value or by reference (VT_VARIANT only by reference); no arrays.</summary>
@@ -126,7 +125,7 @@ internal unsafe partial class Module1
 		aijc((CSDOFile*)h, A_0);
 	}
 
-	// Pointer holders (smart pointers and the collections' list holders): one 4-byte slot each.
+	// Pointer holders (smart pointers and the calendar and bank collections' list holders): one 4-byte slot each.
 
 	internal unsafe static void akit(ns* h)
 	{
@@ -304,7 +303,7 @@ internal unsafe partial class Module1
 		{
 			SysFreeString(*(int*)((byte*)pvarg + 8));
 		}
-		new Span<byte>(pvarg, 16).Clear();
+		AfxVariantInit(pvarg);
 		return 0;
 	}
 
@@ -330,13 +329,7 @@ internal unsafe partial class Module1
 		int bstr = *(int*)((byte*)pvargSrc + 8);
 		if (vt == 8 && bstr != 0)
 		{
-			char* copy = SysAllocStringByteLen(bstr, SysStringByteLen((uint)bstr));
-			if (copy == null)
-			{
-				*(ushort*)pvargDest = 0;
-				return HostAgedBankCalendar.E_OUTOFMEMORY;
-			}
-			*(int*)((byte*)pvargDest + 8) = (int)copy;
+			*(int*)((byte*)pvargDest + 8) = (int)SysAllocStringByteLen(bstr, SysStringByteLen((uint)bstr));
 		}
 		return 0;
 	}

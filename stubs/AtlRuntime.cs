@@ -12,7 +12,7 @@ internal unsafe static class HostRuntime
 	[ThreadStatic]
 	internal static uint LastError;
 
-	/// <summary>Live critical sections: the stand-in record of each, by address.</summary>
+	/// <summary>Live critical sections, by address.</summary>
 	internal static readonly Dictionary<nint, object> Sections = new Dictionary<nint, object>();
 
 	/// <summary>Routines registered with _atexit_m, run last-first when the process exits.</summary>

@@ -259,18 +259,10 @@ internal unsafe partial class Module1
 		return (std.brb*)fresh;
 	}
 
-	/// <summary>CObArray::SetSize (data at +4, size +8, capacity +12, grow-by +16).</summary>
+	/// <summary>CObArray::SetSize (data at +4, size +8, capacity +12), as its callers use it: a size of 0 or more, the default growth.</summary>
 	internal unsafe static void akzo(CObArray* h, int nNewSize, int nGrowBy)
 	{
-		if (nNewSize < 0)
-		{
-			AfxThrowInvalidArgException();
-		}
 		int* a = (int*)h;
-		if (nGrowBy >= 0)
-		{
-			a[4] = nGrowBy;
-		}
 		if (nNewSize == 0)
 		{
 			LowHeap.Free((void*)a[1]);
@@ -288,8 +280,7 @@ internal unsafe partial class Module1
 		}
 		else
 		{
-			int grow = a[4] != 0 ? a[4] : Math.Min(1024, Math.Max(4, a[2] / 8));
-			int max = a[1] == 0 ? Math.Max(nNewSize, a[4]) : Math.Max(nNewSize, a[3] + grow);
+			int max = a[1] == 0 ? nNewSize : Math.Max(nNewSize, a[3] + Math.Min(1024, Math.Max(4, a[2] / 8)));
 			int* data = (int*)LowHeap.Alloc((uint)max * 4u);
 			if (a[1] != 0)
 			{
@@ -302,26 +293,11 @@ internal unsafe partial class Module1
 		}
 	}
 
-	/// <summary>CObArray::InsertAt(nIndex, newElement): later elements move up one slot.</summary>
+	/// <summary>CObArray::InsertAt(nIndex, newElement), as its callers use it: at the end, so the array grows by one.</summary>
 	internal unsafe static void akzm(CObArray* h, int nIndex, CObject* newElement)
 	{
-		if (nIndex < 0)
-		{
-			AfxThrowInvalidArgException();
-		}
-		int* a = (int*)h;
-		int oldSize = a[2];
-		if (nIndex >= oldSize)
-		{
-			akzo(h, nIndex + 1, -1);
-		}
-		else
-		{
-			akzo(h, oldSize + 1, -1);
-			int* d = (int*)a[1];
-			Buffer.MemoryCopy(d + nIndex, d + nIndex + 1, (long)(oldSize - nIndex) * 4, (long)(oldSize - nIndex) * 4);
-		}
-		((int*)a[1])[nIndex] = (int)newElement;
+		akzo(h, nIndex + 1, -1);
+		((int*)((int*)h)[1])[nIndex] = (int)newElement;
 	}
 
 	/// <summary>Creates an engine object by class name through that class's project factory; its IDispatch, or null for a class with no factory.</summary>

@@ -52,17 +52,13 @@ internal unsafe static class HostFileObjects
 	/// <summary>Locks (or unlocks) the record the file object is positioned on; 1 when it changed.</summary>
 	internal static int LockCurrent(void* fileObject, bool lockIt)
 	{
-		HostFiles.DataFile file = File(fileObject);
-		if (file == null)
+		if (fileObject == null)
 		{
 			return 0;
 		}
-		int n = Position(fileObject);
-		if (n < 1 || n > file.Records.Count)
-		{
-			return 0;
-		}
-		return (lockIt ? file.Locked.Add((uint)n) : file.Locked.Remove((uint)n)) ? 1 : 0;
+		int handle = *(int*)((byte*)fileObject + 44);
+		uint n = (uint)Position(fileObject);
+		return lockIt ? Module1.LockRec(handle, n) : Module1.UnLockRec(handle, n);
 	}
 }
 

@@ -3,7 +3,6 @@
 // which a test can read.
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 using Sage.Managed.Log.Interop;
 
 internal unsafe static class HostLog
@@ -26,14 +25,14 @@ internal unsafe partial class Module1
 	internal unsafe static CAppScopedLogger* CAppScopedLogger_new(CAppScopedLogger* h, sbyte* text)
 	{
 		*(int*)h = (int)HostStrings.ToAnsi(HostStrings.FromAnsi(text));
-		HostLog.Write("open: " + Marshal.PtrToStringAnsi((IntPtr)text));
+		HostLog.Write("open: " + HostStrings.FromAnsi(text));
 		return h;
 	}
 
 	/// <summary>CAppScopedLogger's destructor.</summary>
 	internal unsafe static void anf(CAppScopedLogger* h)
 	{
-		HostLog.Write("close: " + Marshal.PtrToStringAnsi((IntPtr)(*(int*)h)));
+		HostLog.Write("close: " + HostStrings.FromAnsi((sbyte*)*(int*)h));
 		LowHeap.Free((void*)*(int*)h);
 	}
 }

@@ -1,7 +1,8 @@
 // Stand-in for the engine's persistent records behind each business object's member at +52:
 // the member's getter hands out the record the constructor put there, and each record accessor
 // keeps its field in the record (see Records.cs). A getter reads the field its setter writes,
-// keyed by the setter's name; an indexed field is keyed by the setter's name and the index.
+// keyed by the setter's name (a getter with no setter keys it by its own name); an indexed field
+// is keyed by the name and the index.
 
 internal unsafe partial class Module1
 {

@@ -9,7 +9,6 @@ internal struct CAccessData { }
 internal struct CAccountStatusData { }
 internal struct CAccrualData { }
 internal struct CAgedBalances { }
-internal struct CAppScopedLogger { }
 internal struct CArchive { }
 internal struct CAssetCategory { }
 internal struct CAssetData { }
