@@ -4,14 +4,6 @@ using Xunit;
 // Job 4, banking and balances: aged balances and bank reconciliation data, through their +52 records.
 public unsafe class BankingTests
 {
-	private static tagVARIANT* Long(int value)
-	{
-		tagVARIANT* v = (tagVARIANT*)LowHeap.Alloc(16u);
-		*(ushort*)v = 3;
-		*(int*)((byte*)v + 8) = value;
-		return v;
-	}
-
 	private static ushort Day(int year, int month, int day)
 	{
 		return (ushort)new DateTime(year, month, day).ToOADate();
@@ -47,7 +39,7 @@ public unsafe class BankingTests
 
 		AddReconciliation(4101u, Day(2023, 3, 31), Day(2023, 4, 3), 1234.5);
 		CBankReconciliationData* bank = (CBankReconciliationData*)Module1.CreateBankReconciliationData();
-		Assert.Equal(1, Module1.BankReconciliationDataFind(bank, Long(4101)));
+		Assert.Equal(1, Module1.BankReconciliationDataFind(bank, TestData.Long(4101)));
 		Assert.Equal(4101, Module1.BankReconciliationDataGetNumber(bank));
 		Assert.Equal(new DateTime(2023, 3, 31), DateTime.FromOADate(Module1.BankReconciliationDataGetStatementDate(bank)));
 		Assert.Equal(new DateTime(2023, 4, 3), DateTime.FromOADate(Module1.BankReconciliationDataGetReconcileDate(bank)));
@@ -59,15 +51,15 @@ public unsafe class BankingTests
 	public void AnUnloadedReconciliationReadsZeroAndAFailedFindKeepsTheLoadedOne()
 	{
 		CBankReconciliationData* bank = (CBankReconciliationData*)Module1.CreateBankReconciliationData();
-		Assert.Equal(0, Module1.BankReconciliationDataFind(bank, Long(4199)));
+		Assert.Equal(0, Module1.BankReconciliationDataFind(bank, TestData.Long(4199)));
 		Assert.Equal(0, Module1.BankReconciliationDataGetNumber(bank));
 		Assert.Equal(0.0, Module1.BankReconciliationDataGetStatementDate(bank));
 		Assert.Equal(0.0, Module1.BankReconciliationDataGetReconcileDate(bank));
 		Assert.Equal(0.0, Module1.BankReconciliationDataGetStatementBalance(bank));
 		Assert.Equal(0.0, Module1.BankReconciliationDataGetReconciledBalance(bank));
 		AddReconciliation(4111u, 1, 2, 10.0);
-		Assert.Equal(1, Module1.BankReconciliationDataFind(bank, Long(4111)));
-		Assert.Equal(0, Module1.BankReconciliationDataFind(bank, Long(4199)));
+		Assert.Equal(1, Module1.BankReconciliationDataFind(bank, TestData.Long(4111)));
+		Assert.Equal(0, Module1.BankReconciliationDataFind(bank, TestData.Long(4199)));
 		Assert.Equal(4111, Module1.BankReconciliationDataGetNumber(bank));
 	}
 
@@ -76,7 +68,7 @@ public unsafe class BankingTests
 	{
 		AddReconciliation(0x80000001u, 65535, 0, 0.0);
 		CBankReconciliationData* bank = (CBankReconciliationData*)Module1.CreateBankReconciliationData();
-		Assert.Equal(1, Module1.BankReconciliationDataFind(bank, Long(unchecked((int)0x80000001u))));
+		Assert.Equal(1, Module1.BankReconciliationDataFind(bank, TestData.Long(unchecked((int)0x80000001u))));
 		Assert.Equal(unchecked((int)0x80000001u), Module1.BankReconciliationDataGetNumber(bank));
 		Assert.Equal(65535.0, Module1.BankReconciliationDataGetStatementDate(bank));
 		Assert.Equal(0.0, Module1.BankReconciliationDataGetReconcileDate(bank));

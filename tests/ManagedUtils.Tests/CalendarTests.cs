@@ -3,24 +3,6 @@ using Xunit;
 // Job 4, calendar: events, event labels and recurrence patterns, through their +52 records.
 public unsafe class CalendarTests
 {
-	private static void* Record(void* obj)
-	{
-		return (void*)*(int*)((byte*)obj + 52);
-	}
-
-	private static tagVARIANT* Long(int value)
-	{
-		tagVARIANT* v = (tagVARIANT*)LowHeap.Alloc(16u);
-		*(ushort*)v = 3;
-		*(int*)((byte*)v + 8) = value;
-		return v;
-	}
-
-	private static IDispatch* Dispatch(void* obj)
-	{
-		return Module1.CCmdTarget_GetIDispatch((CCmdTarget*)obj, 1);
-	}
-
 	// A label the engine's table holds, loaded through the label's own Find.
 	private static CCalendarEventLabel* Label(uint id)
 	{
@@ -28,7 +10,7 @@ public unsafe class CalendarTests
 		HostRecords.Set(rec, "akpq", id);
 		HostCollections.AddRecord("CCalendarEventLabel", rec);
 		CCalendarEventLabel* label = (CCalendarEventLabel*)Module1.abgl();
-		Assert.Equal(1, Module1.abhd(label, Long((int)id)));
+		Assert.Equal(1, Module1.abhd(label, TestData.Long((int)id)));
 		return label;
 	}
 
@@ -38,7 +20,7 @@ public unsafe class CalendarTests
 		HostRecords.Set(rec, "aksl", id);
 		HostCollections.AddRecord("CCalendarRecurrencePattern", rec);
 		CCalendarRecurrencePattern* pattern = (CCalendarRecurrencePattern*)Module1.abka();
-		Assert.Equal(1, Module1.abks(pattern, Long(id)));
+		Assert.Equal(1, Module1.abks(pattern, TestData.Long(id)));
 		return pattern;
 	}
 
@@ -71,12 +53,12 @@ public unsafe class CalendarTests
 		Assert.Equal(65535.0, Module1.abmj(pattern));
 
 		// Each link keeps the unique id of an object of its class and ignores one of the other class.
-		Module1.abft(ev, Dispatch(label));
-		Module1.abez(ev, Dispatch(pattern));
-		Module1.abft(ev, Dispatch(pattern));
-		Module1.abez(ev, Dispatch(label));
-		Assert.Equal(4101u, HostRecords.Get<uint>(Record(ev), "akod"));
-		Assert.Equal(4102u, HostRecords.Get<uint>(Record(ev), "akox"));
+		Module1.abft(ev, HostObjects.Dispatch(label));
+		Module1.abez(ev, HostObjects.Dispatch(pattern));
+		Module1.abft(ev, HostObjects.Dispatch(pattern));
+		Module1.abez(ev, HostObjects.Dispatch(label));
+		Assert.Equal(4101u, HostRecords.Get<uint>(TestData.Record(ev), "akod"));
+		Assert.Equal(4102u, HostRecords.Get<uint>(TestData.Record(ev), "akox"));
 	}
 
 	[Fact]
@@ -84,8 +66,8 @@ public unsafe class CalendarTests
 	{
 		CCalendarEventLabel* label = Label(4121u);
 		CCalendarRecurrencePattern* pattern = Pattern(4122);
-		Assert.Equal(0, Module1.abhd(label, Long(4199)));
-		Assert.Equal(0, Module1.abks(pattern, Long(4199)));
+		Assert.Equal(0, Module1.abhd(label, TestData.Long(4199)));
+		Assert.Equal(0, Module1.abks(pattern, TestData.Long(4199)));
 		Assert.Equal(4121u, Module1.abhh(label));
 		Assert.Equal(4122, Module1.abkw(pattern));
 	}

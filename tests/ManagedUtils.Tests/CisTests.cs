@@ -3,18 +3,6 @@ using Xunit;
 // Job 4, CIS: settings, subcontractors, legacy subcontractors and tax history through the +52 record.
 public unsafe class CisTests
 {
-	private static tagVARIANT* Variant(ushort vt, long value)
-	{
-		byte* v = (byte*)LowHeap.Alloc(16u);
-		*(ushort*)v = vt;
-		*(long*)(v + 8) = value;
-		return (tagVARIANT*)v;
-	}
-
-	private static tagVARIANT* Text(string text) => Variant(8, (int)HostStrings.AllocBstr(text));
-
-	private static tagVARIANT* Date(double date) => Variant(7, System.BitConverter.DoubleToInt64Bits(date));
-
 	[Fact]
 	public void SettingsNarrowToShortAndKeepDatesAsWholeDays()
 	{
@@ -97,10 +85,10 @@ public unsafe class CisTests
 		Module1.akvn((CDPersistentCISSubcontractor*)sub, 45000);
 		CCisSubcontractor* c = (CCisSubcontractor*)Module1.abui();
 		Module1.abwg(c, 100.0);
-		Assert.Equal(0, Module1.abwr(c, Text("NOBODY")));
-		Assert.Equal(0, Module1.abwr(c, Variant(3, 1)));
+		Assert.Equal(0, Module1.abwr(c, TestData.Text("NOBODY")));
+		Assert.Equal(0, Module1.abwr(c, TestData.Variant(3, 1)));
 		Assert.Equal(100.0, Module1.abwf(c));
-		Assert.Equal(1, Module1.abwr(c, Text("sub001")));
+		Assert.Equal(1, Module1.abwr(c, TestData.Text("sub001")));
 		Assert.Equal(45000.0, Module1.abwf(c));
 
 		void* tax = HostFiles.AddRecord(HostEngine.CisTaxHistory);
@@ -108,10 +96,10 @@ public unsafe class CisTests
 		Module1.akyt((CDPersistentCISSubcontractorTaxHistory*)tax, 45000);
 		Module1.akyp((CDPersistentCISSubcontractorTaxHistory*)tax, (eCISTaxTreatment.eCISTaxTreatment)2);
 		CCisSubcontractorTaxHistory* t = (CCisSubcontractorTaxHistory*)Module1.acaq();
-		Assert.Equal(0, Module1.acbr(t, Text("SUB001"), Date(45001.0)));
-		Assert.Equal(0, Module1.acbr(t, Text("SUB001"), Text("today")));
+		Assert.Equal(0, Module1.acbr(t, TestData.Text("SUB001"), TestData.Date(45001.0)));
+		Assert.Equal(0, Module1.acbr(t, TestData.Text("SUB001"), TestData.Text("today")));
 		Assert.Equal(0, (int)Module1.acbm(t));
-		Assert.Equal(1, Module1.acbr(t, Text("sub001"), Date(45000.6)));
+		Assert.Equal(1, Module1.acbr(t, TestData.Text("sub001"), TestData.Date(45000.6)));
 		Assert.Equal(2, (int)Module1.acbm(t));
 		Assert.Equal(45000.0, Module1.acbo(t));
 	}

@@ -1,4 +1,3 @@
-using System.Runtime.InteropServices;
 using Xunit;
 using ContactOutcome = eContactHistoryContactOutcome.eContactHistoryContactOutcome;
 
@@ -15,29 +14,15 @@ public unsafe class ContactsDocumentsTests
 		}
 	}
 
-	private static tagVARIANT* Variant(ushort vt, int value)
-	{
-		byte* v = (byte*)LowHeap.Alloc(16u);
-		*(ushort*)v = vt;
-		*(int*)(v + 8) = value;
-		return (tagVARIANT*)v;
-	}
-
-	private static tagVARIANT* Int(int value) => Variant(3, value);
-
-	private static tagVARIANT* Text(string text) => Variant(8, (int)HostStrings.AllocBstr(text));
-
-	private static void* Record(void* obj) => (void*)*(int*)((byte*)obj + 52);
-
 	/// <summary>An engine object the host made (no factory here), its record holding the given fields.</summary>
 	private static IDispatch* HostObject(string cls, params (string Field, object Value)[] fields)
 	{
 		byte* obj = HostObjects.Construct((byte*)Module1.@new(60u), cls, 52);
 		foreach ((string field, object value) in fields)
 		{
-			HostRecords.Set(Record(obj), field, value);
+			HostRecords.Set(TestData.Record(obj), field, value);
 		}
-		return Module1.CCmdTarget_GetIDispatch((CCmdTarget*)obj, 1);
+		return HostObjects.Dispatch(obj);
 	}
 
 	[Fact]
@@ -46,7 +31,7 @@ public unsafe class ContactsDocumentsTests
 		CContactHistorys* list = (CContactHistorys*)Module1.CContactHistorys_CreateObject();
 		void* item = HostObjects.Construct((byte*)Module1.@new(56u), "CContactHistory", 52);
 		HostCollections.Add(list, item, null);
-		CContactHistory* h = (CContactHistory*)Module1.ahsi(Module1.CContactHistorys_GetItem(list, Int(1)));
+		CContactHistory* h = (CContactHistory*)Module1.ahsi(Module1.CContactHistorys_GetItem(list, TestData.Long(1)));
 		Assert.True(h == item);
 		Module1.adnu(h, -3);
 		Module1.adnw(h, 300);
@@ -59,9 +44,9 @@ public unsafe class ContactsDocumentsTests
 	{
 		CDepartment* d = (CDepartment*)Module1.adra();
 		Assert.Equal(-1, Module1.adrt(d));
-		Assert.Equal(1, Module1.adrv(d, Int(2)));
+		Assert.Equal(1, Module1.adrv(d, TestData.Long(2)));
 		Assert.Equal(2, Module1.adrt(d));
-		Assert.Equal(1, Module1.adrv(d, Int(0)));
+		Assert.Equal(1, Module1.adrv(d, TestData.Long(0)));
 		Assert.Equal(0, Module1.adrt(d));
 	}
 
@@ -70,7 +55,7 @@ public unsafe class ContactsDocumentsTests
 	{
 		CDisputedReason* r = (CDisputedReason*)Module1.adsq();
 		Assert.Equal(-1, Module1.adtj(r));
-		Assert.Equal(1, Module1.adtk(r, Int(2)));
+		Assert.Equal(1, Module1.adtk(r, TestData.Long(2)));
 		Assert.Equal(2, Module1.adtj(r));
 	}
 
@@ -80,9 +65,9 @@ public unsafe class ContactsDocumentsTests
 		CDocumentLink* link = (CDocumentLink*)Module1.adyw();
 		Module1.adzr(link, 7001);
 		Assert.Equal(7001, Module1.adzq(link));
-		HostCollections.AddRecord("CDocumentLink", Record(link));
+		HostCollections.AddRecord("CDocumentLink", TestData.Record(link));
 		CDocumentLink* found = (CDocumentLink*)Module1.adyw();
-		Assert.Equal(1, Module1.adzu(found, Int(7001)));
+		Assert.Equal(1, Module1.adzu(found, TestData.Long(7001)));
 		Assert.Equal(7001, Module1.adzq(found));
 
 		CDocLinkContactHistory* ch = (CDocLinkContactHistory*)Module1.adtm();
@@ -93,9 +78,9 @@ public unsafe class ContactsDocumentsTests
 		Module1.adul(ch, HostStrings.ToAnsi("ABC01"));
 		Assert.Equal(7002, Module1.adug(ch));
 		Assert.Equal((sbyte)'S', Module1.adui(ch));
-		HostCollections.AddRecord("CDocLinkContactHistory", Record(ch));
+		HostCollections.AddRecord("CDocLinkContactHistory", TestData.Record(ch));
 		CDocLinkContactHistory* chFound = (CDocLinkContactHistory*)Module1.adtm();
-		Assert.Equal(1, Module1.aduo(chFound, Int(7002), Text("s"), Text("abc01")));
+		Assert.Equal(1, Module1.aduo(chFound, TestData.Long(7002), TestData.Text("s"), TestData.Text("abc01")));
 		Assert.Equal((sbyte)'S', Module1.adui(chFound));
 
 		CDocLinkInvOrder* io = (CDocLinkInvOrder*)Module1.aduu();
@@ -135,13 +120,13 @@ public unsafe class ContactsDocumentsTests
 		Module1.CCompanyAddress_SetAddress1(held, HostStrings.ToAnsi("1 High Street"));
 		Module1.CCompanyAddress_SetAddress5(held, HostStrings.ToAnsi("NE1 1AA"));
 		Assert.Equal(2, (int)Module1.CCompanyAddress_GetAddressType(held));
-		Assert.Equal("1 High Street", HostRecords.GetText(Record(held), "CDPersistentDeliveryAddressBase_SetAddressLine:0"));
-		Assert.Equal("NE1 1AA", HostRecords.GetText(Record(held), "CDPersistentDeliveryAddressBase_SetAddressLine:4"));
-		HostRecords.Set(Record(held), nameof(Module1.CDPersistentDeliveryAddressBase_GetAddressReference), 7301);
-		HostCollections.AddRecord("CCompanyAddress", Record(held));
+		Assert.Equal("1 High Street", HostRecords.GetText(TestData.Record(held), "CDPersistentDeliveryAddressBase_SetAddressLine:0"));
+		Assert.Equal("NE1 1AA", HostRecords.GetText(TestData.Record(held), "CDPersistentDeliveryAddressBase_SetAddressLine:4"));
+		HostRecords.Set(TestData.Record(held), nameof(Module1.CDPersistentDeliveryAddressBase_GetAddressReference), 7301);
+		HostCollections.AddRecord("CCompanyAddress", TestData.Record(held));
 
 		CCompanyAddress* read = (CCompanyAddress*)Module1.CCompanyAddress_CreateObject();
-		Assert.Equal(1, Module1.CCompanyAddress_Read(read, Int(7301)));
+		Assert.Equal(1, Module1.CCompanyAddress_Read(read, TestData.Long(7301)));
 		Assert.Equal(7301, Module1.CCompanyAddress_GetAddressReference(read));
 		Assert.Equal(2, (int)Module1.CCompanyAddress_GetAddressType(read));
 	}
@@ -150,30 +135,29 @@ public unsafe class ContactsDocumentsTests
 	public void LookupsThatMissLeaveTheObjectAsItWas()
 	{
 		CContactHistorys* list = (CContactHistorys*)Module1.CContactHistorys_CreateObject();
-		COMException e = Assert.Throws<COMException>(() => Module1.CContactHistorys_GetItem(list, Int(1)));
-		Assert.Equal(1, e.HResult);
+		TestData.NotFound(() => Module1.CContactHistorys_GetItem(list, TestData.Long(1)));
 
 		CDepartment* d = (CDepartment*)Module1.adra();
-		Assert.Equal(1, Module1.adrv(d, Int(1)));
-		Assert.Equal(0, Module1.adrv(d, Int(3)));
+		Assert.Equal(1, Module1.adrv(d, TestData.Long(1)));
+		Assert.Equal(0, Module1.adrv(d, TestData.Long(3)));
 		Assert.Equal(1, Module1.adrt(d));
 		CDisputedReason* r = (CDisputedReason*)Module1.adsq();
-		Assert.Equal(0, Module1.adtk(r, Int(4)));
+		Assert.Equal(0, Module1.adtk(r, TestData.Long(4)));
 		Assert.Equal(-1, Module1.adtj(r));
 
 		CDocLinkContactHistory* ch = (CDocLinkContactHistory*)Module1.adtm();
 		Module1.aduh(ch, 7012);
 		Module1.aduj(ch, (sbyte)'S');
 		Module1.adul(ch, HostStrings.ToAnsi("ABC02"));
-		HostCollections.AddRecord("CDocLinkContactHistory", Record(ch));
+		HostCollections.AddRecord("CDocLinkContactHistory", TestData.Record(ch));
 		CDocLinkContactHistory* other = (CDocLinkContactHistory*)Module1.adtm();
-		Assert.Equal(0, Module1.aduo(other, Int(7012), Text("P"), Text("ABC02")));
-		Assert.Equal(0, Module1.aduo(other, Int(7012), Text("S"), Text("XYZ")));
+		Assert.Equal(0, Module1.aduo(other, TestData.Long(7012), TestData.Text("P"), TestData.Text("ABC02")));
+		Assert.Equal(0, Module1.aduo(other, TestData.Long(7012), TestData.Text("S"), TestData.Text("XYZ")));
 		Assert.Equal(0, Module1.adug(other));
 
 		CCompanyAddress* a = (CCompanyAddress*)Module1.CCompanyAddress_CreateObject();
 		Module1.CCompanyAddress_SetAddressType(a, (__MIDL___MIDL_itf_SdoEng_0001_0000_0045)1);
-		Assert.Equal(0, Module1.CCompanyAddress_Read(a, Int(7399)));
+		Assert.Equal(0, Module1.CCompanyAddress_Read(a, TestData.Long(7399)));
 		Assert.Equal(1, (int)Module1.CCompanyAddress_GetAddressType(a));
 	}
 

@@ -55,7 +55,7 @@ public unsafe class DataFilesTests
 		Assert.Equal(1, Module1.UnlockRecord(file, 2));
 		Module1.CloseFile(file);
 		Assert.Equal(-1, *(short*)((byte*)file + 80));
-		Assert.False(HostFiles.Get(Handle(file)).Open);
+		Assert.False(HostFileObjects.File(file).Open);
 		Assert.Equal(0, Module1.MoveFirst(file));
 	}
 
@@ -63,7 +63,7 @@ public unsafe class DataFilesTests
 	public void RecordMovesCountsEditsAndCancels()
 	{
 		CSDOFile* file = FileWith(3);
-		HostFiles.DataFile data = HostFiles.Get(Handle(file));
+		HostFiles.DataFile data = HostFileObjects.File(file);
 		CSDORecord* record = RecordOn(file);
 		Assert.Equal(1, Module1.RecordIsBof(record));
 		Assert.Equal(1, Module1.RecordMoveFirst(record));
@@ -129,7 +129,7 @@ public unsafe class DataFilesTests
 	public void RecordEndsRefuseASecondEditAndAnEmptyCancel()
 	{
 		CSDOFile* file = FileWith(3);
-		HostFiles.DataFile data = HostFiles.Get(Handle(file));
+		HostFiles.DataFile data = HostFileObjects.File(file);
 		CSDORecord* record = RecordOn(file);
 		Assert.Equal(0, Module1.RecordCancelUpdate(record));
 		Assert.Equal(1, Module1.RecordMoveFirst(record));
@@ -150,7 +150,7 @@ public unsafe class DataFilesTests
 	public void RecordThroughAnIndexFollowsIndexOrder()
 	{
 		CSDOFile* file = FileWith(3);
-		HostFiles.DataFile data = HostFiles.Get(Handle(file));
+		HostFiles.DataFile data = HostFileObjects.File(file);
 		CSDORecord* record = RecordOn(file, 3, 1, 2);
 		Assert.Equal(1, Module1.RecordMoveFirst(record));
 		Assert.Equal(3, Module1.RecordGetNumber(record));
@@ -166,7 +166,7 @@ public unsafe class DataFilesTests
 		Assert.Equal(1, Module1.RecordIsBof(record));
 		Assert.Equal(1, Module1.RecordMoveFirst(record));
 		Assert.Equal(0, Module1.RecordIsBof(record));
-		HostFiles.DataFile entries = HostFiles.Get(Handle((void*)(nint)(*(int*)((byte*)record + 48))));
+		HostFiles.DataFile entries = HostFileObjects.File((void*)(nint)(*(int*)((byte*)record + 48)));
 		Assert.Equal(1, Module1.RecordEdit(record));
 		Assert.Equal(new uint[] { 1u }, entries.Locked);
 		Assert.Equal(new uint[] { 3u }, data.Locked);

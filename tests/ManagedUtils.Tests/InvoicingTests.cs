@@ -4,19 +4,6 @@ using Xunit;
 // the objects' own factories and accessors (the record behind the member at +52).
 public unsafe class InvoicingTests
 {
-	private static void* Rec(void* obj)
-	{
-		return (void*)(nint)(*(int*)((byte*)obj + 52));
-	}
-
-	private static tagVARIANT* I4(int value)
-	{
-		byte* v = (byte*)LowHeap.Alloc(16u);
-		*(ushort*)v = 3;
-		*(int*)(v + 8) = value;
-		return (tagVARIANT*)v;
-	}
-
 	[Fact]
 	public void InvoiceTotalsAddTheirParts()
 	{
@@ -25,7 +12,7 @@ public unsafe class InvoicingTests
 		Module1.Invoice_SetDischargedTaxTotal(inv, 5d);
 		Module1.Invoice_SetChargeTerms(inv, 30);
 		Module1.Invoice_SetFinancePenaltyApplies(inv, 1);
-		HostRecords.Set(Rec(inv), nameof(Module1.alwx), 40d);
+		HostRecords.Set(TestData.Record(inv), nameof(Module1.alwx), 40d);
 		Assert.Equal(20d, Module1.Invoice_GetBreakpointTax1(inv));
 		Assert.Equal(5d, Module1.Invoice_GetDischargedTaxTotal(inv));
 		Assert.Equal(25d, Module1.Invoice_GetTaxGrandTotal(inv));
@@ -39,7 +26,7 @@ public unsafe class InvoicingTests
 	public void InvoiceLineTotalsComeFromItsRecord()
 	{
 		CInvoiceLine* line = (CInvoiceLine*)Module1.InvoiceLine_CreateObject();
-		void* rec = Rec(line);
+		void* rec = TestData.Record(line);
 		HostRecords.Set(rec, nameof(Module1.alwp), 4d);
 		HostRecords.Set(rec, nameof(Module1.alxy), 100d);
 		HostRecords.Set(rec, nameof(Module1.afcx), 50d);
@@ -68,7 +55,7 @@ public unsafe class InvoicingTests
 		HostCollections.AddRecord("CCharityFundType", HostRecords.New());
 		HostCollections.AddRecord("CCharityFundType", fund);
 		CCharityFundType* type = (CCharityFundType*)Module1.CharityFundType_CreateObject();
-		Assert.Equal(1, Module1.CharityFundType_GetVariant(type, I4(2)));
+		Assert.Equal(1, Module1.CharityFundType_GetVariant(type, TestData.Long(2)));
 		Assert.Equal(4, Module1.CharityFundType_GetFundType(type));
 	}
 
@@ -80,7 +67,7 @@ public unsafe class InvoicingTests
 		HostRecords.Set(table, nameof(Module1.amce), 9);
 		HostCollections.AddRecord("CMetaData", table);
 		CMetaData* meta = (CMetaData*)Module1.CreateMetaData();
-		Assert.Equal(1, Module1.MetaDataCheckVariant(meta, I4(7001)));
+		Assert.Equal(1, Module1.MetaDataCheckVariant(meta, TestData.Long(7001)));
 		Assert.Equal(7001, Module1.GetMetaDataPrimaryValue(meta));
 		Assert.Equal(9, Module1.GetMetaDataSecondaryValue(meta));
 	}
@@ -89,7 +76,7 @@ public unsafe class InvoicingTests
 	public void PerUnitFiguresOfALineWithNoQuantityAreZero()
 	{
 		CInvoiceLine* line = (CInvoiceLine*)Module1.InvoiceLine_CreateObject();
-		void* rec = Rec(line);
+		void* rec = TestData.Record(line);
 		HostRecords.Set(rec, nameof(Module1.alxy), 100d);
 		HostRecords.Set(rec, nameof(Module1.afcx), 50d);
 		HostRecords.Set(rec, nameof(Module1.alxv), 30d);
@@ -132,7 +119,7 @@ public unsafe class InvoicingTests
 		int first = list[0];
 		Module1.InvoiceList_Clear(h);
 		Assert.Equal(0u, Module1.InvoiceList_Size(h));
-		Assert.Equal(0, *(int*)(first + 20)); // each holder destroyed
+		Assert.Equal(0, *(int*)(first + 20)); // the last holder destroyed too
 		Assert.Equal(-1, list[3]);
 	}
 }

@@ -4,20 +4,10 @@ using Xunit;
 // transactions, through the objects' own factories and accessors (the record behind the member at +52).
 public unsafe class ProjectsTests
 {
-	private static void* Rec(void* obj)
-	{
-		return (void*)(nint)(*(int*)((byte*)obj + 52));
-	}
-
-	private static IDispatch* Disp(void* obj)
-	{
-		return Module1.CCmdTarget_GetIDispatch((CCmdTarget*)obj, 1);
-	}
-
 	private static CProjectStatus* Status(int id)
 	{
 		CProjectStatus* s = (CProjectStatus*)Module1.agxu();
-		HostRecords.Set(Rec(s), nameof(Module1.amkg), id);
+		HostRecords.Set(TestData.Record(s), nameof(Module1.amkg), id);
 		return s;
 	}
 
@@ -41,10 +31,10 @@ public unsafe class ProjectsTests
 		sbyte* code = HostStrings.ToAnsi("site-7b");
 		Module1.agnp(p, code);
 		Assert.Equal("SITE-7B", HostStrings.FromAnsi(code));
-		Assert.Equal("SITE-7B", HostRecords.GetText(Rec(p), nameof(Module1.amfv)));
-		Module1.agnt(p, Disp(Status(4)));
-		Module1.agnt(p, Disp(CostCode(9u)));
-		Assert.Equal(4u, HostRecords.Get<uint>(Rec(p), nameof(Module1.amfs)));
+		Assert.Equal("SITE-7B", HostRecords.GetText(TestData.Record(p), nameof(Module1.amfv)));
+		Module1.agnt(p, HostObjects.Dispatch(Status(4)));
+		Module1.agnt(p, HostObjects.Dispatch(CostCode(9u)));
+		Assert.Equal(4u, HostRecords.Get<uint>(TestData.Record(p), nameof(Module1.amfs)));
 	}
 
 	[Fact]
@@ -55,7 +45,7 @@ public unsafe class ProjectsTests
 		Module1.agqw(c, code);
 		Assert.Equal(12, Module1.agqt(c));
 		Assert.Equal("LAB-01", HostStrings.FromAnsi(code));
-		Assert.Equal("LAB-01", HostRecords.GetText(Rec(c), nameof(Module1.amgk)));
+		Assert.Equal("LAB-01", HostRecords.GetText(TestData.Record(c), nameof(Module1.amgk)));
 	}
 
 	[Fact]
@@ -65,12 +55,12 @@ public unsafe class ProjectsTests
 		sbyte* code = HostStrings.ToAnsi("eng1");
 		Module1.aguw(r, code);
 		Module1.agvc(r, 42.5d);
-		Module1.agve(r, Disp(CostCode(12u)));
-		Module1.agve(r, Disp(Status(3)));
+		Module1.agve(r, HostObjects.Dispatch(CostCode(12u)));
+		Module1.agve(r, HostObjects.Dispatch(Status(3)));
 		Assert.Equal("ENG1", HostStrings.FromAnsi(code));
-		Assert.Equal("ENG1", HostRecords.GetText(Rec(r), nameof(Module1.amiv)));
+		Assert.Equal("ENG1", HostRecords.GetText(TestData.Record(r), nameof(Module1.amiv)));
 		Assert.Equal(42.5d, Module1.agvb(r));
-		Assert.Equal(12u, HostRecords.Get<uint>(Rec(r), nameof(Module1.amin)));
+		Assert.Equal(12u, HostRecords.Get<uint>(TestData.Record(r), nameof(Module1.amin)));
 	}
 
 	[Fact]
@@ -83,7 +73,7 @@ public unsafe class ProjectsTests
 		Module1.agyw(s, -40000);
 		Module1.agyy(s, 5);
 		Assert.Equal("OPEN", HostStrings.FromAnsi(code));
-		Assert.Equal("OPEN", HostRecords.GetText(Rec(s), nameof(Module1.amkf)));
+		Assert.Equal("OPEN", HostRecords.GetText(TestData.Record(s), nameof(Module1.amkf)));
 		Assert.Equal(4464, Module1.agyt(s));
 		Assert.Equal(25536, Module1.agyv(s));
 		Assert.Equal(5, Module1.agyx(s));
@@ -94,25 +84,25 @@ public unsafe class ProjectsTests
 	{
 		CProjectOnlyTransaction* t = (CProjectOnlyTransaction*)Module1.agsj();
 		CProject* p = (CProject*)Module1.CreateProject();
-		HostRecords.Set(Rec(p), nameof(Module1.amfw), 31);
+		HostRecords.Set(TestData.Record(p), nameof(Module1.amfw), 31);
 		CProjectResource* r = (CProjectResource*)Module1.agua();
-		HostRecords.Set(Rec(r), nameof(Module1.amiw), 8);
+		HostRecords.Set(TestData.Record(r), nameof(Module1.amiw), 8);
 		Module1.agtd(t, 200);
 		Module1.agtn(t, 45010.9d);
 		Module1.agtp(t, 3d);
 		Module1.agtr(t, 150d);
-		Module1.agtf(t, Disp(p));
-		Module1.agtf(t, Disp(r));
-		Module1.agth(t, Disp(CostCode(12u)));
-		Module1.agtt(t, Disp(r));
-		Module1.agtt(t, Disp(p));
+		Module1.agtf(t, HostObjects.Dispatch(p));
+		Module1.agtf(t, HostObjects.Dispatch(r));
+		Module1.agth(t, HostObjects.Dispatch(CostCode(12u)));
+		Module1.agtt(t, HostObjects.Dispatch(r));
+		Module1.agtt(t, HostObjects.Dispatch(p));
 		Assert.Equal(-56, Module1.agtc(t));
 		Assert.Equal(45010d, Module1.agtm(t));
 		Assert.Equal(3d, Module1.agto(t));
 		Assert.Equal(150d, Module1.agtq(t));
-		Assert.Equal(31, HostRecords.Get<int>(Rec(t), nameof(Module1.amid)));
-		Assert.Equal(12, HostRecords.Get<int>(Rec(t), nameof(Module1.amib)));
-		Assert.Equal(8u, HostRecords.Get<uint>(Rec(t), nameof(Module1.amhp)));
+		Assert.Equal(31, HostRecords.Get<int>(TestData.Record(t), nameof(Module1.amid)));
+		Assert.Equal(12, HostRecords.Get<int>(TestData.Record(t), nameof(Module1.amib)));
+		Assert.Equal(8u, HostRecords.Get<uint>(TestData.Record(t), nameof(Module1.amhp)));
 	}
 
 	[Fact]
@@ -132,7 +122,7 @@ public unsafe class ProjectsTests
 		Assert.Equal(45020d, Module1.ahbg(t));
 		void* tax = (void*)(nint)Module1.ahsi(Module1.ahbo(t));
 		Assert.Equal("CTaxCode", HostObjects.ClassName(tax));
-		Assert.Equal(2, HostRecords.Get<int>(Rec(tax), nameof(Module1.ajpe)));
+		Assert.Equal(2, HostRecords.Get<int>(TestData.Record(tax), nameof(Module1.ajpe)));
 	}
 
 	[Fact]
@@ -141,7 +131,7 @@ public unsafe class ProjectsTests
 		CProjectTransaction* t = (CProjectTransaction*)Module1.ahah();
 		*(int*)((byte*)t + 52) = (int)HostRecords.New();
 		void* first = (void*)(nint)Module1.ahsi(Module1.ahbo(t));
-		HostRecords.Set(Rec(t), nameof(Module1.amle), -1);
+		HostRecords.Set(TestData.Record(t), nameof(Module1.amle), -1);
 		Assert.True(Module1.ahbo(t) == null);
 		Assert.Null(HostObjects.ClassName(first));
 		CProjectStatus* later = (CProjectStatus*)Module1.agxu();
