@@ -136,7 +136,7 @@ internal unsafe partial class Module1
 			return 0;
 		}
 		int start = first != 0 ? 1 : HostFileObjects.Position(self) + 1;
-		for (int n = Math.Max(start, 1); n <= file.Records.Count; n++)
+		for (int n = start; n <= file.Records.Count; n++)
 		{
 			if (VariantMatches(HostRecords.Get<object>((void*)file.Records[n - 1], field), varSearch))
 			{
