@@ -1,7 +1,7 @@
 // Stand-in for the CIS record helpers (Read of the CIS settings, subcontractors, legacy records
-// and tax history from stand-in data files whose records carry the supplier account reference;
-// item lookup among the items a test puts in a collection with HostCollections; the item-list
-// holders), the engine application callbacks, engine-date conversion, BSTR compare, component-
+// and tax history from their class tables, HostCollections, whose records carry the supplier
+// account reference; item lookup among the items a test puts in a collection with
+// HostCollections; the item-list holders), the engine application callbacks, engine-date conversion, BSTR compare, component-
 // category registration, the message box, and the small MFC/ATL/std pieces the same code calls
 // (CObArray, CComBSTR, the error map's tree, the runtime's throw helpers).
 using System;
@@ -20,29 +20,22 @@ internal unsafe static class HostEngine
 	/// <summary>Field of a CIS record holding its supplier account reference, the key lookups use.</summary>
 	internal const string AccountRef = "AccountRef";
 
-	internal static readonly int CisSettings = HostFiles.New();
-	internal static readonly int CisSubcontractors = HostFiles.New();
-	internal static readonly int CisLegacy = HostFiles.New();
-	internal static readonly int CisTaxHistory = HostFiles.New();
-
 	internal static _GUID MakeGuid(string text)
 	{
 		Guid g = new Guid(text);
 		return *(_GUID*)&g;
 	}
 
-	/// <summary>The record of the stand-in file whose account reference is the variant's text, or null.</summary>
-	internal static void* FindRecord(int file, tagVARIANT* key)
+	/// <summary>Read(account reference): loads the class table's record whose account reference is the variant's text.</summary>
+	internal static bool Read(void* obj, string cls, tagVARIANT* key)
 	{
 		string text = HostCollections.Value(key) as string;
-		foreach (nint rec in HostFiles.Get(file).Records)
-		{
-			if (text != null && string.Equals(HostRecords.GetText((void*)rec, AccountRef), text, StringComparison.OrdinalIgnoreCase))
-			{
-				return (void*)rec;
-			}
-		}
-		return null;
+		return text != null && HostCollections.Load(obj, cls, (r, i) => IsAccount(r, text));
+	}
+
+	internal static bool IsAccount(nint record, string account)
+	{
+		return string.Equals(HostRecords.GetText((void*)record, AccountRef), account, StringComparison.OrdinalIgnoreCase);
 	}
 }
 
@@ -306,38 +299,22 @@ internal unsafe partial class Module1
 		return HostObjects.Dispatch(CreateSdoObject(HostStrings.FromAnsi(className)));
 	}
 
-	/// <summary>CCisSetting::Read: shows the settings record of the stand-in file.</summary>
+	/// <summary>CCisSetting::Read: loads the settings record, the first of its table.</summary>
 	internal unsafe static bool abua(CCisSetting* h)
 	{
-		List<nint> records = HostFiles.Get(HostEngine.CisSettings).Records;
-		if (records.Count == 0)
-		{
-			return false;
-		}
-		*(int*)((byte*)h + 52) = (int)records[0];
-		return true;
+		return HostCollections.Load(h, "CCisSetting", (r, i) => true);
 	}
 
 	/// <summary>CCisSubcontractor::Read(account reference).</summary>
 	internal unsafe static bool abws(CCisSubcontractor* h, tagVARIANT* var)
 	{
-		void* rec = HostEngine.FindRecord(HostEngine.CisSubcontractors, var);
-		if (rec != null)
-		{
-			*(int*)((byte*)h + 52) = (int)rec;
-		}
-		return rec != null;
+		return HostEngine.Read(h, "CCisSubcontractor", var);
 	}
 
 	/// <summary>CCisSubcontractorLegacy::Read(account reference).</summary>
 	internal unsafe static bool abyc(CCisSubcontractorLegacy* h, tagVARIANT* var)
 	{
-		void* rec = HostEngine.FindRecord(HostEngine.CisLegacy, var);
-		if (rec != null)
-		{
-			*(int*)((byte*)h + 52) = (int)rec;
-		}
-		return rec != null;
+		return HostEngine.Read(h, "CCisSubcontractorLegacy", var);
 	}
 
 	/// <summary>CCisSubcontractorTaxHistory::Read(account reference, date): the record of that supplier and date.</summary>
@@ -350,16 +327,8 @@ internal unsafe partial class Module1
 			return false;
 		}
 		ushort day = VariantDateToLine50Date(Convert.ToDouble(date));
-		foreach (nint rec in HostFiles.Get(HostEngine.CisTaxHistory).Records)
-		{
-			if (string.Equals(HostRecords.GetText((void*)rec, HostEngine.AccountRef), supplier, StringComparison.OrdinalIgnoreCase)
-				&& akys((CDPersistentCISSubcontractorTaxHistory*)rec) == day)
-			{
-				*(int*)((byte*)h + 52) = (int)rec;
-				return true;
-			}
-		}
-		return false;
+		return HostCollections.Load(h, "CCisSubcontractorTaxHistory", (r, i) =>
+			HostEngine.IsAccount(r, supplier) && akys((CDPersistentCISSubcontractorTaxHistory*)r) == day);
 	}
 
 	/// <summary>CCisSubcontractors item lookup by 1-based position or key among the items it holds; null when there is none.</summary>

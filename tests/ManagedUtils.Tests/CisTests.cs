@@ -76,11 +76,14 @@ public unsafe class CisTests
 		Module1.absu(s, 5);
 		Assert.Equal(0, Module1.abtz(s));
 		Assert.Equal(5, Module1.abst(s));
-		Module1.akus((CDPersistentCISSettings*)HostFiles.AddRecord(HostEngine.CisSettings), 9);
+		void* settings = HostRecords.New();
+		HostCollections.AddRecord("CCisSetting", settings);
+		Module1.akus((CDPersistentCISSettings*)settings, 9);
 		Assert.Equal(1, Module1.abtz(s));
 		Assert.Equal(9, Module1.abst(s));
 
-		void* sub = HostFiles.AddRecord(HostEngine.CisSubcontractors);
+		void* sub = HostRecords.New();
+		HostCollections.AddRecord("CCisSubcontractor", sub);
 		HostRecords.Set(sub, HostEngine.AccountRef, "SUB001");
 		Module1.akvn((CDPersistentCISSubcontractor*)sub, 45000);
 		CCisSubcontractor* c = (CCisSubcontractor*)Module1.abui();
@@ -91,7 +94,8 @@ public unsafe class CisTests
 		Assert.Equal(1, Module1.abwr(c, TestData.Text("sub001")));
 		Assert.Equal(45000.0, Module1.abwf(c));
 
-		void* tax = HostFiles.AddRecord(HostEngine.CisTaxHistory);
+		void* tax = HostRecords.New();
+		HostCollections.AddRecord("CCisSubcontractorTaxHistory", tax);
 		HostRecords.Set(tax, HostEngine.AccountRef, "SUB001");
 		Module1.akyt((CDPersistentCISSubcontractorTaxHistory*)tax, 45000);
 		Module1.akyp((CDPersistentCISSubcontractorTaxHistory*)tax, (eCISTaxTreatment.eCISTaxTreatment)2);
