@@ -1,9 +1,10 @@
 // Stand-in for the CIS record helpers (Read of the CIS settings, subcontractors, legacy records
 // and tax history from their class tables, HostCollections, whose records carry the supplier
 // account reference; item lookup among the items a test puts in a collection with
-// HostCollections; the item-list holders), the engine application callbacks, engine-date conversion, BSTR compare, component-
-// category registration, the message box, and the small MFC/ATL/std pieces the same code calls
-// (CObArray, CComBSTR, the error map's tree, the runtime's throw helpers).
+// HostCollections; the item-list holders), the engine application callbacks, engine-date
+// conversion, BSTR compare, component-category registration, the message box, and the small
+// MFC/ATL/std pieces the same code calls (CObArray, CComBSTR, the error map's tree, the runtime's
+// throw helpers).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
