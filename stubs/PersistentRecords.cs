@@ -1051,6 +1051,11 @@ internal unsafe partial class Module1
 		HostRecords.Set(h, nameof(alwu), A_0);
 	}
 
+	internal unsafe static void alwv(CDPersistentInvoiceBase* h, double A_0)
+	{
+		HostRecords.Set(h, nameof(alwv), A_0);
+	}
+
 	internal unsafe static double alwx(CDPersistentInvoiceBase* h)
 	{
 		return HostRecords.Get<double>(h, nameof(alwx));

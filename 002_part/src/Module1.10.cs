@@ -245,8 +245,8 @@ internal unsafe partial class Module1
     }
     internal static unsafe CObject* CounterFieldCreateObject()
     {
-        // Same pattern, with 91 bytes for a CSDOCounterField.
-        var memory = (CSDOCounterField*)(@new(91u));
+        // Same pattern, with 92 bytes for a CSDOCounterField.
+        var memory = (CSDOCounterField*)(@new(92u));
         var constructed = false;
         CSDOCounterField* ptr;
         try
@@ -418,15 +418,19 @@ internal unsafe partial class Module1
     internal static unsafe bqc* GcRootAssign(bqc* self, bqc* r)
     {
         // Allocates a new handle to the same target, so the two roots hold separate handles. Each
-        // one must be freed on its own.
+        // one must be freed on its own; the handle self held before is freed here.
         var gchandle = GCHandle.FromIntPtr(*(nint*)(r));
         nint handle = GCHandle.ToIntPtr(GCHandle.Alloc(gchandle.Target));
+        if (*(nint*)(self) != 0)
+            GcRootFree(self);
         *(nint*)(self) = handle;
         return self;
     }
     internal static unsafe bqc* GcRootAssign(bqc* self, object t)
     {
         nint handle = GCHandle.ToIntPtr(GCHandle.Alloc(t));
+        if (*(nint*)(self) != 0)
+            GcRootFree(self);
         *(nint*)(self) = handle;
         return self;
     }

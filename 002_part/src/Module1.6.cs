@@ -673,12 +673,9 @@ internal unsafe partial class Module1
         return alws((CDPersistentInvoiceBase*)alvm((ahy*)((byte*)h + 52)));
     }
 
-    /// <summary>
-    /// Calls alwt, the same setter as Invoice_SetBreakpointTax1, so both values land in one field.
-    /// </summary>
     internal static void Invoice_SetBreakpointTax2(CInvoice* h, double A_0)
     {
-        alwt((CDPersistentInvoiceBase*)alvm((ahy*)((byte*)h + 52)), A_0);
+        alwv((CDPersistentInvoiceBase*)alvm((ahy*)((byte*)h + 52)), A_0);
     }
 
     /// <summary>
@@ -778,12 +775,12 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Value from alxy less the per-unit figure from InvoiceLine_CalcCostPricePerUnit. With alxy at
-    /// 100, afcx at 40 and quantity 4, the result is 100 - 10 = 90.
+    /// The quantity from alwp times the per-unit figure from InvoiceLine_CalcCostPricePerUnit. With
+    /// afcx at 40 and quantity 4, the result is 4 * 10 = 40.
     /// </summary>
     internal static double InvoiceLine_GetCostPriceTotal(CInvoiceLine* h)
     {
-        return alxy((CDPersistentInvitemBase*)alvd((azb*)((byte*)h + 52))) - InvoiceLine_CalcCostPricePerUnit(h);
+        return alwp((CDPersistentInvitemBase*)alvd((azb*)((byte*)h + 52))) * InvoiceLine_CalcCostPricePerUnit(h);
     }
 
     /// <summary>
@@ -814,11 +811,11 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Sum of InvoiceLine_GetTaxAmount and InvoiceLine_GetValueIncl, for example 2.5 + 10 = 12.5.
+    /// Sum of InvoiceLine_GetTaxAmount and InvoiceLine_GetValueExcl, for example 2.5 + 10 = 12.5.
     /// </summary>
     internal static double InvoiceLine_GetTaxIncValue(CInvoiceLine* h)
     {
-        return InvoiceLine_GetTaxAmount(h) + InvoiceLine_GetValueIncl(h);
+        return InvoiceLine_GetTaxAmount(h) + InvoiceLine_GetValueExcl(h);
     }
 
     internal static double InvoiceLine_GetValueExcl(CInvoiceLine* h)
@@ -847,11 +844,11 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// InvoiceLine_GetTaxAmount less afcu, so it can come out negative.
+    /// InvoiceLine_GetValueExcl less afcu, so it can come out negative.
     /// </summary>
     internal static double InvoiceLine_GetProfitMargin(CInvoiceLine* h)
     {
-        return InvoiceLine_GetTaxAmount(h) - afcu(h);
+        return InvoiceLine_GetValueExcl(h) - afcu(h);
     }
 
     internal static double InvoiceLine_GetValueIncl(CInvoiceLine* h)

@@ -875,11 +875,11 @@ internal partial class Module1
         }
         else
         {
-            // Without an index, EOF means the record number is past count + 1; for example, with
-            // 10 records, EOF is reported only at 12 or more. Because the comparison is unsigned,
+            // Without an index, EOF means the record number is past the last record; for example,
+            // with 10 records, EOF is reported at 11 or more. Because the comparison is unsigned,
             // a negative number also counts as EOF.
             uint limit = (uint)(aijg(*(int*)((nint)record + 44)) + 1);
-            result = (uint)(*(int*)((nint)record + 68)) > limit ? 1 : 0;
+            result = (uint)(*(int*)((nint)record + 68)) >= limit ? 1 : 0;
         }
         return result;
     }

@@ -130,4 +130,36 @@ public unsafe class CallbacksTests
 		Assert.Same(target, Module1.GcRootGetTarget(second));
 		Module1.GcRootFree(second);
 	}
+
+	/// <summary>Assigns a new object to the root; the weak reference tells whether anything still holds it.</summary>
+	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+	private static WeakReference AssignNew(bqc* root)
+	{
+		object target = new object();
+		Module1.GcRootAssign(root, target);
+		return new WeakReference(target);
+	}
+
+	private static bool Collected(WeakReference target)
+	{
+		GC.Collect();
+		GC.WaitForPendingFinalizers();
+		return !target.IsAlive;
+	}
+
+	[Fact]
+	public void ReassigningARootFreesItsOldHandle()
+	{
+		bqc* first = (bqc*)LowHeap.Alloc(8u);
+		bqc* second = (bqc*)LowHeap.Alloc(8u);
+		AssignNew(first);
+		WeakReference replaced = AssignNew(second);
+		WeakReference assigned = AssignNew(second);
+		Assert.True(Collected(replaced));
+		Module1.GcRootAssign(second, first);
+		Assert.True(Collected(assigned));
+		Assert.Same(Module1.GcRootGetTarget(first), Module1.GcRootGetTarget(second));
+		Module1.GcRootFree(first);
+		Module1.GcRootFree(second);
+	}
 }

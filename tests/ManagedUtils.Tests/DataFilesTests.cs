@@ -137,6 +137,7 @@ public unsafe class DataFilesTests
 		Assert.Equal(1, Module1.RecordGetNumber(record));
 		Assert.Equal(0, Module1.RecordMove(record, 0));
 		Assert.Equal(0, Module1.RecordMove(record, 4));
+		Assert.Equal(1, Module1.RecordIsEof(record));
 		Assert.Equal(data.Records[0], Loaded(record));
 		Assert.Equal(1, Module1.RecordMove(record, 1));
 		Assert.Equal(1, Module1.RecordEdit(record));

@@ -9,6 +9,7 @@ public unsafe class InvoicingTests
 	{
 		CInvoice* inv = (CInvoice*)Module1.Invoice_CreateObject();
 		Module1.Invoice_SetBreakpointTax1(inv, 20d);
+		Module1.Invoice_SetBreakpointTax2(inv, 7d);
 		Module1.Invoice_SetDischargedTaxTotal(inv, 5d);
 		Module1.Invoice_SetChargeTerms(inv, 30);
 		Module1.Invoice_SetFinancePenaltyApplies(inv, 1);
@@ -30,13 +31,13 @@ public unsafe class InvoicingTests
 		HostRecords.Set(rec, nameof(Module1.alwp), 4d);
 		HostRecords.Set(rec, nameof(Module1.alxy), 100d);
 		HostRecords.Set(rec, nameof(Module1.afcx), 50d);
-		HostRecords.Set(rec, nameof(Module1.alxv), 30d);
+		HostRecords.Set(rec, nameof(Module1.alxv), 102.5d);
 		HostRecords.Set(rec, nameof(Module1.alxw), 2.5d);
 		Assert.Equal(12.5d, Module1.InvoiceLine_CalcCostPricePerUnit(line));
-		Assert.Equal(87.5d, Module1.InvoiceLine_GetCostPriceTotal(line));
-		Assert.Equal(7.5d, Module1.InvoiceLine_CalcPricePerUnit(line));
-		Assert.Equal(32.5d, Module1.InvoiceLine_GetTaxIncValue(line));
-		Assert.Equal(-47.5d, Module1.InvoiceLine_GetProfitMargin(line));
+		Assert.Equal(50d, Module1.InvoiceLine_GetCostPriceTotal(line));
+		Assert.Equal(25.625d, Module1.InvoiceLine_CalcPricePerUnit(line));
+		Assert.Equal(102.5d, Module1.InvoiceLine_GetTaxIncValue(line));
+		Assert.Equal(50d, Module1.InvoiceLine_GetProfitMargin(line));
 	}
 
 	[Fact]
@@ -85,7 +86,7 @@ public unsafe class InvoicingTests
 			HostRecords.Set(rec, nameof(Module1.alwp), quantity);
 			Assert.Equal(0d, Module1.InvoiceLine_CalcCostPricePerUnit(line));
 			Assert.Equal(0d, Module1.InvoiceLine_CalcPricePerUnit(line));
-			Assert.Equal(100d, Module1.InvoiceLine_GetCostPriceTotal(line));
+			Assert.Equal(0d, Module1.InvoiceLine_GetCostPriceTotal(line));
 		}
 	}
 
