@@ -15,7 +15,7 @@ internal unsafe partial class Module1
         {
             if (memory != null)
             {
-                ptr = ahuu(memory);
+                ptr = CSalDelRec_new(memory);
             }
             else
             {
@@ -34,7 +34,7 @@ internal unsafe partial class Module1
     }
     internal static unsafe CRuntimeClass* SalDelRecGetBaseClass()
     {
-        return ahnh();
+        return CSDORecord_GetThisClass();
     }
     internal static unsafe void SalDelRecDestroy(CSalDelRec* self)
     {
@@ -42,7 +42,7 @@ internal unsafe partial class Module1
     }
     internal static unsafe AFX_MSGMAP* SalDelRecGetMessageMap(CSalDelRec* self)
     {
-        return ahuz();
+        return CSalDelRec_GetThisMessageMap();
     }
     internal static unsafe void delete(void* pointer, void* place, fo.__clr_placement_new_t tag)
     {
@@ -66,7 +66,7 @@ internal unsafe partial class Module1
         {
             if (memory != null)
             {
-                ptr = ahvl(memory);
+                ptr = CSalesData_new(memory);
             }
             else
             {
@@ -83,7 +83,7 @@ internal unsafe partial class Module1
     }
     internal static unsafe CRuntimeClass* SalesDataGetBaseClass()
     {
-        return aiik();
+        return CSDOFile_GetThisClass();
     }
     internal static unsafe void SalesDataDestroy(CSalesData* self)
     {
@@ -91,7 +91,7 @@ internal unsafe partial class Module1
     }
     internal static unsafe AFX_MSGMAP* SalesDataGetMessageMap(CSalesData* self)
     {
-        return ahvq();
+        return CSalesData_GetThisMessageMap();
     }
     internal static unsafe CObject* SalesIndexCreateObject()
     {
@@ -103,7 +103,7 @@ internal unsafe partial class Module1
         {
             if (memory != null)
             {
-                ptr = ahwd(memory);
+                ptr = CSalesIndex_new(memory);
             }
             else
             {
@@ -120,7 +120,7 @@ internal unsafe partial class Module1
     }
     internal static unsafe CRuntimeClass* SalesIndexGetBaseClass()
     {
-        return aewl();
+        return CSDOIndexFile_GetThisClass();
     }
     internal static unsafe void SalesIndexDestroy(CSalesIndex* self)
     {
@@ -128,7 +128,7 @@ internal unsafe partial class Module1
     }
     internal static unsafe AFX_MSGMAP* SalesIndexGetMessageMap(CSalesIndex* self)
     {
-        return ahwi();
+        return CSalesIndex_GetThisMessageMap();
     }
     internal static unsafe CObject* SalesRecordCreateObject()
     {
@@ -141,7 +141,7 @@ internal unsafe partial class Module1
         {
             if (memory != null)
             {
-                ptr = ahwu(memory);
+                ptr = CSalesRecord_new(memory);
             }
             else
             {
@@ -158,7 +158,7 @@ internal unsafe partial class Module1
     }
     internal static unsafe CRuntimeClass* SalesRecordGetBaseClass()
     {
-        return ahmp();
+        return CSDORecordLinked_GetThisClass();
     }
     internal static unsafe void SalesRecordDestroy(CSalesRecord* self)
     {
@@ -166,18 +166,18 @@ internal unsafe partial class Module1
     }
     internal static unsafe AFX_MSGMAP* SalesRecordGetMessageMap(CSalesRecord* self)
     {
-        return ahwz();
+        return CSalesRecord_GetThisMessageMap();
     }
     internal static unsafe char* SalesRecordGetText(CSalesRecord* self)
     {
         // The text member sits at byte offset 100. SalesRecordSetText uses the same offset, so the
         // two must change together.
-        var ptr = (ATL.tp*)((nint)self + 100);
+        var ptr = (ATL.CStringA*)((nint)self + 100);
         return CString_AllocSysString(ptr);
     }
     internal static unsafe void SalesRecordSetText(CSalesRecord* self, sbyte* lpszNewValue)
     {
-        var ptr = (ATL.tp*)((nint)self + 100);
+        var ptr = (ATL.CStringA*)((nint)self + 100);
         CString_Assign(ptr, lpszNewValue);
     }
     internal static unsafe void delete(void* pointer, void* place, et.__clr_placement_new_t tag)
@@ -197,7 +197,7 @@ internal unsafe partial class Module1
         {
             if (memory != null)
             {
-                ptr = ahxt(memory);
+                ptr = CSDOBusObj_new(memory);
             }
             else
             {
@@ -222,9 +222,9 @@ internal unsafe partial class Module1
     }
     internal static unsafe AFX_MSGMAP* BusObjGetMessageMap(CSDOBusObj* self)
     {
-        return ahxz();
+        return CSDOBusObj_GetThisMessageMap();
     }
-    internal static unsafe CDContext* ContextPointerGet(std.xi* self)
+    internal static unsafe CDContext* ContextPointerGet(std.ContextAutoPtr* self)
     {
         return (CDContext*)(*(int*)(self));
     }
@@ -232,13 +232,13 @@ internal unsafe partial class Module1
     /// Moves ownership of the context pointer. The source slot is zeroed so that only "result"
     /// still refers to the object.
     /// </summary>
-    internal static unsafe std.bpq* ContextPointerTransfer(std.xi* self, std.bpq* result)
+    internal static unsafe std.ContextPointerRef* ContextPointerTransfer(std.ContextAutoPtr* self, std.ContextPointerRef* result)
     {
         *(int*)(result) = *(int*)(self);
         *(int*)(self) = 0;
         return result;
     }
-    internal static unsafe std.bpq* ContextReferenceInit(std.bpq* self, CDContext* _Right)
+    internal static unsafe std.ContextPointerRef* ContextReferenceInit(std.ContextPointerRef* self, CDContext* _Right)
     {
         *(int*)(self) = (int)_Right;
         return self;
@@ -253,7 +253,7 @@ internal unsafe partial class Module1
         {
             if (memory != null)
             {
-                ptr = ahyq(memory);
+                ptr = CSDOCounterField_new(memory);
             }
             else
             {
@@ -274,7 +274,7 @@ internal unsafe partial class Module1
     }
     internal static unsafe void CounterFieldDestroy(CSDOCounterField* self)
     {
-        aeja((CField*)(self));
+        CField_Destruct((CField*)(self));
     }
     internal static unsafe void CounterFieldReset(CSDOCounterField* self)
     {
@@ -300,10 +300,10 @@ internal unsafe partial class Module1
         {
             char* allocated = SysAllocString(pSrc);
             *(int*)(self) = (int)allocated;
-            // When SysAllocString returns null, aekj is called with a fixed error code. A non-null
+            // When SysAllocString returns null, AtlThrow is called with a fixed error code. A non-null
             // source therefore never leaves a null BSTR without a report.
             if ((byte)(((nint)allocated == 0) ? 1 : 0) != 0)
-                aekj(-2147024882);
+                AtlThrow(-2147024882);
         }
         return self;
     }
@@ -321,35 +321,35 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool BstrEqualsText(ATL.CComBSTR* self, char* pszSrc)
     {
-        return ahza(self, pszSrc);
+        return CComBSTR_EqualsOleStr(self, pszSrc);
     }
     internal static unsafe AFX_MSGMAP* EngAppGetMessageMap(CSDOEngApp* self)
     {
-        return ahzd();
+        return CSDOEngApp_GetThisMessageMap();
     }
-    internal static unsafe void ErrorMapDestroy(std.bqv* self)
+    internal static unsafe void ErrorMapDestroy(std.ErrorMap* self)
     {
-        aics((std.brc*)self, (std.bre*)self);
+        ErrorMapTreeValue_EraseHead((std.ErrorMapTreeValue*)self, (std.ErrorMapNodeAllocator*)self);
     }
     internal static unsafe int EngAppValidate(CSDOEngApp* self)
     {
-        // ampl runs only when the field at offset 68 is zero. The method returns 1 in every case.
+        // StartUpEngine runs only when the field at offset 68 is zero. The method returns 1 in every case.
         if (*(int*)((nint)self + 68) == 0)
         {
-            ampl();
+            StartUpEngine();
         }
         return 1;
     }
-    internal static unsafe void EngAppNotifyDataPath(CSDOEngApp* self, std.pe* dataPath)
+    internal static unsafe void EngAppNotifyDataPath(CSDOEngApp* self, std.CharString* dataPath)
     {
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool EngAppCanOpenDataPath(CSDOEngApp* self, std.pe* dataPath)
+    internal static unsafe bool EngAppCanOpenDataPath(CSDOEngApp* self, std.CharString* dataPath)
     {
         // Every data path is reported as openable.
         return true;
     }
-    internal static unsafe void EngAppOnLogon(CSDOEngApp* self, std.pe* dataPath, std.pe* logonUri, AuthLib.FinalURLHelper* finalURLHelper, AuthLib.AuthOptions* options, AuthLib.SageIDClientAuthenticationResponse* response)
+    internal static unsafe void EngAppOnLogon(CSDOEngApp* self, std.CharString* dataPath, std.CharString* logonUri, AuthLib.FinalURLHelper* finalURLHelper, AuthLib.AuthOptions* options, AuthLib.SageIDClientAuthenticationResponse* response)
     {
     }
     internal static unsafe void EngAppOnOperationBlocked(CSDOEngApp* self)
@@ -357,8 +357,8 @@ internal unsafe partial class Module1
         // The incoming pointer sits 204 bytes into the full CSDOEngApp. Subtracting 204 recovers
         // the start of the object before the calls below use it.
         var ptr = (CSDOEngApp*)((nint)self - 204);
-        ahzr(ptr, (__MIDL___MIDL_itf_SdoEng_0001_0000_0009)123);
-        aibf(ptr, 2008);
+        CSDOEngApp_SetLastError(ptr, (__MIDL___MIDL_itf_SdoEng_0001_0000_0009)123);
+        CSDOEngApp_SetEngineErrorNumber(ptr, 2008);
     }
     internal static unsafe HWND__* EngAppGetProgressWindow(CSDOEngApp* self, UtilsLib.OpStatus* status, long requestID, int requestType)
     {
@@ -371,22 +371,22 @@ internal unsafe partial class Module1
     {
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool EngAppConfirmDatasetOperation(CSDOEngApp* self, std.pe* dataPath, DatabaseLib.DatasetOperationInProgress opInProgress, int requestType)
+    internal static unsafe bool EngAppConfirmDatasetOperation(CSDOEngApp* self, std.CharString* dataPath, DatabaseLib.DatasetOperationInProgress opInProgress, int requestType)
     {
         // Every dataset operation is confirmed.
         return true;
     }
-    internal static unsafe void EngAppOnDatasetClosed(CSDOEngApp* self, std.pe* dataPath)
+    internal static unsafe void EngAppOnDatasetClosed(CSDOEngApp* self, std.CharString* dataPath)
     {
     }
-    internal static unsafe void EngAppOnPathChanged(CSDOEngApp* self, std.pe* inPath)
+    internal static unsafe void EngAppOnPathChanged(CSDOEngApp* self, std.CharString* inPath)
     {
     }
-    internal static unsafe void EngAppOnCheckResult(CSDOEngApp* self, std.pe* dataPath, bool* fResult)
+    internal static unsafe void EngAppOnCheckResult(CSDOEngApp* self, std.CharString* dataPath, bool* fResult)
     {
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool EngAppQueryRetry(CSDOEngApp* self, std.pe* dataPath, bool* retry)
+    internal static unsafe bool EngAppQueryRetry(CSDOEngApp* self, std.CharString* dataPath, bool* retry)
     {
         // Returns true without writing to *retry.
         return true;
@@ -394,19 +394,19 @@ internal unsafe partial class Module1
     internal static unsafe void EngAppLogError(CSDOEngApp* self, sbyte* logText, __MIDL___MIDL_itf_SdoEng_0001_0000_0009 sdoErrorCode)
     {
         // Only the error code is forwarded. logText is not passed on.
-        ahzr(self, sdoErrorCode);
+        CSDOEngApp_SetLastError(self, sdoErrorCode);
     }
-    internal static unsafe void EngAppOnVersionMismatch(CSDOEngApp* self, std.pe* dataPath, int majorVersion)
+    internal static unsafe void EngAppOnVersionMismatch(CSDOEngApp* self, std.CharString* dataPath, int majorVersion)
     {
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IteratorNotEquals(std.bqx* self, std.bqx* _Right)
+    internal static unsafe bool IteratorNotEquals(std.ErrorMapConstIterator* self, std.ErrorMapConstIterator* _Right)
     {
         return (byte)(((byte)((*(int*)(self) == *(int*)(_Right)) ? 1 : 0) == 0) ? 1 : 0) != 0;
     }
     [System.Security.SecurityCriticalAttribute]
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe void GcRootFree(bqc* self)
+    internal static unsafe void GcRootFree(GcRoot* self)
     {
         // Frees the GCHandle, then zeroes the slot so the released handle value cannot be read
         // again as a live root.
@@ -415,7 +415,7 @@ internal unsafe partial class Module1
         *(nint*)(self) = 0;
     }
     [System.Runtime.CompilerServices.SpecialNameAttribute]
-    internal static unsafe bqc* GcRootAssign(bqc* self, bqc* r)
+    internal static unsafe GcRoot* GcRootAssign(GcRoot* self, GcRoot* r)
     {
         // Allocates a new handle to the same target, so the two roots hold separate handles. Each
         // one must be freed on its own; the handle self held before is freed here.
@@ -426,7 +426,7 @@ internal unsafe partial class Module1
         *(nint*)(self) = handle;
         return self;
     }
-    internal static unsafe bqc* GcRootAssign(bqc* self, object t)
+    internal static unsafe GcRoot* GcRootAssign(GcRoot* self, object t)
     {
         nint handle = GCHandle.ToIntPtr(GCHandle.Alloc(t));
         if (*(nint*)(self) != 0)
@@ -434,75 +434,75 @@ internal unsafe partial class Module1
         *(nint*)(self) = handle;
         return self;
     }
-    internal static unsafe std.bqd* RangeInit(std.bqd* self, std.bqy* _First_arg, std.bqy* _Last_arg)
+    internal static unsafe std.ErrorMapInitializerList* RangeInit(std.ErrorMapInitializerList* self, std.ErrorMapPair* _First_arg, std.ErrorMapPair* _Last_arg)
     {
         *(int*)(self) = (int)_First_arg;
         *(int*)((nint)self + 4) = (int)_Last_arg;
         return self;
     }
-    internal static unsafe std.bqv* ErrorMapMoveAssign(std.bqv* self, std.bqv* _Right)
+    internal static unsafe std.ErrorMap* ErrorMapMoveAssign(std.ErrorMap* self, std.ErrorMap* _Right)
     {
         // The self check matters. Without it, clearing "self" would also empty "_Right" before the
         // swap. After the swap, "_Right" holds the old, now empty head.
         if ((nint)self != (nint)_Right)
         {
-            TreeClear((std.bqz*)self);
-            TreeSwap((std.bqz*)self, (std.bqz*)_Right);
+            TreeClear((std.ErrorMapTree*)self);
+            TreeSwap((std.ErrorMapTree*)self, (std.ErrorMapTree*)_Right);
         }
         return self;
     }
-    internal static unsafe std.bqv* ErrorMapInit(std.bqv* self)
+    internal static unsafe std.ErrorMap* ErrorMapInit(std.ErrorMap* self)
     {
         *(int*)(self) = 0;
         *(int*)((nint)self + 4) = 0;
-        *(int*)(self) = (int)TreeBuyHead((std.bre*)self);
+        *(int*)(self) = (int)TreeBuyHead((std.ErrorMapNodeAllocator*)self);
         return self;
     }
-    internal static unsafe std.bra* TreeFind(std.bqz* self, std.bra* result, __MIDL___MIDL_itf_SdoEng_0001_0000_0009* _Keyval)
+    internal static unsafe std.ErrorMapIterator* TreeFind(std.ErrorMapTree* self, std.ErrorMapIterator* result, __MIDL___MIDL_itf_SdoEng_0001_0000_0009* _Keyval)
     {
-        *(int*)(result) = (int)aicr(self, _Keyval);
+        *(int*)(result) = (int)ErrorMapTree_Find(self, _Keyval);
         return result;
     }
-    internal static unsafe std.bra* TreeEnd(std.bqz* self, std.bra* result)
+    internal static unsafe std.ErrorMapIterator* TreeEnd(std.ErrorMapTree* self, std.ErrorMapIterator* result)
     {
         *(int*)(result) = *(int*)(self);
         return result;
     }
-    internal static unsafe void TreeDestroy(std.bqz* self)
+    internal static unsafe void TreeDestroy(std.ErrorMapTree* self)
     {
-        aics((std.brc*)self, (std.bre*)self);
+        ErrorMapTreeValue_EraseHead((std.ErrorMapTreeValue*)self, (std.ErrorMapNodeAllocator*)self);
     }
-    internal static unsafe std.bra* IteratorInit(std.bra* self, std.brb* node, std.brc* values)
+    internal static unsafe std.ErrorMapIterator* IteratorInit(std.ErrorMapIterator* self, std.ErrorMapNode* node, std.ErrorMapTreeValue* values)
     {
         *(int*)(self) = (int)node;
         return self;
     }
-    internal static unsafe std.bqx* ConstIteratorInit(std.bqx* self, std.brb* node, std.brc* values)
+    internal static unsafe std.ErrorMapConstIterator* ConstIteratorInit(std.ErrorMapConstIterator* self, std.ErrorMapNode* node, std.ErrorMapTreeValue* values)
     {
         *(int*)(self) = (int)node;
         return self;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IteratorEquals(std.bqx* self, std.bqx* _Right)
+    internal static unsafe bool IteratorEquals(std.ErrorMapConstIterator* self, std.ErrorMapConstIterator* _Right)
     {
         // Iterators compare by node pointer only. Two iterators are equal exactly when they refer
         // to the same node.
         return (byte)((*(int*)(self) == *(int*)(_Right)) ? 1 : 0) != 0;
     }
-    internal static unsafe std.brd* UncheckedIteratorInit(std.brd* self, std.brb* _Pnode, std.brc* _Plist)
+    internal static unsafe std.ErrorMapUncheckedIterator* UncheckedIteratorInit(std.ErrorMapUncheckedIterator* self, std.ErrorMapNode* _Pnode, std.ErrorMapTreeValue* _Plist)
     {
         *(int*)(self) = (int)_Pnode;
         return self;
     }
-    internal static unsafe std.brc* TreeGetValues(std.bqz* self)
+    internal static unsafe std.ErrorMapTreeValue* TreeGetValues(std.ErrorMapTree* self)
     {
-        return (std.brc*)self;
+        return (std.ErrorMapTreeValue*)self;
     }
-    internal static unsafe std.bre* TreeGetAllocator(std.bqz* self)
+    internal static unsafe std.ErrorMapNodeAllocator* TreeGetAllocator(std.ErrorMapTree* self)
     {
-        return (std.bre*)self;
+        return (std.ErrorMapNodeAllocator*)self;
     }
-    internal static unsafe std.bqz* TreeMoveAssign(std.bqz* self, std.bqz* _Right)
+    internal static unsafe std.ErrorMapTree* TreeMoveAssign(std.ErrorMapTree* self, std.ErrorMapTree* _Right)
     {
         // Same self check as ErrorMapMoveAssign. Assigning a tree to itself leaves it unchanged.
         if ((nint)self != (nint)_Right)
@@ -512,67 +512,67 @@ internal unsafe partial class Module1
         }
         return self;
     }
-    internal static unsafe std.bqz* TreeInit(std.bqz* self, std.brf* _Parg)
+    internal static unsafe std.ErrorMapTree* TreeInit(std.ErrorMapTree* self, std.ErrorMapKeyCompare* _Parg)
     {
         *(int*)(self) = 0;
         *(int*)((nint)self + 4) = 0;
-        *(int*)(self) = (int)TreeBuyHead((std.bre*)self);
+        *(int*)(self) = (int)TreeBuyHead((std.ErrorMapNodeAllocator*)self);
         return self;
     }
-    internal static unsafe std.bqy* RangeLast(std.bqd* self)
+    internal static unsafe std.ErrorMapPair* RangeLast(std.ErrorMapInitializerList* self)
     {
-        return (std.bqy*)(*(int*)((nint)self + 4));
+        return (std.ErrorMapPair*)(*(int*)((nint)self + 4));
     }
-    internal static unsafe std.bqy* RangeFirst(std.bqd* self)
+    internal static unsafe std.ErrorMapPair* RangeFirst(std.ErrorMapInitializerList* self)
     {
-        return (std.bqy*)(*(int*)(self));
+        return (std.ErrorMapPair*)(*(int*)(self));
     }
-    internal static unsafe std.bre* PairGetAllocator(std.brg* self)
+    internal static unsafe std.ErrorMapNodeAllocator* PairGetAllocator(std.ErrorMapAllocatorCompressedPair* self)
     {
-        return (std.bre*)self;
+        return (std.ErrorMapNodeAllocator*)self;
     }
-    internal static unsafe void TreeAllocHead(std.bqz* self)
+    internal static unsafe void TreeAllocHead(std.ErrorMapTree* self)
     {
-        *(int*)(self) = (int)TreeBuyHead((std.bre*)self);
+        *(int*)(self) = (int)TreeBuyHead((std.ErrorMapNodeAllocator*)self);
     }
-    internal static unsafe void TreeMoveAssignEqual(std.bqz* self, std.bqz* _Right, std._Equal_allocators equalAllocators)
+    internal static unsafe void TreeMoveAssignEqual(std.ErrorMapTree* self, std.ErrorMapTree* _Right, std._Equal_allocators equalAllocators)
     {
         TreeClear(self);
         TreeSwap(self, _Right);
     }
-    internal static unsafe std.brf* TreeGetComparer(std.bqz* self)
+    internal static unsafe std.ErrorMapKeyCompare* TreeGetComparer(std.ErrorMapTree* self)
     {
-        return (std.brf*)self;
+        return (std.ErrorMapKeyCompare*)self;
     }
-    internal static unsafe void TreeClear(std.bqz* self)
+    internal static unsafe void TreeClear(std.ErrorMapTree* self)
     {
         // The head sentinel's offset 4 link is the root. Clearing erases from the root, then
         // points all three head links back at the head and sets the size at offset 4 to zero. This
         // is the same shape TreeBuyHead produces.
-        var head = (std.brb*)(*(int*)(self));
-        TreeEraseSubtree((std.brc*)self, (std.bre*)self, (std.brb*)(*(int*)((nint)head + 4)));
+        var head = (std.ErrorMapNode*)(*(int*)(self));
+        TreeEraseSubtree((std.ErrorMapTreeValue*)self, (std.ErrorMapNodeAllocator*)self, (std.ErrorMapNode*)(*(int*)((nint)head + 4)));
         *(int*)((nint)head + 4) = (int)head;
         *(int*)(head) = (int)head;
         *(int*)((nint)head + 8) = (int)head;
         *(int*)((nint)self + 4) = 0;
     }
-    internal static unsafe void TreeSwap(std.bqz* self, std.bqz* _Right)
+    internal static unsafe void TreeSwap(std.ErrorMapTree* self, std.ErrorMapTree* _Right)
     {
         uint size;
         // Only the head pointers and the sizes are exchanged. No node moves, so existing node
         // pointers stay valid and now belong to the other tree.
-        var head = (std.brb*)(*(int*)(self));
+        var head = (std.ErrorMapNode*)(*(int*)(self));
         *(int*)(self) = *(int*)(_Right);
         *(int*)(_Right) = (int)head;
         size = (uint)(*(int*)((nint)self + 4));
         *(int*)((nint)self + 4) = *(int*)((nint)_Right + 4);
         *(int*)((nint)_Right + 4) = (int)size;
     }
-    internal static unsafe std.brf* PairGetComparer(std.brh* self)
+    internal static unsafe std.ErrorMapKeyCompare* PairGetComparer(std.ErrorMapCompressedPair* self)
     {
-        return (std.brf*)self;
+        return (std.ErrorMapKeyCompare*)self;
     }
-    internal static unsafe void ValuesReleaseNode(std.brc* self, std.brb* _Ptr)
+    internal static unsafe void ValuesReleaseNode(std.ErrorMapTreeValue* self, std.ErrorMapNode* _Ptr)
     {
     }
     internal static unsafe int* MaxOf(int* _Left, int* _Right)
@@ -590,50 +590,50 @@ internal unsafe partial class Module1
 
         return larger;
     }
-    internal static unsafe std.bqy* ErrorPairInit(std.bqy* self, __MIDL___MIDL_itf_SdoEng_0001_0000_0009* _Val1, int* _Val2)
+    internal static unsafe std.ErrorMapPair* ErrorPairInit(std.ErrorMapPair* self, __MIDL___MIDL_itf_SdoEng_0001_0000_0009* _Val1, int* _Val2)
     {
         *(int*)(self) = *(int*)(_Val1);
         *(int*)((nint)self + 4) = *_Val2;
         return self;
     }
-    internal static unsafe std.bqv* ForwardErrorMap(std.bqv* _Arg)
+    internal static unsafe std.ErrorMap* ForwardErrorMap(std.ErrorMap* _Arg)
     {
         return _Arg;
     }
-    internal static unsafe std.brc* ForwardValues(std.brc* _Val)
+    internal static unsafe std.ErrorMapTreeValue* ForwardValues(std.ErrorMapTreeValue* _Val)
     {
         return _Val;
     }
-    internal static unsafe void TreeInsertRange(std.bqz* self, std.bqy* _First, std.bqy* _Last)
+    internal static unsafe void TreeInsertRange(std.ErrorMapTree* self, std.ErrorMapPair* _First, std.ErrorMapPair* _Last)
     {
         // Each pair is 8 bytes: key at offset 0, int value at offset 4. "_Last" is exclusive, and
         // an empty range inserts nothing. Every insert passes the head as the position hint.
         var current = _First;
-        var head = (std.brb*)(*(int*)(self));
+        var head = (std.ErrorMapNode*)(*(int*)(self));
         if ((nint)_First != (nint)_Last)
         {
             do
             {
-                aied(self, head, current);
-                current = (std.bqy*)((nint)current + 8);
+                ErrorMapTree_EmplaceHint(self, head, current);
+                current = (std.ErrorMapPair*)((nint)current + 8);
             } while ((nint)current != (nint)_Last);
         }
     }
-    internal static unsafe std.bqy* DereferenceIterator(std.bqy** _It)
+    internal static unsafe std.ErrorMapPair* DereferenceIterator(std.ErrorMapPair** _It)
     {
-        return (std.bqy*)(*(int*)(_It));
+        return (std.ErrorMapPair*)(*(int*)(_It));
     }
-    internal static unsafe std.bqz* ForwardTree(std.bqz* _Val)
+    internal static unsafe std.ErrorMapTree* ForwardTree(std.ErrorMapTree* _Val)
     {
         return _Val;
     }
-    internal static unsafe std.brh* CompressedPairInit(std.brh* self, std._One_then_variadic_args_t tag, std.brf* _Val1, std._Zero_then_variadic_args_t* args)
+    internal static unsafe std.ErrorMapCompressedPair* CompressedPairInit(std.ErrorMapCompressedPair* self, std._One_then_variadic_args_t tag, std.ErrorMapKeyCompare* _Val1, std._Zero_then_variadic_args_t* args)
     {
         *(int*)(self) = 0;
         *(int*)((nint)self + 4) = 0;
         return self;
     }
-    internal static unsafe std.brb* TreeBuyHead(std.bre* _Al)
+    internal static unsafe std.ErrorMapNode* TreeBuyHead(std.ErrorMapNodeAllocator* _Al)
     {
         // A new head links to itself in all three pointer slots. The byte at 12 is set to 1, and
         // the byte at 13 marks this node as the nil sentinel.
@@ -645,10 +645,10 @@ internal unsafe partial class Module1
         *(sbyte*)((nint)head + 13) = 1;
         return head;
     }
-    internal static unsafe void SwapAllocators(std.bre* _Left, std.bre* _Right)
+    internal static unsafe void SwapAllocators(std.ErrorMapNodeAllocator* _Left, std.ErrorMapNodeAllocator* _Right)
     {
     }
-    internal static unsafe void TreeEraseSubtree(std.brc* self, std.bre* _Al, std.brb* _Rootnode)
+    internal static unsafe void TreeEraseSubtree(std.ErrorMapTreeValue* self, std.ErrorMapNodeAllocator* _Al, std.ErrorMapNode* _Rootnode)
     {
         // Nodes whose byte at 13 is nonzero are the nil sentinel, so an empty subtree erases
         // nothing. The right child at offset 8 is handled by recursion and the left link at offset
@@ -658,16 +658,16 @@ internal unsafe partial class Module1
         {
             do
             {
-                TreeEraseSubtree(self, _Al, (std.brb*)(*(int*)((nint)_Rootnode + 8)));
+                TreeEraseSubtree(self, _Al, (std.ErrorMapNode*)(*(int*)((nint)_Rootnode + 8)));
                 var node = _Rootnode;
-                _Rootnode = (std.brb*)(*(int*)(_Rootnode));
+                _Rootnode = (std.ErrorMapNode*)(*(int*)(_Rootnode));
                 delete((void*)node, 24u);
             } while (*(sbyte*)((nint)_Rootnode + 13) == 0);
         }
     }
-    internal static unsafe void SwapNodePointers(std.brb** _Left, std.brb** _Right)
+    internal static unsafe void SwapNodePointers(std.ErrorMapNode** _Left, std.ErrorMapNode** _Right)
     {
-        var saved = (std.brb*)(*(int*)(_Left));
+        var saved = (std.ErrorMapNode*)(*(int*)(_Left));
         *(int*)(_Left) = *(int*)(_Right);
         *(int*)(_Right) = (int)saved;
     }
@@ -677,39 +677,39 @@ internal unsafe partial class Module1
         *(int*)(_Left) = *(int*)(_Right);
         *(int*)(_Right) = (int)saved;
     }
-    internal static unsafe void NodeHolderDestroy(std.brj* self)
+    internal static unsafe void NodeHolderDestroy(std.ErrorMapNodeHolder* self)
     {
-        TempNodeFree((std.brk*)self);
+        TempNodeFree((std.ErrorMapTempNode*)self);
     }
-    internal static unsafe std.brb* TempNodeRelease(std.brk* self)
+    internal static unsafe std.ErrorMapNode* TempNodeRelease(std.ErrorMapTempNode* self)
     {
         // Hands the node to the caller and clears the holder. Without the clear, the holder's
         // destructor would free a node the tree now owns.
         int node = *(int*)((nint)self + 4);
         *(int*)((nint)self + 4) = 0;
-        return (std.brb*)node;
+        return (std.ErrorMapNode*)node;
     }
     [System.Security.SecuritySafeCriticalAttribute]
-    internal static unsafe object GcRootGetTarget(bqc* self)
+    internal static unsafe object GcRootGetTarget(GcRoot* self)
     {
         var gchandle = GCHandle.FromIntPtr(*(nint*)(self));
         return gchandle.Target;
     }
-    internal static unsafe std.brc* TreeGetValuesConst(std.bqz* self)
+    internal static unsafe std.ErrorMapTreeValue* TreeGetValuesConst(std.ErrorMapTree* self)
     {
-        return (std.brc*)self;
+        return (std.ErrorMapTreeValue*)self;
     }
-    internal static unsafe void TreeCheckGrowth(std.bqz* self)
+    internal static unsafe void TreeCheckGrowth(std.ErrorMapTree* self)
     {
-        // 178956970 is the largest node count. Reaching it makes aigl run before the tree can grow
+        // 178956970 is the largest node count. Reaching it makes ThrowTreeLengthError run before the tree can grow
         // further. Worked: 178956970 × 24 = 4294967280, the largest multiple of 24 that fits in 32
         // bits.
         if (178956970 == *(int*)((nint)self + 4))
         {
-            aigl();
+            ThrowTreeLengthError();
         }
     }
-    internal static unsafe std.brb* NodeAllocate(std.bre* self, uint _Count)
+    internal static unsafe std.ErrorMapNode* NodeAllocate(std.ErrorMapNodeAllocator* self, uint _Count)
     {
         // Counts above 178956970 call ThrowBadArrayNewLength before the multiply, so "_Count * 24" cannot overflow
         // 32 bits.
@@ -735,13 +735,13 @@ internal unsafe partial class Module1
             memory = null;
         }
 
-        return (std.brb*)memory;
+        return (std.ErrorMapNode*)memory;
     }
-    internal static unsafe void HeadHolderDestroy(std.brl* self)
+    internal static unsafe void HeadHolderDestroy(std.ErrorMapHeadHolder* self)
     {
-        TempNodeFree((std.brk*)self);
+        TempNodeFree((std.ErrorMapTempNode*)self);
     }
-    internal static unsafe void TempNodeFree(std.brk* self)
+    internal static unsafe void TempNodeFree(std.ErrorMapTempNode* self)
     {
         var node = (uint)(*(int*)((nint)self + 4));
         // A null node means nothing was allocated or ownership was already released, so nothing is
@@ -751,31 +751,31 @@ internal unsafe partial class Module1
             delete((void*)node, 24u);
         }
     }
-    internal static unsafe uint TreeMaxSize(std.bqz* self)
+    internal static unsafe uint TreeMaxSize(std.ErrorMapTree* self)
     {
         return 178956970u;
     }
-    internal static unsafe std.bre* TreeGetAllocatorConst(std.bqz* self)
+    internal static unsafe std.ErrorMapNodeAllocator* TreeGetAllocatorConst(std.ErrorMapTree* self)
     {
-        return (std.bre*)self;
+        return (std.ErrorMapNodeAllocator*)self;
     }
-    internal static unsafe uint AllocatorMaxSize(std.bre* allocator)
+    internal static unsafe uint AllocatorMaxSize(std.ErrorMapNodeAllocator* allocator)
     {
         return 178956970u;
     }
-    internal static unsafe std.bre* PairGetAllocatorConst(std.brg* self)
+    internal static unsafe std.ErrorMapNodeAllocator* PairGetAllocatorConst(std.ErrorMapAllocatorCompressedPair* self)
     {
-        return (std.bre*)self;
+        return (std.ErrorMapNodeAllocator*)self;
     }
-    internal static unsafe std.brg* PairInit(std.brg* self, std._Zero_then_variadic_args_t tag)
+    internal static unsafe std.ErrorMapAllocatorCompressedPair* PairInit(std.ErrorMapAllocatorCompressedPair* self, std._Zero_then_variadic_args_t tag)
     {
         *(int*)(self) = 0;
         *(int*)((nint)self + 4) = 0;
         return self;
     }
-    internal static unsafe void ExchangeNodePointers(std.brb** _Left, std.brb** _Right)
+    internal static unsafe void ExchangeNodePointers(std.ErrorMapNode** _Left, std.ErrorMapNode** _Right)
     {
-        var saved = (std.brb*)(*(int*)(_Left));
+        var saved = (std.ErrorMapNode*)(*(int*)(_Left));
         *(int*)(_Left) = *(int*)(_Right);
         *(int*)(_Right) = (int)saved;
     }
@@ -784,7 +784,7 @@ internal unsafe partial class Module1
         return _Arg;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool TreeIsDuplicate(std.bqz* self, std.brb* _Bound, __MIDL___MIDL_itf_SdoEng_0001_0000_0009* _Keyval)
+    internal static unsafe bool TreeIsDuplicate(std.ErrorMapTree* self, std.ErrorMapNode* _Bound, __MIDL___MIDL_itf_SdoEng_0001_0000_0009* _Keyval)
     {
         int isDuplicate;
         // "_Bound" is the first node whose key is not less than the key being searched for. If
@@ -802,7 +802,7 @@ internal unsafe partial class Module1
 
         return (byte)isDuplicate != 0;
     }
-    internal static unsafe std.bri* InsertResultInit(std.bri* self, std.brb** _Val1, bool* _Val2)
+    internal static unsafe std.ErrorMapInsertResult* InsertResultInit(std.ErrorMapInsertResult* self, std.ErrorMapNode** _Val1, bool* _Val2)
     {
         *(int*)(self) = *(int*)(_Val1);
         *(byte*)((nint)self + 4) = *(byte*)(_Val2);
@@ -812,47 +812,47 @@ internal unsafe partial class Module1
     {
         return _Arg;
     }
-    internal static unsafe std.bro* KeyTupleInit(std.bro* self, __MIDL___MIDL_itf_SdoEng_0001_0000_0009* key)
+    internal static unsafe std.ErrorMapKeyTuple* KeyTupleInit(std.ErrorMapKeyTuple* self, __MIDL___MIDL_itf_SdoEng_0001_0000_0009* key)
     {
         *(int*)(self) = (int)key;
         return self;
     }
-    internal static unsafe std.brp* EmptyTupleInit(std.brp* self)
+    internal static unsafe std.EmptyTuple* EmptyTupleInit(std.EmptyTuple* self)
     {
         return self;
     }
-    internal static unsafe std.bri* InsertResultCopyInit(std.bri* self, std.brb** _Val1, bool* _Val2)
+    internal static unsafe std.ErrorMapInsertResult* InsertResultCopyInit(std.ErrorMapInsertResult* self, std.ErrorMapNode** _Val1, bool* _Val2)
     {
         *(int*)(self) = *(int*)(_Val1);
         *(byte*)((nint)self + 4) = *(byte*)(_Val2);
         return self;
     }
-    internal static unsafe void NodeDeallocate(std.bre* _Al, std.brb* _Ptr)
+    internal static unsafe void NodeDeallocate(std.ErrorMapNodeAllocator* _Al, std.ErrorMapNode* _Ptr)
     {
         delete((void*)_Ptr, 24u);
     }
-    internal static unsafe void DestroyRange(std.bqy** _First, std.bqy** _Last)
+    internal static unsafe void DestroyRange(std.ErrorMapPair** _First, std.ErrorMapPair** _Last)
     {
     }
-    internal static unsafe std.brf* ForwardComparer(std.brf* _Arg)
+    internal static unsafe std.ErrorMapKeyCompare* ForwardComparer(std.ErrorMapKeyCompare* _Arg)
     {
         return _Arg;
     }
-    internal static unsafe void ConstructNodePointer(std.brb** _Obj, std.brb** source)
+    internal static unsafe void ConstructNodePointer(std.ErrorMapNode** _Obj, std.ErrorMapNode** source)
     {
         *(int*)(_Obj) = *(int*)(source);
     }
-    internal static unsafe std.bre* ForwardAllocator(std.bre* _Arg)
+    internal static unsafe std.ErrorMapNodeAllocator* ForwardAllocator(std.ErrorMapNodeAllocator* _Arg)
     {
         return _Arg;
     }
-    internal static unsafe std.brb* ExchangeNode(std.brb** _Val, std.brb** _New_val)
+    internal static unsafe std.ErrorMapNode* ExchangeNode(std.ErrorMapNode** _Val, std.ErrorMapNode** _New_val)
     {
         int previous = *(int*)(_Val);
         *(int*)(_Val) = *(int*)(_New_val);
-        return (std.brb*)previous;
+        return (std.ErrorMapNode*)previous;
     }
-    internal static unsafe void NodeFree(std.bre* _Al, std.brb* _Ptr)
+    internal static unsafe void NodeFree(std.ErrorMapNodeAllocator* _Al, std.ErrorMapNode* _Ptr)
     {
         delete((void*)_Ptr, 24u);
     }
@@ -860,78 +860,78 @@ internal unsafe partial class Module1
     {
         return _Arg;
     }
-    internal static unsafe void DestroyNodePointer(std.brb** _Obj)
+    internal static unsafe void DestroyNodePointer(std.ErrorMapNode** _Obj)
     {
     }
-    internal static unsafe std.bqy* AddressOfPair(std.bqy* _Val)
+    internal static unsafe std.ErrorMapPair* AddressOfPair(std.ErrorMapPair* _Val)
     {
         return _Val;
     }
-    internal static unsafe void DestroyPair(std.bre* allocator, std.bqy* _Ptr)
+    internal static unsafe void DestroyPair(std.ErrorMapNodeAllocator* allocator, std.ErrorMapPair* _Ptr)
     {
     }
-    internal static unsafe std.brb* ExchangeNodeWithVoid(std.brb** _Val, void** _New_val)
+    internal static unsafe std.ErrorMapNode* ExchangeNodeWithVoid(std.ErrorMapNode** _Val, void** _New_val)
     {
         int previous = *(int*)(_Val);
         *(int*)(_Val) = *(int*)(_New_val);
-        return (std.brb*)previous;
+        return (std.ErrorMapNode*)previous;
     }
-    internal static unsafe std.brc* MoveValues(std.brc* _Val)
+    internal static unsafe std.ErrorMapTreeValue* MoveValues(std.ErrorMapTreeValue* _Val)
     {
         return _Val;
     }
-    internal static unsafe __MIDL___MIDL_itf_SdoEng_0001_0000_0009* PairKey(std.bqy* _Val)
+    internal static unsafe __MIDL___MIDL_itf_SdoEng_0001_0000_0009* PairKey(std.ErrorMapPair* _Val)
     {
         return (__MIDL___MIDL_itf_SdoEng_0001_0000_0009*)_Val;
     }
-    internal static unsafe std.brc* ValuesInit(std.brc* self)
+    internal static unsafe std.ErrorMapTreeValue* ValuesInit(std.ErrorMapTreeValue* self)
     {
         *(int*)(self) = 0;
         *(int*)((nint)self + 4) = 0;
         return self;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool KeyLess(std.brf* self, __MIDL___MIDL_itf_SdoEng_0001_0000_0009* _Left, __MIDL___MIDL_itf_SdoEng_0001_0000_0009* _Right)
+    internal static unsafe bool KeyLess(std.ErrorMapKeyCompare* self, __MIDL___MIDL_itf_SdoEng_0001_0000_0009* _Left, __MIDL___MIDL_itf_SdoEng_0001_0000_0009* _Right)
     {
         // Keys compare as signed 32-bit integers.
         return (byte)((*(int*)(_Left) < *(int*)(_Right)) ? 1 : 0) != 0;
     }
-    internal static unsafe std.brf* TreeGetComparerConst(std.bqz* self)
+    internal static unsafe std.ErrorMapKeyCompare* TreeGetComparerConst(std.ErrorMapTree* self)
     {
-        return (std.brf*)self;
+        return (std.ErrorMapKeyCompare*)self;
     }
-    internal static unsafe std.bre* SelectAllocator(std.bre* self)
+    internal static unsafe std.ErrorMapNodeAllocator* SelectAllocator(std.ErrorMapNodeAllocator* self)
     {
         return self;
     }
-    internal static unsafe void TempNodeAllocate(std.brk* self)
+    internal static unsafe void TempNodeAllocate(std.ErrorMapTempNode* self)
     {
         *(int*)((nint)self + 4) = 0;
-        *(int*)((nint)self + 4) = (int)NodeAllocate((std.bre*)(*(int*)(self)), 1u);
+        *(int*)((nint)self + 4) = (int)NodeAllocate((std.ErrorMapNodeAllocator*)(*(int*)(self)), 1u);
     }
-    internal static unsafe std.brk* TempNodeInit(std.brk* self, std.bre* _Al_)
+    internal static unsafe std.ErrorMapTempNode* TempNodeInit(std.ErrorMapTempNode* self, std.ErrorMapNodeAllocator* _Al_)
     {
         *(int*)(self) = (int)_Al_;
         *(int*)((nint)self + 4) = 0;
         return self;
     }
-    internal static unsafe std.brf* PairGetComparerConst(std.brh* self)
+    internal static unsafe std.ErrorMapKeyCompare* PairGetComparerConst(std.ErrorMapCompressedPair* self)
     {
-        return (std.brf*)self;
+        return (std.ErrorMapKeyCompare*)self;
     }
-    internal static unsafe std.brb** ForwardNodePointer(std.brb** _Arg)
+    internal static unsafe std.ErrorMapNode** ForwardNodePointer(std.ErrorMapNode** _Arg)
     {
         return _Arg;
     }
-    internal static unsafe __MIDL___MIDL_itf_SdoEng_0001_0000_0009* PairKeyConst(std.bqy* _Val)
+    internal static unsafe __MIDL___MIDL_itf_SdoEng_0001_0000_0009* PairKeyConst(std.ErrorMapPair* _Val)
     {
         return (__MIDL___MIDL_itf_SdoEng_0001_0000_0009*)_Val;
     }
-    internal static unsafe std.brb** MoveNodePointer(std.brb** _Arg)
+    internal static unsafe std.ErrorMapNode** MoveNodePointer(std.ErrorMapNode** _Arg)
     {
         return _Arg;
     }
-    internal static unsafe std.bro* KeyTupleInitFrom(std.bro* self, __MIDL___MIDL_itf_SdoEng_0001_0000_0009* _This_arg)
+    internal static unsafe std.ErrorMapKeyTuple* KeyTupleInitFrom(std.ErrorMapKeyTuple* self, __MIDL___MIDL_itf_SdoEng_0001_0000_0009* _This_arg)
     {
         *(int*)(self) = (int)_This_arg;
         return self;
@@ -940,57 +940,57 @@ internal unsafe partial class Module1
     {
         return _Arg;
     }
-    internal static unsafe std.bro* ForwardKeyTuple(std.bro* _Arg)
+    internal static unsafe std.ErrorMapKeyTuple* ForwardKeyTuple(std.ErrorMapKeyTuple* _Arg)
     {
         return _Arg;
     }
-    internal static unsafe std.brp* ForwardEmptyTuple(std.brp* _Arg)
+    internal static unsafe std.EmptyTuple* ForwardEmptyTuple(std.EmptyTuple* _Arg)
     {
         return _Arg;
     }
-    internal static unsafe void CopyNodePointer(std.brb** _Obj, std.brb** source)
+    internal static unsafe void CopyNodePointer(std.ErrorMapNode** _Obj, std.ErrorMapNode** source)
     {
         *(int*)(_Obj) = *(int*)(source);
     }
-    internal static unsafe std.brb** ForwardNodePointerReference(std.brb** _Arg)
+    internal static unsafe std.ErrorMapNode** ForwardNodePointerReference(std.ErrorMapNode** _Arg)
     {
         return _Arg;
     }
-    internal static unsafe std.bqy* ForwardPair(std.bqy* _Arg)
+    internal static unsafe std.ErrorMapPair* ForwardPair(std.ErrorMapPair* _Arg)
     {
         return _Arg;
     }
-    internal static unsafe std.brb** NodePointerAddress(std.brb** _Val)
+    internal static unsafe std.ErrorMapNode** NodePointerAddress(std.ErrorMapNode** _Val)
     {
         return _Val;
     }
-    internal static unsafe void* NodePointerAsVoid(std.brb** _It)
+    internal static unsafe void* NodePointerAsVoid(std.ErrorMapNode** _It)
     {
         return (void*)_It;
     }
-    internal static unsafe std.bro* KeyTupleExactInit(std.bro* self, std._Exact_args_t tag, __MIDL___MIDL_itf_SdoEng_0001_0000_0009* _This_arg)
+    internal static unsafe std.ErrorMapKeyTuple* KeyTupleExactInit(std.ErrorMapKeyTuple* self, std._Exact_args_t tag, __MIDL___MIDL_itf_SdoEng_0001_0000_0009* _This_arg)
     {
         *(int*)(self) = (int)_This_arg;
         return self;
     }
-    internal static unsafe void* PairAsVoid(std.bqy* _It)
+    internal static unsafe void* PairAsVoid(std.ErrorMapPair* _It)
     {
         return (void*)_It;
     }
-    internal static unsafe std.brb** MoveNodePointerReference(std.brb** _Arg)
+    internal static unsafe std.ErrorMapNode** MoveNodePointerReference(std.ErrorMapNode** _Arg)
     {
         return _Arg;
     }
-    internal static unsafe std.brt* KeyTupleBaseInit(std.brt* self, __MIDL___MIDL_itf_SdoEng_0001_0000_0009* _Arg)
+    internal static unsafe std.ErrorMapKeyTupleValue* KeyTupleBaseInit(std.ErrorMapKeyTupleValue* self, __MIDL___MIDL_itf_SdoEng_0001_0000_0009* _Arg)
     {
         *(int*)(self) = (int)_Arg;
         return self;
     }
-    internal static unsafe __MIDL___MIDL_itf_SdoEng_0001_0000_0009* KeyTupleGet(std.bro* _Tuple)
+    internal static unsafe __MIDL___MIDL_itf_SdoEng_0001_0000_0009* KeyTupleGet(std.ErrorMapKeyTuple* _Tuple)
     {
         return (__MIDL___MIDL_itf_SdoEng_0001_0000_0009*)(*(int*)(_Tuple));
     }
-    internal static unsafe std.bro* ForwardKeyTupleReference(std.bro* _Arg)
+    internal static unsafe std.ErrorMapKeyTuple* ForwardKeyTupleReference(std.ErrorMapKeyTuple* _Arg)
     {
         return _Arg;
     }
@@ -1035,43 +1035,43 @@ internal unsafe partial class Module1
     {
         return *(int*)((nint)self + 172) & 1;
     }
-    internal static unsafe std.brp* EmptyTupleExactInit(std.brp* self, std._Exact_args_t tag)
+    internal static unsafe std.EmptyTuple* EmptyTupleExactInit(std.EmptyTuple* self, std._Exact_args_t tag)
     {
         return self;
     }
     [System.Runtime.CompilerServices.SpecialNameAttribute]
-    internal static unsafe std.brp* EmptyTupleAssign(std.brp* self, std.brp* source)
+    internal static unsafe std.EmptyTuple* EmptyTupleAssign(std.EmptyTuple* self, std.EmptyTuple* source)
     {
         return self;
     }
-    internal static unsafe std.pe* ForwardString(std.pe* _Arg)
+    internal static unsafe std.CharString* ForwardString(std.CharString* _Arg)
     {
         return _Arg;
     }
-    internal static unsafe std.ph* ForwardStringAllocator(std.ph* _Arg)
+    internal static unsafe std.CharAllocator* ForwardStringAllocator(std.CharAllocator* _Arg)
     {
         return _Arg;
     }
-    internal static unsafe std.pf* StringValueAddress(std.pf* _Val)
+    internal static unsafe std.CharStringValue* StringValueAddress(std.CharStringValue* _Val)
     {
         return _Val;
     }
-    internal static unsafe std.pf* StringValueAddressConst(std.pf* _Val)
+    internal static unsafe std.CharStringValue* StringValueAddressConst(std.CharStringValue* _Val)
     {
         return _Val;
     }
-    internal static unsafe void StringSwapProxy(std.pe* self, std.pe* _Right)
+    internal static unsafe void StringSwapProxy(std.CharString* self, std.CharString* _Right)
     {
     }
-    internal static unsafe std.ph* SelectStringAllocator(std.ph* _Arg)
+    internal static unsafe std.CharAllocator* SelectStringAllocator(std.CharAllocator* _Arg)
     {
         return _Arg;
     }
-    internal static unsafe std.ph* StringAllocatorCopy(std.ph* self, std.ph* _Al)
+    internal static unsafe std.CharAllocator* StringAllocatorCopy(std.CharAllocator* self, std.CharAllocator* _Al)
     {
         return self;
     }
-    internal static unsafe uint StringLength(std.pe* self)
+    internal static unsafe uint StringLength(std.CharString* self)
     {
         // The length lives at byte offset 16 of the string object.
         return (uint)(*(int*)((nint)self + 16));
@@ -1083,7 +1083,7 @@ internal unsafe partial class Module1
     internal static unsafe void ContainerSwapProxy(std._Container_base0* self, std._Container_base0* other)
     {
     }
-    internal static unsafe std.pe* StringAssign(std.pe* self, sbyte* _Ptr)
+    internal static unsafe std.CharString* StringAssign(std.CharString* self, sbyte* _Ptr)
     {
         sbyte* ptr;
         ptr = _Ptr;
@@ -1098,13 +1098,13 @@ internal unsafe partial class Module1
         }
 
         var length = (int)(ptr - _Ptr);
-        return aggh(self, _Ptr, (uint)length);
+        return CharString_Assign(self, _Ptr, (uint)length);
     }
-    internal static unsafe std.pe* StringSet(std.pe* self, sbyte* _Ptr)
+    internal static unsafe std.CharString* StringSet(std.CharString* self, sbyte* _Ptr)
     {
         sbyte* ptr;
         ptr = _Ptr;
-        // Same length count as StringAssign. A string "abc" passes length 3 to aggh.
+        // Same length count as StringAssign. A string "abc" passes length 3 to CharString_Assign.
         if (*_Ptr != 0)
         {
             do
@@ -1114,7 +1114,7 @@ internal unsafe partial class Module1
         }
 
         var length = (int)(ptr - _Ptr);
-        return aggh(self, _Ptr, (uint)length);
+        return CharString_Assign(self, _Ptr, (uint)length);
     }
 
     internal static unsafe int MessageBox(HWND__* hWnd, sbyte* lpText, sbyte* lpCaption, uint uType)

@@ -28,7 +28,7 @@ internal partial class Module1
 		CSDOError* result;
 		try {
 			if (obj != null) {
-				result = aihl(obj);
+				result = CSDOError_new(obj);
 			} else {
 				result = null;
 			}
@@ -50,7 +50,7 @@ internal partial class Module1
 		CCmdTarget_OnFinalRelease((CCmdTarget*)self);
 	}
 	internal static unsafe AFX_MSGMAP* GetSdoErrorMessageMap(CSDOError* self) {
-		return aihq();
+		return CSDOError_GetThisMessageMap();
 	}
 	/// <summary>
 	/// The code is stored as an int at offset 40 and returned truncated to short.
@@ -59,16 +59,16 @@ internal partial class Module1
 		return (short)(*(int*)((nint)self + 40));
 	}
 	internal static unsafe char* GetErrorText(CSDOError* self) {
-		return CString_AllocSysString((ATL.tp*)((nint)self + 44));
+		return CString_AllocSysString((ATL.CStringA*)((nint)self + 44));
 	}
 	internal static unsafe void SetErrorCode(CSDOError* self, __MIDL___MIDL_itf_SdoEng_0001_0000_0009 errorCode) {
 		*(int*)((nint)self + 40) = (int)errorCode;
 	}
 	internal static unsafe void SetErrorText(CSDOError* self, sbyte* lpcszText) {
-		CString_Assign((ATL.tp*)((nint)self + 44), lpcszText);
+		CString_Assign((ATL.CStringA*)((nint)self + 44), lpcszText);
 	}
 	internal static unsafe void SetErrorText(CSDOError* self, int iStringID) {
-		algx((ATL.tp*)((nint)self + 44), (uint)iStringID);
+		CString_LoadString((ATL.CStringA*)((nint)self + 44), (uint)iStringID);
 	}
 	/// <summary>
 	/// The code is set before the text, and each overload takes the text either as a string or as a
@@ -87,11 +87,11 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe CSDOError* CopyError(CSDOError* self, CSDOError* source) {
 		*(int*)((nint)self + 40) = *(int*)((nint)source + 40);
-		CString_Assign((ATL.tp*)((nint)self + 44), (ATL.tp*)((nint)source + 44));
+		CString_Assign((ATL.CStringA*)((nint)self + 44), (ATL.CStringA*)((nint)source + 44));
 		return self;
 	}
 	internal static unsafe CRuntimeClass* GetSdoBaseRuntimeClass() {
-		return akjx();
+		return CSDOBase_GetThisClass();
 	}
 	internal static unsafe CObject* CreateSdoFileObject() {
 		CSDOFile* obj = (CSDOFile*)@new(88u);
@@ -99,7 +99,7 @@ internal partial class Module1
 		CSDOFile* result;
 		try {
 			if (obj != null) {
-				result = aiim(obj);
+				result = CSDOFile_new(obj);
 			} else {
 				result = null;
 			}
@@ -119,7 +119,7 @@ internal partial class Module1
 		CCmdTarget_OnFinalRelease((CCmdTarget*)self);
 	}
 	internal static unsafe AFX_MSGMAP* GetSdoFileMessageMap(CSDOFile* self) {
-		return aiir();
+		return CSDOFile_GetThisMessageMap();
 	}
 	internal static unsafe void OnReadRecord(CSDOFile* self, int lRecNo) {
 	}
@@ -159,19 +159,19 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe int FindFirst(CSDOFile* self, tagVARIANT* varField, tagVARIANT* varSearch) {
 		*(int*)((nint)self + 84) = 1;
-		return aijq(self, varField, varSearch);
+		return CSDOFile_Find(self, varField, varSearch);
 	}
 	/// <summary>
 	/// Record numbers start at 1, so this asks the positioning call for record 1.
 	/// </summary>
 	internal static unsafe int MoveFirst(CSDOFile* self) {
-		return aijc(self, 1);
+		return CSDOFile_GoToRecord(self, 1);
 	}
 	/// <summary>
 	/// Positions on the record whose number equals the current count, since numbering starts at 1.
 	/// </summary>
 	internal static unsafe int MoveLast(CSDOFile* self) {
-		return aijc(self, (int)RecCount(*(int*)((nint)self + 44)));
+		return CSDOFile_GoToRecord(self, (int)RecCount(*(int*)((nint)self + 44)));
 	}
 	/// <summary>
 	/// Record numbers start at 1. The cursor moves only while the current number is below the
@@ -182,7 +182,7 @@ internal partial class Module1
 		uint recordNumber = (uint)(*(int*)((nint)self + 60));
 		if (recordNumber < RecCount(*(int*)((nint)self + 44))) {
 			recordNumber += 1u;
-			result = aijc(self, (int)recordNumber);
+			result = CSDOFile_GoToRecord(self, (int)recordNumber);
 		}
 		return result;
 	}
@@ -194,7 +194,7 @@ internal partial class Module1
 		uint recordNumber = (uint)(*(int*)((nint)self + 60));
 		if (recordNumber > 1u) {
 			recordNumber -= 1u;
-			result = aijc(self, (int)recordNumber);
+			result = CSDOFile_GoToRecord(self, (int)recordNumber);
 		}
 		return result;
 	}
@@ -242,7 +242,7 @@ internal partial class Module1
 		}
 	}
 	internal static unsafe void ClearServerTime(CServerTime* self) {
-		aikk(self);
+		CServerTime_Clear(self);
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsServerTimeValid(CServerTime* self) {
@@ -263,7 +263,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void GetDataPath(CServerTime* self, sbyte* lpszDataPath) {
 		lstrcpyA(lpszDataPath, *(int*)((nint)self + 16));
-		aikk(self);
+		CServerTime_Clear(self);
 	}
 	/// <summary>
 	/// The date is zeroed and marked with status 0 before the conversion, so the object is in a
@@ -272,7 +272,7 @@ internal partial class Module1
 	internal static unsafe ATL.COleDateTime* InitOleDateTime(ATL.COleDateTime* self, _FILETIME* filetimeSrc) {
 		*(double*)self = 0.0;
 		*(int*)((nint)self + 8) = 0;
-		aeke(self, filetimeSrc);
+		COleDateTime_AssignFileTime(self, filetimeSrc);
 		return self;
 	}
 	internal static unsafe ATL.COleDateTime* InitOleDateTime(ATL.COleDateTime* self) {
@@ -299,7 +299,7 @@ internal partial class Module1
 		CSetupData* result;
 		try {
 			if (obj != null) {
-				result = ailc(obj);
+				result = CSetupData_new(obj);
 			} else {
 				result = null;
 			}
@@ -313,27 +313,27 @@ internal partial class Module1
 		return (CObject*)result;
 	}
 	internal static unsafe CRuntimeClass* GetSetupDataBaseClass() {
-		return aiik();
+		return CSDOFile_GetThisClass();
 	}
 	/// <summary>
 	/// After the base file is initialised, the cursor is put on record 1, so a new setup object
 	/// always starts on its first record.
 	/// </summary>
 	internal static unsafe void InitSetupData(CSetupData* self, CWorkSpace* pWorkSpace, tagStgColumn* lpFields, short sID, __MIDL___MIDL_itf_SdoEng_0001_0000_0013 FileType) {
-		aiix((CSDOFile*)self, pWorkSpace, lpFields, sID, FileType);
-		aijc((CSDOFile*)self, 1);
+		CSDOFile_Init((CSDOFile*)self, pWorkSpace, lpFields, sID, FileType);
+		CSDOFile_GoToRecord((CSDOFile*)self, 1);
 	}
 	internal static unsafe void DestroySetupData(CSetupData* self) {
 		DestroySdoFile((CSDOFile*)self);
 	}
-	internal static unsafe void ReleaseEnumeratorHolder(aoq* self) {
-		amps((apf*)self);
+	internal static unsafe void ReleaseEnumeratorHolder(EnumeratorComPtr* self) {
+		EnumeratorComPtrBase_Destruct((EnumeratorComPtrBase*)self);
 	}
 	internal static unsafe AFX_MSGMAP* GetSetupDataMessageMap(CSetupData* self) {
-		return ailo();
+		return CSetupData_GetThisMessageMap();
 	}
-	internal static unsafe aoq* InitEnumeratorHolder(aoq* self, ape* pEnumerator) {
-		ampv((apf*)self, pEnumerator);
+	internal static unsafe EnumeratorComPtr* InitEnumeratorHolder(EnumeratorComPtr* self, EnumeratorInterface* pEnumerator) {
+		EnumeratorComPtrBase_new((EnumeratorComPtrBase*)self, pEnumerator);
 		return self;
 	}
 	internal static unsafe void delete(void* memory, void* place, ih.__clr_placement_new_t tag) {
@@ -347,7 +347,7 @@ internal partial class Module1
 		CSopData* result;
 		try {
 			if (obj != null) {
-				result = aimo(obj);
+				result = CSopData_new(obj);
 			} else {
 				result = null;
 			}
@@ -361,13 +361,13 @@ internal partial class Module1
 		return (CObject*)result;
 	}
 	internal static unsafe CRuntimeClass* GetSopDataBaseClass() {
-		return aiik();
+		return CSDOFile_GetThisClass();
 	}
 	internal static unsafe void DestroySopData(CSopData* self) {
 		DestroySdoFile((CSDOFile*)self);
 	}
 	internal static unsafe AFX_MSGMAP* GetSopDataMessageMap(CSopData* self) {
-		return aimt();
+		return CSopData_GetThisMessageMap();
 	}
 	internal static unsafe CObject* CreateSopIndexObject() {
 		CSopIndex* obj = (CSopIndex*)@new(104u);
@@ -375,7 +375,7 @@ internal partial class Module1
 		CSopIndex* result;
 		try {
 			if (obj != null) {
-				result = ainf(obj);
+				result = CSopIndex_new(obj);
 			} else {
 				result = null;
 			}
@@ -389,13 +389,13 @@ internal partial class Module1
 		return (CObject*)result;
 	}
 	internal static unsafe CRuntimeClass* GetSopIndexBaseClass() {
-		return aewl();
+		return CSDOIndexFile_GetThisClass();
 	}
 	internal static unsafe void DestroySopIndex(CSopIndex* self) {
 		SdoIndexFile_OnFinalRelease((CSDOIndexFile*)self);
 	}
 	internal static unsafe AFX_MSGMAP* GetSopIndexMessageMap(CSopIndex* self) {
-		return aink();
+		return CSopIndex_GetThisMessageMap();
 	}
 	internal static unsafe CObject* CreateSopItemObject() {
 		CSopItem* obj = (CSopItem*)@new(124u);
@@ -403,7 +403,7 @@ internal partial class Module1
 		CSopItem* result;
 		try {
 			if (obj != null) {
-				result = ainw(obj);
+				result = CSopItem_new(obj);
 			} else {
 				result = null;
 			}
@@ -417,16 +417,16 @@ internal partial class Module1
 		return (CObject*)result;
 	}
 	internal static unsafe CRuntimeClass* GetSopItemBaseClass() {
-		return afsf();
+		return CSDOLinkedFile_GetThisClass();
 	}
 	internal static unsafe void DestroySopItem(CSopItem* self) {
-		afsk((CSDOLinkedFile*)self);
+		CSDOLinkedFile_OnFinalRelease((CSDOLinkedFile*)self);
 	}
 	internal static unsafe AFX_MSGMAP* GetSopItemMessageMap(CSopItem* self) {
-		return aiob();
+		return CSopItem_GetThisMessageMap();
 	}
 	internal static unsafe char* GetSopItemValue(CSopItem* self) {
-		return CString_AllocSysString((ATL.tp*)((nint)self + 112));
+		return CString_AllocSysString((ATL.CStringA*)((nint)self + 112));
 	}
 	/// <summary>
 	/// A null value is ignored and the stored text is kept.
@@ -435,13 +435,13 @@ internal partial class Module1
 		if (lpszNewValue == null) {
 			return;
 		}
-		CString_Assign((ATL.tp*)((nint)self + 112), lpszNewValue);
+		CString_Assign((ATL.CStringA*)((nint)self + 112), lpszNewValue);
 	}
-	internal static unsafe void DestroyCollection(bvy* self) {
-		amql((bwa*)self);
+	internal static unsafe void DestroyCollection(CollectionPtr* self) {
+		CollectionPtrBase_Destruct((CollectionPtrBase*)self);
 	}
-	internal static unsafe bvy* AssignCollection(bvy* self, bvy* source) {
-		amqn((bwa*)self, (bwa*)source);
+	internal static unsafe CollectionPtr* AssignCollection(CollectionPtr* self, CollectionPtr* source) {
+		CollectionPtrBase_Assign((CollectionPtrBase*)self, (CollectionPtrBase*)source);
 		return self;
 	}
 	internal static unsafe void delete(void* memory, void* place, fb.__clr_placement_new_t tag) {
@@ -455,7 +455,7 @@ internal partial class Module1
 		CSopPost* result;
 		try {
 			if (obj != null) {
-				result = aiox(obj);
+				result = CSopPost_new(obj);
 			} else {
 				result = null;
 			}
@@ -469,19 +469,19 @@ internal partial class Module1
 		return (CObject*)result;
 	}
 	internal static unsafe CRuntimeClass* GetSopPostBaseClass() {
-		return afqb();
+		return CSDOIspPost_GetThisClass();
 	}
 	internal static unsafe void DestroySopPost(CSopPost* self) {
-		afqg((CSDOIspPost*)self);
+		CSDOIspPost_OnFinalRelease((CSDOIspPost*)self);
 	}
 	internal static unsafe AFX_MSGMAP* GetSopPostMessageMap(CSopPost* self) {
-		return aipc();
+		return CSopPost_GetThisMessageMap();
 	}
 	/// <summary>
 	/// Always posts with the same fixed type value.
 	/// </summary>
 	internal static unsafe int PostSopTransaction(CSopPost* self) {
-		return afqo((CSDOIspPost*)self, 267);
+		return CSDOIspPost_Update((CSDOIspPost*)self, 267);
 	}
 	internal static unsafe void delete(void* memory, void* place, fa.__clr_placement_new_t tag) {
 	}
@@ -494,7 +494,7 @@ internal partial class Module1
 		CSopRecord* result;
 		try {
 			if (obj != null) {
-				result = aipp(obj);
+				result = CSopRecord_new(obj);
 			} else {
 				result = null;
 			}
@@ -508,13 +508,13 @@ internal partial class Module1
 		return (CObject*)result;
 	}
 	internal static unsafe CRuntimeClass* GetSopRecordBaseClass() {
-		return ahmp();
+		return CSDORecordLinked_GetThisClass();
 	}
 	internal static unsafe void DestroySopRecord(CSopRecord* self) {
 		DestroyRecordLinked((CSDORecordLinked*)self);
 	}
 	internal static unsafe AFX_MSGMAP* GetSopRecordMessageMap(CSopRecord* self) {
-		return aipu();
+		return CSopRecord_GetThisMessageMap();
 	}
 	internal static unsafe void delete(void* memory, void* place, gs.__clr_placement_new_t tag) {
 	}
@@ -527,7 +527,7 @@ internal partial class Module1
 		CSplitData* result;
 		try {
 			if (obj != null) {
-				result = aiqh(obj);
+				result = CSplitData_new(obj);
 			} else {
 				result = null;
 			}
@@ -541,13 +541,13 @@ internal partial class Module1
 		return (CObject*)result;
 	}
 	internal static unsafe CRuntimeClass* GetSplitDataBaseClass() {
-		return ajjs();
+		return CSDOLinkedSubFile_GetThisClass();
 	}
 	internal static unsafe void DestroySplitData(CSplitData* self) {
-		ajjx((CSDOLinkedSubFile*)self);
+		CSDOLinkedSubFile_OnFinalRelease((CSDOLinkedSubFile*)self);
 	}
 	internal static unsafe AFX_MSGMAP* GetSplitDataMessageMap(CSplitData* self) {
-		return aiqm();
+		return CSplitData_GetThisMessageMap();
 	}
 	internal static unsafe void delete(void* memory, void* place, hv.__clr_placement_new_t tag) {
 	}
@@ -600,7 +600,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe int InitCriticalSection(ATL.CComCriticalSection* self) {
 		int result;
-		if (amqz((_RTL_CRITICAL_SECTION*)self, 0u, 0u) == 0) {
+		if (InitializeCriticalSectionEx((_RTL_CRITICAL_SECTION*)self, 0u, 0u) == 0) {
 			result = HRESULT_FROM_WIN32(GetLastError());
 		} else {
 			result = 0;
@@ -633,7 +633,7 @@ internal partial class Module1
 		char* copy = CopyBstrString(src);
 		*(int*)self = (int)(nint)copy;
 		if (!((*(int*)src == 0) || ((nint)copy != 0))) {
-			aekj(-2147024882);
+			AtlThrow(-2147024882);
 		}
 		return self;
 	}
@@ -655,7 +655,7 @@ internal partial class Module1
 		if (num < 0) {
 			*(short*)self = 10;
 			*(int*)((nint)self + 8) = num;
-			aekj(num);
+			AtlThrow(num);
 		}
 		return self;
 	}
@@ -671,7 +671,7 @@ internal partial class Module1
 		if (num < 0) {
 			*(short*)self = 10;
 			*(int*)((nint)self + 8) = num;
-			aekj(num);
+			AtlThrow(num);
 		}
 	}
 	/// <summary>
@@ -697,7 +697,7 @@ internal partial class Module1
 	}
 	[SpecialName]
 	internal static unsafe CArchive* CopyArchive(CArchive* self, CArchive* arSrc) {
-		aklm((ATL.tp*)((nint)self + 20));
+		CString_new((ATL.CStringA*)((nint)self + 20));
 		return self;
 	}
 	[SpecialName]
@@ -733,7 +733,7 @@ internal partial class Module1
 	/// Registers a cleanup routine that runs when the module unloads.
 	/// </summary>
 	internal static unsafe void RegisterReleaseAtExit() {
-		_atexit_m((delegate*<void>)(&aits));
+		_atexit_m((delegate*<void>)(&CAtlReleaseManagedClassFactories_Destruct));
 	}
 	[SpecialName]
 	internal static unsafe ATL.CRegKey* AssignRegKey(ATL.CRegKey* self, ATL.CRegKey* key) {
@@ -789,11 +789,11 @@ internal partial class Module1
 	internal static unsafe void DestroyStringManager(ATL.CAtlStringMgr* self) {
 	}
 	internal static unsafe ATL.ATLImplementationDetails.CAtlStringMgrStaticInitializer* InitStringManagerStaticInitializer(ATL.ATLImplementationDetails.CAtlStringMgrStaticInitializer* self) {
-		aitz();
+		CAtlStringMgr_StaticInitialize();
 		return self;
 	}
 	internal static void InitStringManagerStatics() {
-		aitz();
+		CAtlStringMgr_StaticInitialize();
 	}
 	internal static unsafe void DestroyExceptionPtr(std.exception_ptr* self) {
 		__ExceptionPtrDestroy((void*)self);
@@ -818,7 +818,7 @@ internal partial class Module1
 	/// + 6. An out-of-range index raises a structured exception, so the null return is not reached
 	/// in normal flow.
 	/// </summary>
-	internal static unsafe ushort* GetElementAt(ATL.ccf* self, int nIndex) {
+	internal static unsafe ushort* GetElementAt(ATL.UShortSimpleArray* self, int nIndex) {
 		if (nIndex >= 0 && nIndex < *(int*)((nint)self + 4)) {
 			return (ushort*)(nint)(nIndex * 2 + *(int*)self);
 		}
@@ -829,7 +829,7 @@ internal partial class Module1
 	/// The count and capacity are reset even when no buffer was allocated, so the object always
 	/// ends up in its empty state.
 	/// </summary>
-	internal static unsafe void FreeBuffer(ATL.ccf* self) {
+	internal static unsafe void FreeBuffer(ATL.UShortSimpleArray* self) {
 		uint num = (uint)(*(int*)self);
 		if (num != 0u) {
 			free(num);
@@ -838,13 +838,13 @@ internal partial class Module1
 		*(int*)((nint)self + 4) = 0;
 		*(int*)((nint)self + 8) = 0;
 	}
-	internal static unsafe int GetCount(ATL.ccf* self) {
+	internal static unsafe int GetCount(ATL.UShortSimpleArray* self) {
 		return *(int*)((nint)self + 4);
 	}
 	/// <summary>
 	/// Every field starts at zero, which FreeBuffer relies on to skip freeing.
 	/// </summary>
-	internal static unsafe ATL.ccf* InitBuffer(ATL.ccf* self) {
+	internal static unsafe ATL.UShortSimpleArray* InitBuffer(ATL.UShortSimpleArray* self) {
 		*(int*)self = 0;
 		*(int*)((nint)self + 4) = 0;
 		*(int*)((nint)self + 8) = 0;
@@ -975,7 +975,7 @@ internal partial class Module1
 		*ptResult = tLeft + tRight;
 		return 0;
 	}
-	internal static unsafe void DestroyBuffer(ATL.ccf* self) {
+	internal static unsafe void DestroyBuffer(ATL.UShortSimpleArray* self) {
 		FreeBuffer(self);
 	}
 	/// <summary>
@@ -991,7 +991,7 @@ internal partial class Module1
 		CStockActiveIndex* result;
 		try {
 			if (obj != null) {
-				result = aizj(obj);
+				result = CStockActiveIndex_new(obj);
 			} else {
 				result = null;
 			}
@@ -1005,13 +1005,13 @@ internal partial class Module1
 		return (CObject*)result;
 	}
 	internal static unsafe CRuntimeClass* GetStockActiveIndexBaseClass() {
-		return aewl();
+		return CSDOIndexFile_GetThisClass();
 	}
 	internal static unsafe void DestroyStockActiveIndex(CStockActiveIndex* self) {
 		SdoIndexFile_OnFinalRelease((CSDOIndexFile*)self);
 	}
 	internal static unsafe AFX_MSGMAP* GetStockActiveIndexMessageMap(CStockActiveIndex* self) {
-		return aizo();
+		return CStockActiveIndex_GetThisMessageMap();
 	}
 	internal static unsafe CObject* CreateStockCategoryObject() {
 		CStockCategory* obj = (CStockCategory*)@new(88u);
@@ -1019,7 +1019,7 @@ internal partial class Module1
 		CStockCategory* result;
 		try {
 			if (obj != null) {
-				result = ajaa(obj);
+				result = CStockCategory_new(obj);
 			} else {
 				result = null;
 			}
@@ -1033,12 +1033,12 @@ internal partial class Module1
 		return (CObject*)result;
 	}
 	internal static unsafe CRuntimeClass* GetStockCategoryBaseClass() {
-		return aiik();
+		return CSDOFile_GetThisClass();
 	}
 	internal static unsafe void DestroyStockCategory(CStockCategory* self) {
 		DestroySdoFile((CSDOFile*)self);
 	}
 	internal static unsafe AFX_MSGMAP* GetStockCategoryMessageMap(CStockCategory* self) {
-		return ajaf();
+		return CStockCategory_GetThisMessageMap();
 	}
 }

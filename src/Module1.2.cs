@@ -3,145 +3,145 @@ using System.Runtime.CompilerServices;
 internal partial class Module1 {
 	/// <summary>
 	/// Every event accessor works on the persistent record reached through offset 52 of the event
-	/// via akmp. The enum casts between the automation type and the engine type assume the two
+	/// via CalendarEventPointer_Get. The enum casts between the automation type and the engine type assume the two
 	/// share numbering.
 	/// </summary>
-	internal unsafe static __MIDL___MIDL_itf_SdoEng_0001_0000_0046 abew(CCalendarEvent* h)
+	internal unsafe static __MIDL___MIDL_itf_SdoEng_0001_0000_0046 CCalendarEvent_GetOccurrenceType(CCalendarEvent* h)
 	{
-		return (__MIDL___MIDL_itf_SdoEng_0001_0000_0046)akpa((CDPersistentCalendarEvent*)akmp((va*)((nint)h + 52)));
+		return (__MIDL___MIDL_itf_SdoEng_0001_0000_0046)CDPersistentCalendarEvent_GetOccurrenceType((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)));
 	}
-	internal unsafe static void abex(CCalendarEvent* h, __MIDL___MIDL_itf_SdoEng_0001_0000_0046 A_0)
+	internal unsafe static void CCalendarEvent_SetOccurrenceType(CCalendarEvent* h, __MIDL___MIDL_itf_SdoEng_0001_0000_0046 A_0)
 	{
-		akoz((CDPersistentCalendarEvent*)akmp((va*)((nint)h + 52)), (eCalendarEventOccurrenceType.eCalendarEventOccurrenceType)A_0);
+		CDPersistentCalendarEvent_SetOccurrenceType((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), (eCalendarEventOccurrenceType.eCalendarEventOccurrenceType)A_0);
 	}
 	/// <summary>
-	/// The pattern is applied only if akkf accepts the object against abkc. Otherwise the call is
-	/// silently ignored. The value stored is the result of abkw on the pattern.
+	/// The pattern is applied only if CObject_IsKindOf accepts the object against CCalendarRecurrencePattern_GetThisClass. Otherwise the call is
+	/// silently ignored. The value stored is the result of CCalendarRecurrencePattern_GetUniqueId on the pattern.
 	/// </summary>
-	internal unsafe static void abez(CCalendarEvent* h, IDispatch* A_0)
+	internal unsafe static void CCalendarEvent_SetRecurrencePattern(CCalendarEvent* h, IDispatch* A_0)
 	{
-		CCalendarRecurrencePattern* ptr = (CCalendarRecurrencePattern*)ahsi(A_0);
-		int num = akkf((CObject*)ptr, abkc());
+		CCalendarRecurrencePattern* ptr = (CCalendarRecurrencePattern*)CCmdTarget_FromIDispatch(A_0);
+		int num = CObject_IsKindOf((CObject*)ptr, CCalendarRecurrencePattern_GetThisClass());
 		if (num != 0)
 		{
-			akox((CDPersistentCalendarEvent*)akmp((va*)((nint)h + 52)), (uint)abkw(ptr));
+			CDPersistentCalendarEvent_SetRecurrencePatternId((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), (uint)CCalendarRecurrencePattern_GetUniqueId(ptr));
 		}
 	}
 	internal unsafe static int abfa(CCalendarEvent* h)
 	{
-		return akow((CDPersistentCalendarEvent*)akmp((va*)((nint)h + 52)));
+		return akow((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void abfb(CCalendarEvent* h, int A_0)
 	{
-		akov((CDPersistentCalendarEvent*)akmp((va*)((nint)h + 52)), A_0);
+		akov((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static double abfc(CCalendarEvent* h)
 	{
-		return akou((CDPersistentCalendarEvent*)akmp((va*)((nint)h + 52)));
+		return akou((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void abfd(CCalendarEvent* h, double A_0)
 	{
-		akot((CDPersistentCalendarEvent*)akmp((va*)((nint)h + 52)), A_0);
+		akot((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static double abfe(CCalendarEvent* h)
 	{
-		return akos((CDPersistentCalendarEvent*)akmp((va*)((nint)h + 52)));
+		return akos((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void abff(CCalendarEvent* h, double A_0)
 	{
-		akor((CDPersistentCalendarEvent*)akmp((va*)((nint)h + 52)), A_0);
+		akor((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static int abfg(CCalendarEvent* h)
 	{
-		return akoq((CDPersistentCalendarEvent*)akmp((va*)((nint)h + 52)));
+		return akoq((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void abfh(CCalendarEvent* h, int A_0)
 	{
-		akop((CDPersistentCalendarEvent*)akmp((va*)((nint)h + 52)), A_0);
+		akop((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static int abfi(CCalendarEvent* h)
 	{
-		return akoo((CDPersistentCalendarEvent*)akmp((va*)((nint)h + 52)));
+		return akoo((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void abfj(CCalendarEvent* h, int A_0)
 	{
-		akon((CDPersistentCalendarEvent*)akmp((va*)((nint)h + 52)), A_0);
+		akon((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static int abfk(CCalendarEvent* h)
 	{
-		return akom((CDPersistentCalendarEvent*)akmp((va*)((nint)h + 52)));
+		return akom((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void abfl(CCalendarEvent* h, int A_0)
 	{
-		akol((CDPersistentCalendarEvent*)akmp((va*)((nint)h + 52)), A_0);
+		akol((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static double abfm(CCalendarEvent* h)
 	{
-		return akok((CDPersistentCalendarEvent*)akmp((va*)((nint)h + 52)));
+		return akok((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void abfn(CCalendarEvent* h, double A_0)
 	{
-		akoj((CDPersistentCalendarEvent*)akmp((va*)((nint)h + 52)), A_0);
+		akoj((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static double abfo(CCalendarEvent* h)
 	{
-		return akoi((CDPersistentCalendarEvent*)akmp((va*)((nint)h + 52)));
+		return akoi((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void abfp(CCalendarEvent* h, double A_0)
 	{
-		akoh((CDPersistentCalendarEvent*)akmp((va*)((nint)h + 52)), A_0);
+		akoh((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static double abfq(CCalendarEvent* h)
 	{
-		return akog((CDPersistentCalendarEvent*)akmp((va*)((nint)h + 52)));
+		return akog((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void abfr(CCalendarEvent* h, double A_0)
 	{
-		akof((CDPersistentCalendarEvent*)akmp((va*)((nint)h + 52)), A_0);
+		akof((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), A_0);
 	}
 	/// <summary>
-	/// The label is applied only when akkf confirms the dispatch object's class against abgn. For
+	/// The label is applied only when CObject_IsKindOf confirms the dispatch object's class against CCalendarEventLabel_GetThisClass. For
 	/// any other object the event is left unchanged and no error is raised.
 	/// </summary>
-	internal unsafe static void abft(CCalendarEvent* h, IDispatch* A_0)
+	internal unsafe static void CCalendarEvent_SetLabel(CCalendarEvent* h, IDispatch* A_0)
 	{
-		CCalendarEventLabel* ptr = (CCalendarEventLabel*)ahsi(A_0);
-		int num = akkf((CObject*)ptr, abgn());
+		CCalendarEventLabel* ptr = (CCalendarEventLabel*)CCmdTarget_FromIDispatch(A_0);
+		int num = CObject_IsKindOf((CObject*)ptr, CCalendarEventLabel_GetThisClass());
 		if (num != 0)
 		{
-			akod((CDPersistentCalendarEvent*)akmp((va*)((nint)h + 52)), abhh(ptr));
+			CDPersistentCalendarEvent_SetLabelId((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), CCalendarEventLabel_GetUniqueId(ptr));
 		}
 	}
 	internal unsafe static void abfv(CCalendarEvent* h, sbyte* A_0)
 	{
-		akob((CDPersistentCalendarEvent*)akmp((va*)((nint)h + 52)), A_0);
+		akob((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static void abfx(CCalendarEvent* h, sbyte* A_0)
 	{
-		aknz((CDPersistentCalendarEvent*)akmp((va*)((nint)h + 52)), A_0);
+		aknz((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static void abfz(CCalendarEvent* h, sbyte* A_0)
 	{
-		aknx((CDPersistentCalendarEvent*)akmp((va*)((nint)h + 52)), A_0);
+		aknx((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), A_0);
 	}
-	internal unsafe static __MIDL___MIDL_itf_SdoEng_0001_0000_0053 abga(CCalendarEvent* h)
+	internal unsafe static __MIDL___MIDL_itf_SdoEng_0001_0000_0053 CCalendarEvent_GetAccountType(CCalendarEvent* h)
 	{
-		return (__MIDL___MIDL_itf_SdoEng_0001_0000_0053)aknw((CDPersistentCalendarEvent*)akmp((va*)((nint)h + 52)));
+		return (__MIDL___MIDL_itf_SdoEng_0001_0000_0053)CDPersistentCalendarEvent_GetAccountType((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)));
 	}
 	/// <summary>
 	/// akpv is skipped when the value is unchanged, so setting the same account type again has no
 	/// effect on the record.
 	/// </summary>
-	internal unsafe static void abgb(CCalendarEvent* h, __MIDL___MIDL_itf_SdoEng_0001_0000_0053 A_0)
+	internal unsafe static void CCalendarEvent_SetAccountType(CCalendarEvent* h, __MIDL___MIDL_itf_SdoEng_0001_0000_0053 A_0)
 	{
-		if (abga(h) != A_0)
+		if (CCalendarEvent_GetAccountType(h) != A_0)
 		{
-			aknv((CDPersistentCalendarEvent*)akmp((va*)((nint)h + 52)), (eCalendarAccountType.eCalendarAccountType)A_0);
+			CDPersistentCalendarEvent_SetAccountType((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), (eCalendarAccountType.eCalendarAccountType)A_0);
 		}
 	}
 	internal unsafe static void abgh(CCalendarEvent* h, sbyte* A_0)
 	{
-		akno((CDPersistentCalendarEvent*)akmp((va*)((nint)h + 52)), A_0);
+		akno((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), A_0);
 	}
 	/// <summary>
 	/// Placement delete that matches the placement new below. It does nothing because placement new
@@ -158,12 +158,12 @@ internal partial class Module1 {
 		return _Where;
 	}
 	/// <summary>
-	/// Allocates 56 bytes and runs the label constructor abgr on them. If abgr throws, flag stays
+	/// Allocates 56 bytes and runs the label constructor CCalendarEventLabel_new on them. If CCalendarEventLabel_new throws, flag stays
 	/// false and the finally block frees the raw memory through the unwind helper. If it returns
 	/// normally, ownership passes to the caller. A null allocation yields null without calling the
-	/// constructor. abhn, abiv, abka, abmq and abnv follow the same pattern with their own sizes.
+	/// constructor. CCalendarEventLabels_CreateObject, CCalendarEvents_CreateObject, CCalendarRecurrencePattern_CreateObject, CCalendarRecurrencePatterns_CreateObject and CCategory_CreateObject follow the same pattern with their own sizes.
 	/// </summary>
-	internal unsafe static CObject* abgl()
+	internal unsafe static CObject* CCalendarEventLabel_CreateObject()
 	{
 		CCalendarEventLabel* ptr = (CCalendarEventLabel*)@new(56u);
 		bool flag = false;
@@ -172,7 +172,7 @@ internal partial class Module1 {
 		{
 			if (ptr != null)
 			{
-				result = abgr(ptr);
+				result = CCalendarEventLabel_new(ptr);
 			}
 			else
 			{
@@ -189,24 +189,24 @@ internal partial class Module1 {
 		}
 		return (CObject*)result;
 	}
-	internal unsafe static CRuntimeClass* abgm()
+	internal unsafe static CRuntimeClass* CCalendarEventLabel_GetBaseClass()
 	{
 		return CSDOBusObj_GetThisClass();
 	}
-	internal unsafe static void abgu(CCalendarEventLabel* h)
+	internal unsafe static void CCalendarEventLabel_OnFinalRelease(CCalendarEventLabel* h)
 	{
 		BusObjDestroy((CSDOBusObj*)h);
 	}
-	internal unsafe static AFX_MSGMAP* abgv(CCalendarEventLabel* h)
+	internal unsafe static AFX_MSGMAP* CCalendarEventLabel_GetMessageMap(CCalendarEventLabel* h)
 	{
-		return abgw();
+		return CCalendarEventLabel_GetThisMessageMap();
 	}
 	/// <summary>
 	/// Converts the bool result to the 0/1 form used by automation callers.
 	/// </summary>
-	internal unsafe static int abhd(CCalendarEventLabel* h, tagVARIANT* varUniqueID)
+	internal unsafe static int CCalendarEventLabel_Find(CCalendarEventLabel* h, tagVARIANT* varUniqueID)
 	{
-		return abhe(h, varUniqueID) ? 1 : 0;
+		return CCalendarEventLabel_FindByUniqueId(h, varUniqueID) ? 1 : 0;
 	}
 	/// <summary>
 	/// Always reports 0, regardless of the label's state.
@@ -215,25 +215,25 @@ internal partial class Module1 {
 	{
 		return 0;
 	}
-	internal unsafe static uint abhh(CCalendarEventLabel* h)
+	internal unsafe static uint CCalendarEventLabel_GetUniqueId(CCalendarEventLabel* h)
 	{
-		return akpq((CDPersistentCalendarEventLabel*)akpk((vd*)((nint)h + 52)));
+		return CDPersistentCalendarEventLabel_GetUniqueId((CDPersistentCalendarEventLabel*)CalendarEventLabelPointer_Get((CalendarEventLabelPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void abhj(CCalendarEventLabel* h, sbyte* A_0)
 	{
-		akpo((CDPersistentCalendarEventLabel*)akpk((vd*)((nint)h + 52)), A_0);
+		akpo((CDPersistentCalendarEventLabel*)CalendarEventLabelPointer_Get((CalendarEventLabelPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static uint abhk(CCalendarEventLabel* h)
 	{
-		return akpn((CDPersistentCalendarEventLabel*)akpk((vd*)((nint)h + 52)));
+		return akpn((CDPersistentCalendarEventLabel*)CalendarEventLabelPointer_Get((CalendarEventLabelPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void abhl(CCalendarEventLabel* h, uint A_0)
 	{
-		akpm((CDPersistentCalendarEventLabel*)akpk((vd*)((nint)h + 52)), A_0);
+		akpm((CDPersistentCalendarEventLabel*)CalendarEventLabelPointer_Get((CalendarEventLabelPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static int abhm(CCalendarEventLabel* h)
 	{
-		return akpr((CDPersistentCalendarEventLabel*)akpk((vd*)((nint)h + 52)));
+		return akpr((CDPersistentCalendarEventLabel*)CalendarEventLabelPointer_Get((CalendarEventLabelPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void delete(void* A_0, void* A_1, q.__clr_placement_new_t A_2)
 	{
@@ -242,7 +242,7 @@ internal partial class Module1 {
 	{
 		return _Where;
 	}
-	internal unsafe static CObject* abhn()
+	internal unsafe static CObject* CCalendarEventLabels_CreateObject()
 	{
 		CCalendarEventLabels* ptr = (CCalendarEventLabels*)@new(64u);
 		bool flag = false;
@@ -251,7 +251,7 @@ internal partial class Module1 {
 		{
 			if (ptr != null)
 			{
-				result = abht(ptr);
+				result = CCalendarEventLabels_new(ptr);
 			}
 			else
 			{
@@ -268,63 +268,63 @@ internal partial class Module1 {
 		}
 		return (CObject*)result;
 	}
-	internal unsafe static CRuntimeClass* abho()
+	internal unsafe static CRuntimeClass* CCalendarEventLabels_GetBaseClass()
 	{
 		return CSDOBusObj_GetThisClass();
 	}
-	internal unsafe static void abhw(CCalendarEventLabels* h)
+	internal unsafe static void CCalendarEventLabels_OnFinalRelease(CCalendarEventLabels* h)
 	{
 		BusObjDestroy((CSDOBusObj*)h);
 	}
-	internal unsafe static AFX_MSGMAP* abhy(CCalendarEventLabels* h)
+	internal unsafe static AFX_MSGMAP* CCalendarEventLabels_GetMessageMap(CCalendarEventLabels* h)
 	{
-		return abhz();
+		return CCalendarEventLabels_GetThisMessageMap();
 	}
 	/// <summary>
 	/// An item that cannot be found raises an error through ThrowSdoError before any dispatch pointer is
-	/// requested. CCmdTarget_GetIDispatch is still called afterwards with whatever abik returned. abjo and abnj behave
+	/// requested. CCmdTarget_GetIDispatch is still called afterwards with whatever CCalendarEventLabels_FindItem returned. CCalendarEvents_GetItem and CCalendarRecurrencePatterns_GetItem behave
 	/// the same way.
 	/// </summary>
-	internal unsafe static IDispatch* abig(CCalendarEventLabels* h, tagVARIANT* varItem)
+	internal unsafe static IDispatch* CCalendarEventLabels_GetItem(CCalendarEventLabels* h, tagVARIANT* varItem)
 	{
-		CCalendarEventLabel* ptr = abik(h, varItem);
+		CCalendarEventLabel* ptr = CCalendarEventLabels_FindItem(h, varItem);
 		if (ptr == null)
 		{
 			ThrowSdoError((__MIDL___MIDL_itf_SdoEng_0001_0000_0009)1, 1u);
 		}
 		return CCmdTarget_GetIDispatch((CCmdTarget*)ptr, 1);
 	}
-	internal unsafe static void abii(wr* h)
+	internal unsafe static void CalendarEventLabelList_Destroy(CalendarEventLabelList* h)
 	{
-		akpw((wu*)h);
+		CalendarEventLabelListBase_Destroy((CalendarEventLabelListBase*)h);
 	}
-	internal unsafe static wr* anhw(wr* h, wr* A_0)
+	internal unsafe static CalendarEventLabelList* CalendarEventLabelList_CopyAssign(CalendarEventLabelList* h, CalendarEventLabelList* A_0)
 	{
-		akpx((wu*)h, (wu*)A_0);
+		CalendarEventLabelListBase_Assign((CalendarEventLabelListBase*)h, (CalendarEventLabelListBase*)A_0);
 		return h;
 	}
 	/// <summary>
 	/// Stores the workspace pointer at offset 24 as a 32-bit int, which assumes a 32-bit pointer
-	/// layout. abjt and abno do the same.
+	/// layout. CalendarEventReader_SetWorkSpace and CalendarRecurrencePatternReader_SetWorkSpace do the same.
 	/// </summary>
-	internal unsafe static void abil(xf* h, CWorkSpace* pWorkSpace)
+	internal unsafe static void CalendarEventLabelReader_SetWorkSpace(CalendarEventLabelReader* h, CWorkSpace* pWorkSpace)
 	{
 		*(int*)((nint)h + 24) = (int)pWorkSpace;
 	}
 	/// <summary>
 	/// Stores the context pointer in the first 4 bytes and returns the object for chaining.
 	/// </summary>
-	internal unsafe static std.xi* abis(std.xi* h, CDContext* _Ptr)
+	internal unsafe static std.ContextAutoPtr* ContextPointer_Construct(std.ContextAutoPtr* h, CDContext* _Ptr)
 	{
 		*(int*)h = (int)_Ptr;
 		return h;
 	}
 	[SpecialName]
-	internal unsafe static wr* abij(wr* h, wr* A_0)
+	internal unsafe static CalendarEventLabelList* CalendarEventLabelList_Assign(CalendarEventLabelList* h, CalendarEventLabelList* A_0)
 	{
-		return anhw(h, A_0);
+		return CalendarEventLabelList_CopyAssign(h, A_0);
 	}
-	internal unsafe static COleVariant* abiu(COleVariant* h)
+	internal unsafe static COleVariant* COleVariant_new(COleVariant* h)
 	{
 		AfxVariantInit((tagVARIANT*)h);
 		return h;
@@ -336,7 +336,7 @@ internal partial class Module1 {
 	{
 		return _Where;
 	}
-	internal unsafe static CObject* abiv()
+	internal unsafe static CObject* CCalendarEvents_CreateObject()
 	{
 		CCalendarEvents* ptr = (CCalendarEvents*)@new(64u);
 		bool flag = false;
@@ -345,7 +345,7 @@ internal partial class Module1 {
 		{
 			if (ptr != null)
 			{
-				result = abjb(ptr);
+				result = CCalendarEvents_new(ptr);
 			}
 			else
 			{
@@ -362,44 +362,44 @@ internal partial class Module1 {
 		}
 		return (CObject*)result;
 	}
-	internal unsafe static CRuntimeClass* abiw()
+	internal unsafe static CRuntimeClass* CCalendarEvents_GetBaseClass()
 	{
 		return CSDOBusObj_GetThisClass();
 	}
-	internal unsafe static void abje(CCalendarEvents* h)
+	internal unsafe static void CCalendarEvents_OnFinalRelease(CCalendarEvents* h)
 	{
 		BusObjDestroy((CSDOBusObj*)h);
 	}
-	internal unsafe static AFX_MSGMAP* abjg(CCalendarEvents* h)
+	internal unsafe static AFX_MSGMAP* CCalendarEvents_GetMessageMap(CCalendarEvents* h)
 	{
-		return abjh();
+		return CCalendarEvents_GetThisMessageMap();
 	}
-	internal unsafe static IDispatch* abjo(CCalendarEvents* h, tagVARIANT* varItem)
+	internal unsafe static IDispatch* CCalendarEvents_GetItem(CCalendarEvents* h, tagVARIANT* varItem)
 	{
-		CCalendarEvent* ptr = abjs(h, varItem);
+		CCalendarEvent* ptr = CCalendarEvents_FindItem(h, varItem);
 		if (ptr == null)
 		{
 			ThrowSdoError((__MIDL___MIDL_itf_SdoEng_0001_0000_0009)1, 1u);
 		}
 		return CCmdTarget_GetIDispatch((CCmdTarget*)ptr, 1);
 	}
-	internal unsafe static void abjq(vi* h)
+	internal unsafe static void CalendarEventList_Destroy(CalendarEventList* h)
 	{
-		akqg((vl*)h);
+		CalendarEventListBase_Destroy((CalendarEventListBase*)h);
 	}
-	internal unsafe static vi* anhx(vi* h, vi* A_0)
+	internal unsafe static CalendarEventList* CalendarEventList_CopyAssign(CalendarEventList* h, CalendarEventList* A_0)
 	{
-		akqh((vl*)h, (vl*)A_0);
+		CalendarEventListBase_Assign((CalendarEventListBase*)h, (CalendarEventListBase*)A_0);
 		return h;
 	}
-	internal unsafe static void abjt(xs* h, CWorkSpace* pWorkSpace)
+	internal unsafe static void CalendarEventReader_SetWorkSpace(CalendarEventReader* h, CWorkSpace* pWorkSpace)
 	{
 		*(int*)((nint)h + 24) = (int)pWorkSpace;
 	}
 	[SpecialName]
-	internal unsafe static vi* abjr(vi* h, vi* A_0)
+	internal unsafe static CalendarEventList* CalendarEventList_Assign(CalendarEventList* h, CalendarEventList* A_0)
 	{
-		return anhx(h, A_0);
+		return CalendarEventList_CopyAssign(h, A_0);
 	}
 	internal unsafe static void delete(void* A_0, void* A_1, dp.__clr_placement_new_t A_2)
 	{
@@ -408,7 +408,7 @@ internal partial class Module1 {
 	{
 		return _Where;
 	}
-	internal unsafe static CObject* abka()
+	internal unsafe static CObject* CCalendarRecurrencePattern_CreateObject()
 	{
 		CCalendarRecurrencePattern* ptr = (CCalendarRecurrencePattern*)@new(56u);
 		bool flag = false;
@@ -417,7 +417,7 @@ internal partial class Module1 {
 		{
 			if (ptr != null)
 			{
-				result = abkg(ptr);
+				result = CCalendarRecurrencePattern_new(ptr);
 			}
 			else
 			{
@@ -434,171 +434,171 @@ internal partial class Module1 {
 		}
 		return (CObject*)result;
 	}
-	internal unsafe static CRuntimeClass* abkb()
+	internal unsafe static CRuntimeClass* CCalendarRecurrencePattern_GetBaseClass()
 	{
 		return CSDOBusObj_GetThisClass();
 	}
-	internal unsafe static void abkj(CCalendarRecurrencePattern* h)
+	internal unsafe static void CCalendarRecurrencePattern_OnFinalRelease(CCalendarRecurrencePattern* h)
 	{
 		BusObjDestroy((CSDOBusObj*)h);
 	}
-	internal unsafe static AFX_MSGMAP* abkk(CCalendarRecurrencePattern* h)
+	internal unsafe static AFX_MSGMAP* CCalendarRecurrencePattern_GetMessageMap(CCalendarRecurrencePattern* h)
 	{
-		return abkl();
+		return CCalendarRecurrencePattern_GetThisMessageMap();
 	}
-	internal unsafe static int abks(CCalendarRecurrencePattern* h, tagVARIANT* varUniqueID)
+	internal unsafe static int CCalendarRecurrencePattern_Find(CCalendarRecurrencePattern* h, tagVARIANT* varUniqueID)
 	{
-		return abkt(h, varUniqueID) ? 1 : 0;
+		return CCalendarRecurrencePattern_FindByUniqueId(h, varUniqueID) ? 1 : 0;
 	}
 	/// <summary>
 	/// The record value is returned reinterpreted as int, so values above int.MaxValue become
 	/// negative.
 	/// </summary>
-	internal unsafe static int abkw(CCalendarRecurrencePattern* h)
+	internal unsafe static int CCalendarRecurrencePattern_GetUniqueId(CCalendarRecurrencePattern* h)
 	{
-		return (int)aksl((CDPersistentCalendarRecurrencePattern*)akqs((vb*)((nint)h + 52)));
+		return (int)CDPersistentCalendarRecurrencePattern_GetUniqueId((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
 	}
 	internal unsafe static double abkx(CCalendarRecurrencePattern* h)
 	{
-		return aksk((CDPersistentCalendarRecurrencePattern*)akqs((vb*)((nint)h + 52)));
+		return aksk((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void abky(CCalendarRecurrencePattern* h, double A_0)
 	{
-		aksj((CDPersistentCalendarRecurrencePattern*)akqs((vb*)((nint)h + 52)), A_0);
+		aksj((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static int abkz(CCalendarRecurrencePattern* h)
 	{
-		return aksi((CDPersistentCalendarRecurrencePattern*)akqs((vb*)((nint)h + 52)));
+		return aksi((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void abla(CCalendarRecurrencePattern* h, int A_0)
 	{
-		aksh((CDPersistentCalendarRecurrencePattern*)akqs((vb*)((nint)h + 52)), A_0);
+		aksh((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), A_0);
 	}
-	internal unsafe static __MIDL___MIDL_itf_SdoEng_0001_0000_0047 ablb(CCalendarRecurrencePattern* h)
+	internal unsafe static __MIDL___MIDL_itf_SdoEng_0001_0000_0047 CCalendarRecurrencePattern_GetRecurrencePeriod(CCalendarRecurrencePattern* h)
 	{
-		return (__MIDL___MIDL_itf_SdoEng_0001_0000_0047)aksg((CDPersistentCalendarRecurrencePattern*)akqs((vb*)((nint)h + 52)));
+		return (__MIDL___MIDL_itf_SdoEng_0001_0000_0047)CDPersistentCalendarRecurrencePattern_GetRecurrencePeriod((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
 	}
-	internal unsafe static void ablc(CCalendarRecurrencePattern* h, __MIDL___MIDL_itf_SdoEng_0001_0000_0047 A_0)
+	internal unsafe static void CCalendarRecurrencePattern_SetRecurrencePeriod(CCalendarRecurrencePattern* h, __MIDL___MIDL_itf_SdoEng_0001_0000_0047 A_0)
 	{
-		aksf((CDPersistentCalendarRecurrencePattern*)akqs((vb*)((nint)h + 52)), (eCalendarRecurrencePeriod.eCalendarRecurrencePeriod)A_0);
+		CDPersistentCalendarRecurrencePattern_SetRecurrencePeriod((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), (eCalendarRecurrencePeriod.eCalendarRecurrencePeriod)A_0);
 	}
 	internal unsafe static int abld(CCalendarRecurrencePattern* h)
 	{
-		return akse((CDPersistentCalendarRecurrencePattern*)akqs((vb*)((nint)h + 52)));
+		return akse((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void able(CCalendarRecurrencePattern* h, int A_0)
 	{
-		aksd((CDPersistentCalendarRecurrencePattern*)akqs((vb*)((nint)h + 52)), A_0);
+		aksd((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static int ablf(CCalendarRecurrencePattern* h)
 	{
-		return aksc((CDPersistentCalendarRecurrencePattern*)akqs((vb*)((nint)h + 52)));
+		return aksc((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void ablg(CCalendarRecurrencePattern* h, int A_0)
 	{
-		aksb((CDPersistentCalendarRecurrencePattern*)akqs((vb*)((nint)h + 52)), A_0);
+		aksb((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static int ablh(CCalendarRecurrencePattern* h)
 	{
-		return aksa((CDPersistentCalendarRecurrencePattern*)akqs((vb*)((nint)h + 52)));
+		return aksa((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void abli(CCalendarRecurrencePattern* h, int A_0)
 	{
-		akrz((CDPersistentCalendarRecurrencePattern*)akqs((vb*)((nint)h + 52)), A_0);
+		akrz((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static int ablj(CCalendarRecurrencePattern* h)
 	{
-		return akry((CDPersistentCalendarRecurrencePattern*)akqs((vb*)((nint)h + 52)));
+		return akry((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void ablk(CCalendarRecurrencePattern* h, int A_0)
 	{
-		akrx((CDPersistentCalendarRecurrencePattern*)akqs((vb*)((nint)h + 52)), A_0);
+		akrx((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static int abll(CCalendarRecurrencePattern* h)
 	{
-		return akrw((CDPersistentCalendarRecurrencePattern*)akqs((vb*)((nint)h + 52)));
+		return akrw((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void ablm(CCalendarRecurrencePattern* h, int A_0)
 	{
-		akrv((CDPersistentCalendarRecurrencePattern*)akqs((vb*)((nint)h + 52)), A_0);
+		akrv((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static int abln(CCalendarRecurrencePattern* h)
 	{
-		return akru((CDPersistentCalendarRecurrencePattern*)akqs((vb*)((nint)h + 52)));
+		return akru((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void ablo(CCalendarRecurrencePattern* h, int A_0)
 	{
-		akrt((CDPersistentCalendarRecurrencePattern*)akqs((vb*)((nint)h + 52)), A_0);
+		akrt((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static int ablp(CCalendarRecurrencePattern* h)
 	{
-		return akrs((CDPersistentCalendarRecurrencePattern*)akqs((vb*)((nint)h + 52)));
+		return akrs((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void ablq(CCalendarRecurrencePattern* h, int A_0)
 	{
-		akrr((CDPersistentCalendarRecurrencePattern*)akqs((vb*)((nint)h + 52)), A_0);
+		akrr((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static __MIDL___MIDL_itf_SdoEng_0001_0000_0049 ablr(CCalendarRecurrencePattern* h)
 	{
-		return (__MIDL___MIDL_itf_SdoEng_0001_0000_0049)akrq((CDPersistentCalendarRecurrencePattern*)akqs((vb*)((nint)h + 52)));
+		return (__MIDL___MIDL_itf_SdoEng_0001_0000_0049)akrq((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void abls(CCalendarRecurrencePattern* h, __MIDL___MIDL_itf_SdoEng_0001_0000_0049 A_0)
 	{
-		akrp((CDPersistentCalendarRecurrencePattern*)akqs((vb*)((nint)h + 52)), (eCalendarRecurrenceDayOccurrence.eCalendarRecurrenceDayOccurrence)A_0);
+		akrp((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), (eCalendarRecurrenceDayOccurrence.eCalendarRecurrenceDayOccurrence)A_0);
 	}
 	internal unsafe static int ablt(CCalendarRecurrencePattern* h)
 	{
-		return akro((CDPersistentCalendarRecurrencePattern*)akqs((vb*)((nint)h + 52)));
+		return akro((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
 	}
 	/// <summary>
 	/// The int is narrowed to short for storage, so values outside -32768..32767 wrap.
 	/// </summary>
 	internal unsafe static void ablu(CCalendarRecurrencePattern* h, int A_0)
 	{
-		akrn((CDPersistentCalendarRecurrencePattern*)akqs((vb*)((nint)h + 52)), (short)A_0);
+		akrn((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), (short)A_0);
 	}
 	internal unsafe static int ablv(CCalendarRecurrencePattern* h)
 	{
-		return akrm((CDPersistentCalendarRecurrencePattern*)akqs((vb*)((nint)h + 52)));
+		return akrm((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void ablw(CCalendarRecurrencePattern* h, int A_0)
 	{
-		akrl((CDPersistentCalendarRecurrencePattern*)akqs((vb*)((nint)h + 52)), A_0);
+		akrl((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static int ablx(CCalendarRecurrencePattern* h)
 	{
-		return akrk((CDPersistentCalendarRecurrencePattern*)akqs((vb*)((nint)h + 52)));
+		return akrk((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void ably(CCalendarRecurrencePattern* h, int A_0)
 	{
-		akrj((CDPersistentCalendarRecurrencePattern*)akqs((vb*)((nint)h + 52)), A_0);
+		akrj((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static __MIDL___MIDL_itf_SdoEng_0001_0000_0049 ablz(CCalendarRecurrencePattern* h)
 	{
-		return (__MIDL___MIDL_itf_SdoEng_0001_0000_0049)akri((CDPersistentCalendarRecurrencePattern*)akqs((vb*)((nint)h + 52)));
+		return (__MIDL___MIDL_itf_SdoEng_0001_0000_0049)akri((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void abma(CCalendarRecurrencePattern* h, __MIDL___MIDL_itf_SdoEng_0001_0000_0049 A_0)
 	{
-		akrh((CDPersistentCalendarRecurrencePattern*)akqs((vb*)((nint)h + 52)), (eCalendarRecurrenceDayOccurrence.eCalendarRecurrenceDayOccurrence)A_0);
+		akrh((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), (eCalendarRecurrenceDayOccurrence.eCalendarRecurrenceDayOccurrence)A_0);
 	}
 	internal unsafe static int abmb(CCalendarRecurrencePattern* h)
 	{
-		return akrg((CDPersistentCalendarRecurrencePattern*)akqs((vb*)((nint)h + 52)));
+		return akrg((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
 	}
 	/// <summary>
 	/// This is narrowed to short the same way as in ablu.
 	/// </summary>
 	internal unsafe static void abmc(CCalendarRecurrencePattern* h, int A_0)
 	{
-		akrf((CDPersistentCalendarRecurrencePattern*)akqs((vb*)((nint)h + 52)), (short)A_0);
+		akrf((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), (short)A_0);
 	}
 	internal unsafe static int abmd(CCalendarRecurrencePattern* h)
 	{
-		return akre((CDPersistentCalendarRecurrencePattern*)akqs((vb*)((nint)h + 52)));
+		return akre((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void abme(CCalendarRecurrencePattern* h, int A_0)
 	{
-		akrd((CDPersistentCalendarRecurrencePattern*)akqs((vb*)((nint)h + 52)), A_0);
+		akrd((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), A_0);
 	}
 	/// <summary>
 	/// The stored 16-bit unsigned value is exposed as a double without a sign, in the range
@@ -606,7 +606,7 @@ internal partial class Module1 {
 	/// </summary>
 	internal unsafe static double abmf(CCalendarRecurrencePattern* h)
 	{
-		return (uint)akrc((CDPersistentCalendarRecurrencePattern*)akqs((vb*)((nint)h + 52)));
+		return (uint)akrc((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
 	}
 	/// <summary>
 	/// The double is truncated to uint, and only the low 16 bits are kept. For example, 70000.9
@@ -614,34 +614,34 @@ internal partial class Module1 {
 	/// </summary>
 	internal unsafe static void abmg(CCalendarRecurrencePattern* h, double A_0)
 	{
-		akrb((CDPersistentCalendarRecurrencePattern*)akqs((vb*)((nint)h + 52)), (ushort)((uint)A_0 & 0xFFFFu));
+		akrb((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), (ushort)((uint)A_0 & 0xFFFFu));
 	}
-	internal unsafe static __MIDL___MIDL_itf_SdoEng_0001_0000_0050 abmh(CCalendarRecurrencePattern* h)
+	internal unsafe static __MIDL___MIDL_itf_SdoEng_0001_0000_0050 CCalendarRecurrencePattern_GetEndType(CCalendarRecurrencePattern* h)
 	{
-		return (__MIDL___MIDL_itf_SdoEng_0001_0000_0050)akra((CDPersistentCalendarRecurrencePattern*)akqs((vb*)((nint)h + 52)));
+		return (__MIDL___MIDL_itf_SdoEng_0001_0000_0050)CDPersistentCalendarRecurrencePattern_GetEndType((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
 	}
-	internal unsafe static void abmi(CCalendarRecurrencePattern* h, __MIDL___MIDL_itf_SdoEng_0001_0000_0050 A_0)
+	internal unsafe static void CCalendarRecurrencePattern_SetEndType(CCalendarRecurrencePattern* h, __MIDL___MIDL_itf_SdoEng_0001_0000_0050 A_0)
 	{
-		akqz((CDPersistentCalendarRecurrencePattern*)akqs((vb*)((nint)h + 52)), (eCalendarRecurrenceEndType.eCalendarRecurrenceEndType)A_0);
+		CDPersistentCalendarRecurrencePattern_SetEndType((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), (eCalendarRecurrenceEndType.eCalendarRecurrenceEndType)A_0);
 	}
 	internal unsafe static double abmj(CCalendarRecurrencePattern* h)
 	{
-		return (uint)akqy((CDPersistentCalendarRecurrencePattern*)akqs((vb*)((nint)h + 52)));
+		return (uint)akqy((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
 	}
 	/// <summary>
 	/// This setter truncates and masks to 16 bits in the same way as abmg.
 	/// </summary>
 	internal unsafe static void abmk(CCalendarRecurrencePattern* h, double A_0)
 	{
-		akqx((CDPersistentCalendarRecurrencePattern*)akqs((vb*)((nint)h + 52)), (ushort)((uint)A_0 & 0xFFFFu));
+		akqx((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), (ushort)((uint)A_0 & 0xFFFFu));
 	}
 	internal unsafe static int abml(CCalendarRecurrencePattern* h)
 	{
-		return akqw((CDPersistentCalendarRecurrencePattern*)akqs((vb*)((nint)h + 52)));
+		return akqw((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void abmm(CCalendarRecurrencePattern* h, int A_0)
 	{
-		akqv((CDPersistentCalendarRecurrencePattern*)akqs((vb*)((nint)h + 52)), A_0);
+		akqv((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static void delete(void* A_0, void* A_1, ca.__clr_placement_new_t A_2)
 	{
@@ -650,7 +650,7 @@ internal partial class Module1 {
 	{
 		return _Where;
 	}
-	internal unsafe static CObject* abmq()
+	internal unsafe static CObject* CCalendarRecurrencePatterns_CreateObject()
 	{
 		CCalendarRecurrencePatterns* ptr = (CCalendarRecurrencePatterns*)@new(64u);
 		bool flag = false;
@@ -659,7 +659,7 @@ internal partial class Module1 {
 		{
 			if (ptr != null)
 			{
-				result = abmw(ptr);
+				result = CCalendarRecurrencePatterns_new(ptr);
 			}
 			else
 			{
@@ -676,44 +676,44 @@ internal partial class Module1 {
 		}
 		return (CObject*)result;
 	}
-	internal unsafe static CRuntimeClass* abmr()
+	internal unsafe static CRuntimeClass* CCalendarRecurrencePatterns_GetBaseClass()
 	{
 		return CSDOBusObj_GetThisClass();
 	}
-	internal unsafe static void abmz(CCalendarRecurrencePatterns* h)
+	internal unsafe static void CCalendarRecurrencePatterns_OnFinalRelease(CCalendarRecurrencePatterns* h)
 	{
 		BusObjDestroy((CSDOBusObj*)h);
 	}
-	internal unsafe static AFX_MSGMAP* abnb(CCalendarRecurrencePatterns* h)
+	internal unsafe static AFX_MSGMAP* CCalendarRecurrencePatterns_GetMessageMap(CCalendarRecurrencePatterns* h)
 	{
-		return abnc();
+		return CCalendarRecurrencePatterns_GetThisMessageMap();
 	}
-	internal unsafe static IDispatch* abnj(CCalendarRecurrencePatterns* h, tagVARIANT* varItem)
+	internal unsafe static IDispatch* CCalendarRecurrencePatterns_GetItem(CCalendarRecurrencePatterns* h, tagVARIANT* varItem)
 	{
-		CCalendarRecurrencePattern* ptr = abnn(h, varItem);
+		CCalendarRecurrencePattern* ptr = CCalendarRecurrencePatterns_FindItem(h, varItem);
 		if (ptr == null)
 		{
 			ThrowSdoError((__MIDL___MIDL_itf_SdoEng_0001_0000_0009)1, 1u);
 		}
 		return CCmdTarget_GetIDispatch((CCmdTarget*)ptr, 1);
 	}
-	internal unsafe static void abnl(yg* h)
+	internal unsafe static void CalendarRecurrencePatternList_Destroy(CalendarRecurrencePatternList* h)
 	{
-		aksp((yj*)h);
+		CalendarRecurrencePatternListBase_Destroy((CalendarRecurrencePatternListBase*)h);
 	}
-	internal unsafe static yg* anhy(yg* h, yg* A_0)
+	internal unsafe static CalendarRecurrencePatternList* CalendarRecurrencePatternList_CopyAssign(CalendarRecurrencePatternList* h, CalendarRecurrencePatternList* A_0)
 	{
-		aksq((yj*)h, (yj*)A_0);
+		CalendarRecurrencePatternListBase_Assign((CalendarRecurrencePatternListBase*)h, (CalendarRecurrencePatternListBase*)A_0);
 		return h;
 	}
-	internal unsafe static void abno(ze* h, CWorkSpace* pWorkSpace)
+	internal unsafe static void CalendarRecurrencePatternReader_SetWorkSpace(CalendarRecurrencePatternReader* h, CWorkSpace* pWorkSpace)
 	{
 		*(int*)((nint)h + 24) = (int)pWorkSpace;
 	}
 	[SpecialName]
-	internal unsafe static yg* abnm(yg* h, yg* A_0)
+	internal unsafe static CalendarRecurrencePatternList* CalendarRecurrencePatternList_Assign(CalendarRecurrencePatternList* h, CalendarRecurrencePatternList* A_0)
 	{
-		return anhy(h, A_0);
+		return CalendarRecurrencePatternList_CopyAssign(h, A_0);
 	}
 	internal unsafe static void delete(void* A_0, void* A_1, io.__clr_placement_new_t A_2)
 	{
@@ -722,7 +722,7 @@ internal partial class Module1 {
 	{
 		return _Where;
 	}
-	internal unsafe static CObject* abnv()
+	internal unsafe static CObject* CCategory_CreateObject()
 	{
 		CCategory* ptr = (CCategory*)@new(92u);
 		bool flag = false;
@@ -731,7 +731,7 @@ internal partial class Module1 {
 		{
 			if (ptr != null)
 			{
-				result = abod(ptr);
+				result = CCategory_new(ptr);
 			}
 			else
 			{
@@ -748,24 +748,24 @@ internal partial class Module1 {
 		}
 		return (CObject*)result;
 	}
-	internal unsafe static CRuntimeClass* abnw()
+	internal unsafe static CRuntimeClass* CCategory_GetBaseClass()
 	{
-		return aiik();
+		return CSDOFile_GetThisClass();
 	}
 	/// <summary>
 	/// Passes along the int stored at offset 88 of the category.
 	/// </summary>
-	internal unsafe static void abob(CCategory* h)
+	internal unsafe static void CCategory_Reread(CCategory* h)
 	{
-		aboc(h, *(int*)((nint)h + 88));
+		CCategory_ReadCategory(h, *(int*)((nint)h + 88));
 	}
-	internal unsafe static void abog(CCategory* h)
+	internal unsafe static void CCategory_OnFinalRelease(CCategory* h)
 	{
 		DestroySdoFile((CSDOFile*)h);
 	}
-	internal unsafe static AFX_MSGMAP* aboh(CCategory* h)
+	internal unsafe static AFX_MSGMAP* CCategory_GetMessageMap(CCategory* h)
 	{
-		return aboi();
+		return CCategory_GetThisMessageMap();
 	}
 	internal unsafe static std.zr* aboo(std.zr* _Arg)
 	{
@@ -790,7 +790,7 @@ internal partial class Module1 {
 		*(int*)((nint)h + 4) = 0;
 		return h;
 	}
-	internal unsafe static std._Zero_then_variadic_args_t* abos(std._Zero_then_variadic_args_t* _Arg)
+	internal unsafe static std._Zero_then_variadic_args_t* ZeroThenVariadicArgs_Forward(std._Zero_then_variadic_args_t* _Arg)
 	{
 		return _Arg;
 	}
@@ -973,23 +973,23 @@ internal partial class Module1 {
 	{
 		abpo((std.zt*)h, abpp((std.zu*)(void*)h));
 	}
-	internal unsafe static std.ph* abpt(std.ph* h)
+	internal unsafe static std.CharAllocator* CharAllocator_new(std.CharAllocator* h)
 	{
 		return h;
 	}
-	internal unsafe static std.pf._Bxty* abpu(std.pf._Bxty* h)
+	internal unsafe static std.CharStringValue._Bxty* CharStringBxty_new(std.CharStringValue._Bxty* h)
 	{
 		*(int*)h = 0;
 		return h;
 	}
-	internal unsafe static void abpx(std._Container_base0* h, std._Fake_allocator* __unnamed001)
+	internal unsafe static void ContainerBase0_AllocProxy(std._Container_base0* h, std._Fake_allocator* __unnamed001)
 	{
 	}
 	/// <summary>
 	/// Resets a small-buffer string to empty. The size at offset 16 becomes 0 and the capacity at
 	/// offset 20 becomes 15. A 0 terminator is written to the first inline byte.
 	/// </summary>
-	internal unsafe static void abpy(std.pe* h)
+	internal unsafe static void CharString_TidyInit(std.CharString* h)
 	{
 		*(int*)((nint)h + 16) = 0;
 		*(int*)((nint)h + 20) = 15;

@@ -12,20 +12,20 @@ internal partial class Module1
         return _Where;
     }
 
-    internal static unsafe void abqb(std.pf._Bxty* h)
+    internal static unsafe void CharStringBxty_Destruct(std.CharStringValue._Bxty* h)
     {
     }
 
-    internal static unsafe void abqc(std.pf* h)
+    internal static unsafe void CharStringValue_Destruct(std.CharStringValue* h)
     {
     }
 
-    internal static unsafe void abqd(std.pg* h)
+    internal static unsafe void CharStringCompressedPair_Destruct(std.CharStringCompressedPair* h)
     {
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool abqe(std.pf* h)
+    internal static unsafe bool CharStringValue_LargeStringEngaged(std.CharStringValue* h)
     {
         int num;
         // Reads the 32-bit value 20 bytes into the object and reports true only when it is 16 or
@@ -35,21 +35,21 @@ internal partial class Module1
         return num != 0;
     }
 
-    internal static unsafe std.ph* abqf(std.pg* h)
+    internal static unsafe std.CharAllocator* CharStringCompressedPair_GetFirst(std.CharStringCompressedPair* h)
     {
-        return (std.ph*)h;
+        return (std.CharAllocator*)h;
     }
 
-    internal static unsafe std.ph* abqg(std.pe* h)
+    internal static unsafe std.CharAllocator* CharString_Getal(std.CharString* h)
     {
-        return (std.ph*)h;
+        return (std.CharAllocator*)h;
     }
 
-    internal static unsafe void abqh(sbyte** _Obj)
+    internal static unsafe void CharPointer_DestroyInPlace(sbyte** _Obj)
     {
     }
 
-    internal static unsafe void abqj(sbyte* _Left, sbyte* _Right)
+    internal static unsafe void CharTraits_Assign(sbyte* _Left, sbyte* _Right)
     {
         *_Left = *_Right;
     }
@@ -61,7 +61,7 @@ internal partial class Module1
         // Registers the class under two component categories, one after the other. A negative
         // result from either call marks the whole registration as failed, and because of the
         // short-circuit the second category is never attempted when the first call fails.
-        if ((RegisterCLSIDInCategory(refiid, evx) < 0) || (RegisterCLSIDInCategory(refiid, evw) < 0))
+        if ((RegisterCLSIDInCategory(refiid, CATID_SafeForScripting) < 0) || (RegisterCLSIDInCategory(refiid, CATID_SafeForInitializing) < 0))
         {
             // A single fixed failure code is returned in place of the category call's own result,
             // so callers cannot tell which of the two registrations failed.
@@ -71,7 +71,7 @@ internal partial class Module1
         return num;
     }
 
-    internal static unsafe CObject* abqm()
+    internal static unsafe CObject* CChartData_CreateObject()
     {
         // Asks for 92 bytes for the chart data object. The size must match the layout the
         // constructor call below expects, so it has to change whenever that layout changes.
@@ -84,7 +84,7 @@ internal partial class Module1
             // here, so every caller of this factory has to check for null.
             if (ptr != null)
             {
-                result = abqs(ptr);
+                result = CChartData_new(ptr);
                 flag = true;
             }
             else
@@ -108,19 +108,19 @@ internal partial class Module1
         return (CObject*)result;
     }
 
-    internal static unsafe CRuntimeClass* abqn()
+    internal static unsafe CRuntimeClass* CChartData_GetBaseClass()
     {
-        return aiik();
+        return CSDOFile_GetThisClass();
     }
 
-    internal static unsafe void abqv(CChartData* h)
+    internal static unsafe void CChartData_OnFinalRelease(CChartData* h)
     {
         CCmdTarget_OnFinalRelease((CCmdTarget*)h);
     }
 
-    internal static unsafe AFX_MSGMAP* abqw(CChartData* h)
+    internal static unsafe AFX_MSGMAP* CChartData_GetMessageMap(CChartData* h)
     {
-        return abqx();
+        return CChartData_GetThisMessageMap();
     }
 
     internal static unsafe void delete(void* A_0, void* A_1, ec.__clr_placement_new_t A_2)
@@ -132,7 +132,7 @@ internal partial class Module1
         return _Where;
     }
 
-    internal static unsafe CObject* abre()
+    internal static unsafe CObject* CCOAS_CreateObject()
     {
         // Asks for 60 bytes for the chart collection. That size reaches at least offset 56, which
         // is read below as the single stored chart.
@@ -143,7 +143,7 @@ internal partial class Module1
         {
             if (ptr != null)
             {
-                result = abrk(ptr);
+                result = CCOAS_new(ptr);
                 flag = true;
             }
             else
@@ -163,38 +163,38 @@ internal partial class Module1
         return (CObject*)result;
     }
 
-    internal static unsafe CRuntimeClass* abrf()
+    internal static unsafe CRuntimeClass* CCOAS_GetBaseClass()
     {
         return CSDOBusObj_GetThisClass();
     }
 
-    internal static unsafe void abrn(CCOAS* h)
+    internal static unsafe void CCOAS_OnFinalRelease(CCOAS* h)
     {
         BusObjDestroy((CSDOBusObj*)h);
     }
 
-    internal static unsafe void abro(CCOAS* h, CWorkSpace* pWorkSpace)
+    internal static unsafe void CCOAS_Initialise(CCOAS* h, CWorkSpace* pWorkSpace)
     {
-        ahxx((CSDOBusObj*)h, pWorkSpace);
+        CSDOBusObj_Initialise((CSDOBusObj*)h, pWorkSpace);
     }
 
-    internal static unsafe AFX_MSGMAP* abrp(CCOAS* h)
+    internal static unsafe AFX_MSGMAP* CCOAS_GetMessageMap(CCOAS* h)
     {
-        return abrq();
+        return CCOAS_GetThisMessageMap();
     }
 
-    internal static unsafe int abrw(CCOAS* h)
+    internal static unsafe int CCOAS_GetCount(CCOAS* h)
     {
         // The count is fixed at 2 whatever the object holds. It does not come from stored state.
         return 2;
     }
 
-    internal static unsafe IDispatch* abrx(CCOAS* h, tagVARIANT* varItem)
+    internal static unsafe IDispatch* CCOAS_GetItem(CCOAS* h, tagVARIANT* varItem)
     {
         // A missing item raises the not-in-collection error. The item is then handed to the
         // dispatch conversion in either case, so a null pointer still reaches that call if the
         // error routine returns.
-        CChart* ptr = abrz(h, varItem);
+        CChart* ptr = CCOAS_FindItem(h, varItem);
         if (ptr == null)
         {
             ThrowSdoError(__MIDL___MIDL_itf_SdoEng_0001_0000_0009.SDOE_ItemNotInCollection, 1);
@@ -203,14 +203,14 @@ internal partial class Module1
         return CCmdTarget_GetIDispatch((CCmdTarget*)ptr, 1);
     }
 
-    internal static unsafe IUnknown* abry(CCOAS* h)
+    internal static unsafe IUnknown* CCOAS_GetNewEnum(CCOAS* h)
     {
         // No enumerator is ever provided, so a caller that tries to enumerate this collection gets
         // null back.
         return null;
     }
 
-    internal static unsafe CChart* abrz(CCOAS* h, tagVARIANT* var)
+    internal static unsafe CChart* CCOAS_FindItem(CCOAS* h, tagVARIANT* var)
     {
         // The variant argument is ignored. Every lookup returns the same chart pointer, which is
         // stored as a 32-bit value at offset 56, so the code assumes 32-bit pointers.
@@ -226,7 +226,7 @@ internal partial class Module1
         return _Where;
     }
 
-    internal static unsafe CObject* absa()
+    internal static unsafe CObject* CCisSetting_CreateObject()
     {
         // Asks for 84 bytes for the tax settings object. The persistent record sits inside it at
         // offset 52, and every accessor below reaches it there.
@@ -237,7 +237,7 @@ internal partial class Module1
         {
             if (ptr != null)
             {
-                result = absg(ptr);
+                result = CCisSetting_new(ptr);
                 flag = true;
             }
             else
@@ -257,32 +257,32 @@ internal partial class Module1
         return (CObject*)result;
     }
 
-    internal static unsafe CRuntimeClass* absb()
+    internal static unsafe CRuntimeClass* CCisSetting_GetBaseClass()
     {
         return CSDOBusObj_GetThisClass();
     }
 
-    internal static unsafe void absj(CCisSetting* h)
+    internal static unsafe void CCisSetting_OnFinalRelease(CCisSetting* h)
     {
         BusObjDestroy((CSDOBusObj*)h);
     }
 
-    internal static unsafe AFX_MSGMAP* absk(CCisSetting* h)
+    internal static unsafe AFX_MSGMAP* CCisSetting_GetMessageMap(CCisSetting* h)
     {
-        return absl();
+        return CCisSetting_GetThisMessageMap();
     }
 
     internal static unsafe int abst(CCisSetting* h)
     {
         // The 16-bit value read here is widened to int when it is returned.
-        return akut((CDPersistentCISSettings*)aktd((aas*)((nint)h + 52)));
+        return akut((CDPersistentCISSettings*)CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)));
     }
 
     internal static unsafe void absu(CCisSetting* h, int A_0)
     {
         // The incoming int is narrowed to short before it is stored, so values outside -32768 to
         // 32767 wrap around. For example, 40000 is stored as -25536.
-        akus((CDPersistentCISSettings*)aktd((aas*)((nint)h + 52)), (short)A_0);
+        akus((CDPersistentCISSettings*)CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)), (short)A_0);
     }
 
     /// <summary>
@@ -291,7 +291,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int absv(CCisSetting* h)
     {
-        return akut((CDPersistentCISSettings*)aktd((aas*)((nint)h + 52)));
+        return akut((CDPersistentCISSettings*)CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)));
     }
 
     /// <summary>
@@ -300,92 +300,92 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void absw(CCisSetting* h, int A_0)
     {
-        akus((CDPersistentCISSettings*)aktd((aas*)((nint)h + 52)), (short)A_0);
+        akus((CDPersistentCISSettings*)CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)), (short)A_0);
     }
 
     internal static unsafe void absy(CCisSetting* h, sbyte* A_0)
     {
-        akuq((CDPersistentCISSettings*)aktd((aas*)((nint)h + 52)), A_0);
+        akuq((CDPersistentCISSettings*)CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)), A_0);
     }
 
     internal static unsafe void abta(CCisSetting* h, sbyte* A_0)
     {
-        akuo((CDPersistentCISSettings*)aktd((aas*)((nint)h + 52)), A_0);
+        akuo((CDPersistentCISSettings*)CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)), A_0);
     }
 
     internal static unsafe void abtc(CCisSetting* h, sbyte* A_0)
     {
-        akum((CDPersistentCISSettings*)aktd((aas*)((nint)h + 52)), A_0);
+        akum((CDPersistentCISSettings*)CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)), A_0);
     }
 
     internal static unsafe void abte(CCisSetting* h, sbyte* A_0)
     {
-        akuk((CDPersistentCISSettings*)aktd((aas*)((nint)h + 52)), A_0);
+        akuk((CDPersistentCISSettings*)CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)), A_0);
     }
 
     internal static unsafe int abtf(CCisSetting* h)
     {
-        return akuj((CDPersistentCISSettings*)aktd((aas*)((nint)h + 52)));
+        return akuj((CDPersistentCISSettings*)CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)));
     }
 
     internal static unsafe void abtg(CCisSetting* h, int A_0)
     {
-        akui((CDPersistentCISSettings*)aktd((aas*)((nint)h + 52)), A_0);
+        akui((CDPersistentCISSettings*)CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)), A_0);
     }
 
     internal static unsafe double abth(CCisSetting* h)
     {
         // The record keeps dates in its storage format. They are converted to an automation date
         // (a double) on the way out.
-        return Line50DateToVariantDate(akuh((CDPersistentCISSettings*)aktd((aas*)((nint)h + 52))));
+        return Line50DateToVariantDate(akuh((CDPersistentCISSettings*)CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52))));
     }
 
     internal static unsafe void abti(CCisSetting* h, double A_0)
     {
         // Automation dates are converted back to the storage format before they are written, so
         // any precision that format lacks is lost.
-        akug((CDPersistentCISSettings*)aktd((aas*)((nint)h + 52)), VariantDateToLine50Date(A_0));
+        akug((CDPersistentCISSettings*)CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)), VariantDateToLine50Date(A_0));
     }
 
     internal static unsafe double abtj(CCisSetting* h)
     {
         // This value is passed through as a double with no date conversion, unlike the date
         // accessors next to it.
-        return akuf((CDPersistentCISSettings*)aktd((aas*)((nint)h + 52)));
+        return akuf((CDPersistentCISSettings*)CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)));
     }
 
     internal static unsafe void abtk(CCisSetting* h, double A_0)
     {
-        akue((CDPersistentCISSettings*)aktd((aas*)((nint)h + 52)), A_0);
+        akue((CDPersistentCISSettings*)CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)), A_0);
     }
 
     internal static unsafe double abtl(CCisSetting* h)
     {
-        return akud((CDPersistentCISSettings*)aktd((aas*)((nint)h + 52)));
+        return akud((CDPersistentCISSettings*)CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)));
     }
 
     internal static unsafe void abtm(CCisSetting* h, double A_0)
     {
-        akuc((CDPersistentCISSettings*)aktd((aas*)((nint)h + 52)), A_0);
+        akuc((CDPersistentCISSettings*)CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)), A_0);
     }
 
     internal static unsafe int abtw(CCisSetting* h)
     {
-        return aktr((CDPersistentCISSettings*)aktd((aas*)((nint)h + 52)));
+        return aktr((CDPersistentCISSettings*)CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)));
     }
 
     internal static unsafe void abtx(CCisSetting* h, int A_0)
     {
         // The value is narrowed to short before it is stored, with the same wrap-around as the
         // setters above.
-        aktq((CDPersistentCISSettings*)aktd((aas*)((nint)h + 52)), (short)A_0);
+        aktq((CDPersistentCISSettings*)CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)), (short)A_0);
     }
 
-    internal static unsafe int abtz(CCisSetting* h)
+    internal static unsafe int CCisSetting_Read(CCisSetting* h)
     {
         // Turns the bool result into 0 or 1 for automation callers. It never returns -1, the usual
         // true value for a variant boolean.
-        byte b = (abua(h) ? ((byte)1) : ((byte)0));
+        byte b = (CCisSetting_ReadRecord(h) ? ((byte)1) : ((byte)0));
         return b;
     }
 
@@ -398,7 +398,7 @@ internal partial class Module1
         return _Where;
     }
 
-    internal static unsafe CObject* abui()
+    internal static unsafe CObject* CCisSubcontractor_CreateObject()
     {
         // Asks for 72 bytes for the subcontractor object. Its persistent record is reached at
         // offset 52.
@@ -409,7 +409,7 @@ internal partial class Module1
         {
             if (ptr != null)
             {
-                result = abuo(ptr);
+                result = CCisSubcontractor_new(ptr);
                 flag = true;
             }
             else
@@ -429,157 +429,157 @@ internal partial class Module1
         return (CObject*)result;
     }
 
-    internal static unsafe CRuntimeClass* abuj()
+    internal static unsafe CRuntimeClass* CCisSubcontractor_GetBaseClass()
     {
         return CSDOBusObj_GetThisClass();
     }
 
-    internal static unsafe void abur(CCisSubcontractor* h)
+    internal static unsafe void CCisSubcontractor_OnFinalRelease(CCisSubcontractor* h)
     {
         BusObjDestroy((CSDOBusObj*)h);
     }
 
-    internal static unsafe AFX_MSGMAP* abus(CCisSubcontractor* h)
+    internal static unsafe AFX_MSGMAP* CCisSubcontractor_GetMessageMap(CCisSubcontractor* h)
     {
-        return abut();
+        return CCisSubcontractor_GetThisMessageMap();
     }
 
-    internal static unsafe __MIDL___MIDL_itf_SdoEng_0001_0000_0038 abvd(CCisSubcontractor* h)
+    internal static unsafe __MIDL___MIDL_itf_SdoEng_0001_0000_0038 CCisSubcontractor_GetCompanyType(CCisSubcontractor* h)
     {
         // The stored enum value is cast straight across to the automation enum, so the two enums
         // must keep the same numbering.
-        return (__MIDL___MIDL_itf_SdoEng_0001_0000_0038)akwq((CDPersistentCISSubcontractor*)akva((qf*)((nint)h + 52)));
+        return (__MIDL___MIDL_itf_SdoEng_0001_0000_0038)CDPersistentCISSubcontractor_GetCompanyType((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)));
     }
 
-    internal static unsafe void abve(CCisSubcontractor* h, __MIDL___MIDL_itf_SdoEng_0001_0000_0038 A_0)
+    internal static unsafe void CCisSubcontractor_SetCompanyType(CCisSubcontractor* h, __MIDL___MIDL_itf_SdoEng_0001_0000_0038 A_0)
     {
         // The automation value is cast straight into the stored enum without a range check, so an
         // out-of-range number is stored as it is.
-        akwp((CDPersistentCISSubcontractor*)akva((qf*)((nint)h + 52)), (eCISCompanyType.eCISCompanyType)A_0);
+        CDPersistentCISSubcontractor_SetCompanyType((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), (eCISCompanyType.eCISCompanyType)A_0);
     }
 
     internal static unsafe void abvg(CCisSubcontractor* h, sbyte* A_0)
     {
-        akwn((CDPersistentCISSubcontractor*)akva((qf*)((nint)h + 52)), A_0);
+        akwn((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), A_0);
     }
 
     internal static unsafe void abvi(CCisSubcontractor* h, sbyte* A_0)
     {
-        akwl((CDPersistentCISSubcontractor*)akva((qf*)((nint)h + 52)), A_0);
+        akwl((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), A_0);
     }
 
     internal static unsafe void abvk(CCisSubcontractor* h, sbyte* A_0)
     {
-        akwj((CDPersistentCISSubcontractor*)akva((qf*)((nint)h + 52)), A_0);
+        akwj((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), A_0);
     }
 
     internal static unsafe int abvl(CCisSubcontractor* h)
     {
-        return akwi((CDPersistentCISSubcontractor*)akva((qf*)((nint)h + 52)));
+        return akwi((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)));
     }
 
     internal static unsafe void abvm(CCisSubcontractor* h, int A_0)
     {
-        akwh((CDPersistentCISSubcontractor*)akva((qf*)((nint)h + 52)), A_0);
+        akwh((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), A_0);
     }
 
     internal static unsafe void abvo(CCisSubcontractor* h, sbyte* A_0)
     {
-        akwf((CDPersistentCISSubcontractor*)akva((qf*)((nint)h + 52)), A_0);
+        akwf((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), A_0);
     }
 
     internal static unsafe void abvq(CCisSubcontractor* h, sbyte* A_0)
     {
-        akwd((CDPersistentCISSubcontractor*)akva((qf*)((nint)h + 52)), A_0);
+        akwd((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), A_0);
     }
 
     internal static unsafe void abvs(CCisSubcontractor* h, sbyte* A_0)
     {
-        akwb((CDPersistentCISSubcontractor*)akva((qf*)((nint)h + 52)), A_0);
+        akwb((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), A_0);
     }
 
     internal static unsafe void abvu(CCisSubcontractor* h, sbyte* A_0)
     {
-        akvz((CDPersistentCISSubcontractor*)akva((qf*)((nint)h + 52)), A_0);
+        akvz((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), A_0);
     }
 
     internal static unsafe void abvw(CCisSubcontractor* h, sbyte* A_0)
     {
-        akvx((CDPersistentCISSubcontractor*)akva((qf*)((nint)h + 52)), A_0);
+        akvx((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), A_0);
     }
 
     internal static unsafe void abvy(CCisSubcontractor* h, sbyte* A_0)
     {
-        akvv((CDPersistentCISSubcontractor*)akva((qf*)((nint)h + 52)), A_0);
+        akvv((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), A_0);
     }
 
     internal static unsafe void abwa(CCisSubcontractor* h, sbyte* A_0)
     {
-        akvt((CDPersistentCISSubcontractor*)akva((qf*)((nint)h + 52)), A_0);
+        akvt((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), A_0);
     }
 
     internal static unsafe void abwc(CCisSubcontractor* h, sbyte* A_0)
     {
-        akvr((CDPersistentCISSubcontractor*)akva((qf*)((nint)h + 52)), A_0);
+        akvr((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), A_0);
     }
 
-    internal static unsafe __MIDL___MIDL_itf_SdoEng_0001_0000_0039 abwd(CCisSubcontractor* h)
+    internal static unsafe __MIDL___MIDL_itf_SdoEng_0001_0000_0039 CCisSubcontractor_GetVerificationStatus(CCisSubcontractor* h)
     {
-        return (__MIDL___MIDL_itf_SdoEng_0001_0000_0039)akvq((CDPersistentCISSubcontractor*)akva((qf*)((nint)h + 52)));
+        return (__MIDL___MIDL_itf_SdoEng_0001_0000_0039)CDPersistentCISSubcontractor_GetVerificationStatus((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)));
     }
 
-    internal static unsafe void abwe(CCisSubcontractor* h, __MIDL___MIDL_itf_SdoEng_0001_0000_0039 A_0)
+    internal static unsafe void CCisSubcontractor_SetVerificationStatus(CCisSubcontractor* h, __MIDL___MIDL_itf_SdoEng_0001_0000_0039 A_0)
     {
-        akvp((CDPersistentCISSubcontractor*)akva((qf*)((nint)h + 52)), (eCISVerificationStatus.eCISVerificationStatus)A_0);
+        CDPersistentCISSubcontractor_SetVerificationStatus((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), (eCISVerificationStatus.eCISVerificationStatus)A_0);
     }
 
     internal static unsafe double abwf(CCisSubcontractor* h)
     {
         // The date is converted out of the storage format into an automation date.
-        return Line50DateToVariantDate(akvo((CDPersistentCISSubcontractor*)akva((qf*)((nint)h + 52))));
+        return Line50DateToVariantDate(akvo((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52))));
     }
 
     internal static unsafe void abwg(CCisSubcontractor* h, double A_0)
     {
         // The date is converted into the storage format before it is written.
-        akvn((CDPersistentCISSubcontractor*)akva((qf*)((nint)h + 52)), VariantDateToLine50Date(A_0));
+        akvn((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), VariantDateToLine50Date(A_0));
     }
 
-    internal static unsafe __MIDL___MIDL_itf_SdoEng_0001_0000_0041 abwh(CCisSubcontractor* h)
+    internal static unsafe __MIDL___MIDL_itf_SdoEng_0001_0000_0041 CCisSubcontractor_GetPaymentFrequency(CCisSubcontractor* h)
     {
-        return (__MIDL___MIDL_itf_SdoEng_0001_0000_0041)akvm((CDPersistentCISSubcontractor*)akva((qf*)((nint)h + 52)));
+        return (__MIDL___MIDL_itf_SdoEng_0001_0000_0041)CDPersistentCISSubcontractor_GetPaymentFrequency((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)));
     }
 
-    internal static unsafe void abwi(CCisSubcontractor* h, __MIDL___MIDL_itf_SdoEng_0001_0000_0041 A_0)
+    internal static unsafe void CCisSubcontractor_SetPaymentFrequency(CCisSubcontractor* h, __MIDL___MIDL_itf_SdoEng_0001_0000_0041 A_0)
     {
         // The cast has no range check, so both enums have to keep the same numbering.
-        akvl((CDPersistentCISSubcontractor*)akva((qf*)((nint)h + 52)), (eCISPaymentFrequency.eCISPaymentFrequency)A_0);
+        CDPersistentCISSubcontractor_SetPaymentFrequency((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), (eCISPaymentFrequency.eCISPaymentFrequency)A_0);
     }
 
     internal static unsafe int abwj(CCisSubcontractor* h)
     {
-        return akvk((CDPersistentCISSubcontractor*)akva((qf*)((nint)h + 52)));
+        return akvk((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)));
     }
 
     internal static unsafe void abwk(CCisSubcontractor* h, int A_0)
     {
-        akvj((CDPersistentCISSubcontractor*)akva((qf*)((nint)h + 52)), A_0);
+        akvj((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), A_0);
     }
 
     internal static unsafe int abwl(CCisSubcontractor* h)
     {
-        return akvi((CDPersistentCISSubcontractor*)akva((qf*)((nint)h + 52)));
+        return akvi((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)));
     }
 
     internal static unsafe void abwm(CCisSubcontractor* h, int A_0)
     {
-        akvh((CDPersistentCISSubcontractor*)akva((qf*)((nint)h + 52)), A_0);
+        akvh((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), A_0);
     }
 
-    internal static unsafe int abwr(CCisSubcontractor* h, tagVARIANT* var)
+    internal static unsafe int CCisSubcontractor_Read(CCisSubcontractor* h, tagVARIANT* var)
     {
         // Turns the bool result into 0 or 1 for automation callers.
-        byte b = (abws(h, var) ? ((byte)1) : ((byte)0));
+        byte b = (CCisSubcontractor_ReadRecord(h, var) ? ((byte)1) : ((byte)0));
         return b;
     }
 
@@ -592,7 +592,7 @@ internal partial class Module1
         return _Where;
     }
 
-    internal static unsafe CObject* abww()
+    internal static unsafe CObject* CCisSubcontractorLegacy_CreateObject()
     {
         // Asks for 60 bytes for the legacy subcontractor record. Its persistent part is reached at
         // offset 52.
@@ -603,7 +603,7 @@ internal partial class Module1
         {
             if (ptr != null)
             {
-                result = abxc(ptr);
+                result = CCisSubcontractorLegacy_new(ptr);
                 flag = true;
             }
             else
@@ -623,77 +623,77 @@ internal partial class Module1
         return (CObject*)result;
     }
 
-    internal static unsafe CRuntimeClass* abwx()
+    internal static unsafe CRuntimeClass* CCisSubcontractorLegacy_GetBaseClass()
     {
         return CSDOBusObj_GetThisClass();
     }
 
-    internal static unsafe void abxf(CCisSubcontractorLegacy* h)
+    internal static unsafe void CCisSubcontractorLegacy_OnFinalRelease(CCisSubcontractorLegacy* h)
     {
         BusObjDestroy((CSDOBusObj*)h);
     }
 
-    internal static unsafe AFX_MSGMAP* abxg(CCisSubcontractorLegacy* h)
+    internal static unsafe AFX_MSGMAP* CCisSubcontractorLegacy_GetMessageMap(CCisSubcontractorLegacy* h)
     {
-        return abxh();
+        return CCisSubcontractorLegacy_GetThisMessageMap();
     }
 
-    internal static unsafe __MIDL___MIDL_itf_SdoEng_0001_0000_0042 abxr(CCisSubcontractorLegacy* h)
+    internal static unsafe __MIDL___MIDL_itf_SdoEng_0001_0000_0042 CCisSubcontractorLegacy_GetPre2007Type(CCisSubcontractorLegacy* h)
     {
-        return (__MIDL___MIDL_itf_SdoEng_0001_0000_0042)akxi((CDPersistentCISSubcontractorLegacy*)akww((abi*)((nint)h + 52)));
+        return (__MIDL___MIDL_itf_SdoEng_0001_0000_0042)CDPersistentCISSubcontractorLegacy_GetPre2007Type((CDPersistentCISSubcontractorLegacy*)CisSubcontractorLegacyPointer_Get((CisSubcontractorLegacyPointer*)((nint)h + 52)));
     }
 
-    internal static unsafe void abxs(CCisSubcontractorLegacy* h, __MIDL___MIDL_itf_SdoEng_0001_0000_0042 A_0)
+    internal static unsafe void CCisSubcontractorLegacy_SetPre2007Type(CCisSubcontractorLegacy* h, __MIDL___MIDL_itf_SdoEng_0001_0000_0042 A_0)
     {
         // The legacy type is cast straight into the stored enum, so both enums must keep the same
         // numbering.
-        akxh((CDPersistentCISSubcontractorLegacy*)akww((abi*)((nint)h + 52)), (eCISPre2007Type.eCISPre2007Type)A_0);
+        CDPersistentCISSubcontractorLegacy_SetPre2007Type((CDPersistentCISSubcontractorLegacy*)CisSubcontractorLegacyPointer_Get((CisSubcontractorLegacyPointer*)((nint)h + 52)), (eCISPre2007Type.eCISPre2007Type)A_0);
     }
 
     internal static unsafe void abxu(CCisSubcontractorLegacy* h, sbyte* A_0)
     {
-        akxf((CDPersistentCISSubcontractorLegacy*)akww((abi*)((nint)h + 52)), A_0);
+        akxf((CDPersistentCISSubcontractorLegacy*)CisSubcontractorLegacyPointer_Get((CisSubcontractorLegacyPointer*)((nint)h + 52)), A_0);
     }
 
-    internal static unsafe __MIDL___MIDL_itf_SdoEng_0001_0000_0043 abxv(CCisSubcontractorLegacy* h)
+    internal static unsafe __MIDL___MIDL_itf_SdoEng_0001_0000_0043 CCisSubcontractorLegacy_GetCardType(CCisSubcontractorLegacy* h)
     {
-        return (__MIDL___MIDL_itf_SdoEng_0001_0000_0043)akxe((CDPersistentCISSubcontractorLegacy*)akww((abi*)((nint)h + 52)));
+        return (__MIDL___MIDL_itf_SdoEng_0001_0000_0043)CDPersistentCISSubcontractorLegacy_GetCardType((CDPersistentCISSubcontractorLegacy*)CisSubcontractorLegacyPointer_Get((CisSubcontractorLegacyPointer*)((nint)h + 52)));
     }
 
-    internal static unsafe void abxw(CCisSubcontractorLegacy* h, __MIDL___MIDL_itf_SdoEng_0001_0000_0043 A_0)
+    internal static unsafe void CCisSubcontractorLegacy_SetCardType(CCisSubcontractorLegacy* h, __MIDL___MIDL_itf_SdoEng_0001_0000_0043 A_0)
     {
         // The card type is cast with no range check, so the numbering of both enums has to stay
         // the same.
-        akxd((CDPersistentCISSubcontractorLegacy*)akww((abi*)((nint)h + 52)), (eCISPre2007CardType.eCISPre2007CardType)A_0);
+        CDPersistentCISSubcontractorLegacy_SetCardType((CDPersistentCISSubcontractorLegacy*)CisSubcontractorLegacyPointer_Get((CisSubcontractorLegacyPointer*)((nint)h + 52)), (eCISPre2007CardType.eCISPre2007CardType)A_0);
     }
 
     internal static unsafe double abxx(CCisSubcontractorLegacy* h)
     {
         // This reads the first of the two legacy dates. Both of them go through the same
         // conversion from the storage format.
-        return Line50DateToVariantDate(akxc((CDPersistentCISSubcontractorLegacy*)akww((abi*)((nint)h + 52))));
+        return Line50DateToVariantDate(akxc((CDPersistentCISSubcontractorLegacy*)CisSubcontractorLegacyPointer_Get((CisSubcontractorLegacyPointer*)((nint)h + 52))));
     }
 
     internal static unsafe void abxy(CCisSubcontractorLegacy* h, double A_0)
     {
-        akxb((CDPersistentCISSubcontractorLegacy*)akww((abi*)((nint)h + 52)), VariantDateToLine50Date(A_0));
+        akxb((CDPersistentCISSubcontractorLegacy*)CisSubcontractorLegacyPointer_Get((CisSubcontractorLegacyPointer*)((nint)h + 52)), VariantDateToLine50Date(A_0));
     }
 
     internal static unsafe double abxz(CCisSubcontractorLegacy* h)
     {
         // This reads the second legacy date. It is stored through a separate accessor from the
         // first date.
-        return Line50DateToVariantDate(akxa((CDPersistentCISSubcontractorLegacy*)akww((abi*)((nint)h + 52))));
+        return Line50DateToVariantDate(akxa((CDPersistentCISSubcontractorLegacy*)CisSubcontractorLegacyPointer_Get((CisSubcontractorLegacyPointer*)((nint)h + 52))));
     }
 
     internal static unsafe void abya(CCisSubcontractorLegacy* h, double A_0)
     {
-        akwz((CDPersistentCISSubcontractorLegacy*)akww((abi*)((nint)h + 52)), VariantDateToLine50Date(A_0));
+        akwz((CDPersistentCISSubcontractorLegacy*)CisSubcontractorLegacyPointer_Get((CisSubcontractorLegacyPointer*)((nint)h + 52)), VariantDateToLine50Date(A_0));
     }
 
-    internal static unsafe int abyb(CCisSubcontractorLegacy* h, tagVARIANT* var)
+    internal static unsafe int CCisSubcontractorLegacy_Read(CCisSubcontractorLegacy* h, tagVARIANT* var)
     {
-        byte b = (abyc(h, var) ? ((byte)1) : ((byte)0));
+        byte b = (CCisSubcontractorLegacy_ReadRecord(h, var) ? ((byte)1) : ((byte)0));
         return b;
     }
 
@@ -706,7 +706,7 @@ internal partial class Module1
         return _Where;
     }
 
-    internal static unsafe CObject* abyg()
+    internal static unsafe CObject* CCisSubcontractorLegacys_CreateObject()
     {
         // Asks for 64 bytes for the collection of legacy records.
         CCisSubcontractorLegacys* ptr = (CCisSubcontractorLegacys*)@new(64u);
@@ -716,7 +716,7 @@ internal partial class Module1
         {
             if (ptr != null)
             {
-                result = abym(ptr);
+                result = CCisSubcontractorLegacys_new(ptr);
                 flag = true;
             }
             else
@@ -736,24 +736,24 @@ internal partial class Module1
         return (CObject*)result;
     }
 
-    internal static unsafe CRuntimeClass* abyh()
+    internal static unsafe CRuntimeClass* CCisSubcontractorLegacys_GetBaseClass()
     {
         return CSDOBusObj_GetThisClass();
     }
 
-    internal static unsafe void abyp(CCisSubcontractorLegacys* h)
+    internal static unsafe void CCisSubcontractorLegacys_OnFinalRelease(CCisSubcontractorLegacys* h)
     {
         BusObjDestroy((CSDOBusObj*)h);
     }
 
-    internal static unsafe AFX_MSGMAP* abyr(CCisSubcontractorLegacys* h)
+    internal static unsafe AFX_MSGMAP* CCisSubcontractorLegacys_GetMessageMap(CCisSubcontractorLegacys* h)
     {
-        return abys();
+        return CCisSubcontractorLegacys_GetThisMessageMap();
     }
 
-    internal static unsafe IDispatch* abyz(CCisSubcontractorLegacys* h, tagVARIANT* varItem)
+    internal static unsafe IDispatch* CCisSubcontractorLegacys_GetItem(CCisSubcontractorLegacys* h, tagVARIANT* varItem)
     {
-        CCisSubcontractorLegacy* ptr = abzd(h, varItem);
+        CCisSubcontractorLegacy* ptr = CCisSubcontractorLegacys_FindItem(h, varItem);
         if (ptr == null)
         {
             // The not-in-collection error is raised before the conversion. The conversion is still
@@ -764,27 +764,27 @@ internal partial class Module1
         return CCmdTarget_GetIDispatch((CCmdTarget*)ptr, 1);
     }
 
-    internal static unsafe void abzb(act* h)
+    internal static unsafe void CisSubcontractorLegacyList_Destroy(CisSubcontractorLegacyList* h)
     {
-        akxm((acu*)h);
+        CisSubcontractorLegacyListBase_Destroy((CisSubcontractorLegacyListBase*)h);
     }
 
-    internal static unsafe act* anib(act* h, act* A_0)
+    internal static unsafe CisSubcontractorLegacyList* CisSubcontractorLegacyList_CopyAssign(CisSubcontractorLegacyList* h, CisSubcontractorLegacyList* A_0)
     {
         // Copies the contents into this object and then returns it, so assignments can be chained.
-        akxn((acu*)h, (acu*)A_0);
+        CisSubcontractorLegacyListBase_Assign((CisSubcontractorLegacyListBase*)h, (CisSubcontractorLegacyListBase*)A_0);
         return h;
     }
 
-    internal static unsafe void abze(acv* h, CWorkSpace* pWorkSpace)
+    internal static unsafe void CisSubcontractorLegacyReader_SetWorkSpace(CisSubcontractorLegacyReader* h, CWorkSpace* pWorkSpace)
     {
         *(int*)((nint)h + 24) = (int)pWorkSpace;
     }
 
     [SpecialName]
-    internal static unsafe act* abzc(act* h, act* A_0)
+    internal static unsafe CisSubcontractorLegacyList* CisSubcontractorLegacyList_Assign(CisSubcontractorLegacyList* h, CisSubcontractorLegacyList* A_0)
     {
-        akxn((acu*)h, (acu*)A_0);
+        CisSubcontractorLegacyListBase_Assign((CisSubcontractorLegacyListBase*)h, (CisSubcontractorLegacyListBase*)A_0);
         return h;
     }
 
@@ -797,7 +797,7 @@ internal partial class Module1
         return _Where;
     }
 
-    internal static unsafe CObject* abzl()
+    internal static unsafe CObject* CCisSubcontractors_CreateObject()
     {
         // Asks for 64 bytes for the subcontractor collection.
         CCisSubcontractors* ptr = (CCisSubcontractors*)@new(64u);
@@ -807,7 +807,7 @@ internal partial class Module1
         {
             if (ptr != null)
             {
-                result = abzr(ptr);
+                result = CCisSubcontractors_new(ptr);
                 flag = true;
             }
             else
@@ -827,24 +827,24 @@ internal partial class Module1
         return (CObject*)result;
     }
 
-    internal static unsafe CRuntimeClass* abzm()
+    internal static unsafe CRuntimeClass* CCisSubcontractors_GetBaseClass()
     {
         return CSDOBusObj_GetThisClass();
     }
 
-    internal static unsafe void abzu(CCisSubcontractors* h)
+    internal static unsafe void CCisSubcontractors_OnFinalRelease(CCisSubcontractors* h)
     {
         BusObjDestroy((CSDOBusObj*)h);
     }
 
-    internal static unsafe AFX_MSGMAP* abzw(CCisSubcontractors* h)
+    internal static unsafe AFX_MSGMAP* CCisSubcontractors_GetMessageMap(CCisSubcontractors* h)
     {
-        return abzx();
+        return CCisSubcontractors_GetThisMessageMap();
     }
 
-    internal static unsafe IDispatch* acae(CCisSubcontractors* h, tagVARIANT* varItem)
+    internal static unsafe IDispatch* CCisSubcontractors_GetItem(CCisSubcontractors* h, tagVARIANT* varItem)
     {
-        CCisSubcontractor* ptr = acai(h, varItem);
+        CCisSubcontractor* ptr = CCisSubcontractors_FindItem(h, varItem);
         if (ptr == null)
         {
             // A missing subcontractor raises the not-in-collection error before the dispatch
@@ -855,26 +855,26 @@ internal partial class Module1
         return CCmdTarget_GetIDispatch((CCmdTarget*)ptr, 1);
     }
 
-    internal static unsafe void acag(qr* h)
+    internal static unsafe void CisSubcontractorList_Destroy(CisSubcontractorList* h)
     {
-        akxx((qv*)h);
+        CisSubcontractorListBase_Destroy((CisSubcontractorListBase*)h);
     }
 
-    internal static unsafe qr* anic(qr* h, qr* A_0)
+    internal static unsafe CisSubcontractorList* CisSubcontractorList_CopyAssign(CisSubcontractorList* h, CisSubcontractorList* A_0)
     {
-        akxy((qv*)h, (qv*)A_0);
+        CisSubcontractorListBase_Assign((CisSubcontractorListBase*)h, (CisSubcontractorListBase*)A_0);
         return h;
     }
 
-    internal static unsafe void acaj(ado* h, CWorkSpace* pWorkSpace)
+    internal static unsafe void CisSubcontractorReader_SetWorkSpace(CisSubcontractorReader* h, CWorkSpace* pWorkSpace)
     {
         *(int*)((nint)h + 24) = (int)pWorkSpace;
     }
 
     [SpecialName]
-    internal static unsafe qr* acah(qr* h, qr* A_0)
+    internal static unsafe CisSubcontractorList* CisSubcontractorList_Assign(CisSubcontractorList* h, CisSubcontractorList* A_0)
     {
-        akxy((qv*)h, (qv*)A_0);
+        CisSubcontractorListBase_Assign((CisSubcontractorListBase*)h, (CisSubcontractorListBase*)A_0);
         return h;
     }
 
@@ -887,7 +887,7 @@ internal partial class Module1
         return _Where;
     }
 
-    internal static unsafe CObject* acaq()
+    internal static unsafe CObject* CCisSubcontractorTaxHistory_CreateObject()
     {
         // Asks for 60 bytes for the tax history record. Its persistent part is reached at offset
         // 52.
@@ -898,7 +898,7 @@ internal partial class Module1
         {
             if (ptr != null)
             {
-                result = acaw(ptr);
+                result = CCisSubcontractorTaxHistory_new(ptr);
                 flag = true;
             }
             else
@@ -918,54 +918,54 @@ internal partial class Module1
         return (CObject*)result;
     }
 
-    internal static unsafe CRuntimeClass* acar()
+    internal static unsafe CRuntimeClass* CCisSubcontractorTaxHistory_GetBaseClass()
     {
         return CSDOBusObj_GetThisClass();
     }
 
-    internal static unsafe void acaz(CCisSubcontractorTaxHistory* h)
+    internal static unsafe void CCisSubcontractorTaxHistory_OnFinalRelease(CCisSubcontractorTaxHistory* h)
     {
         BusObjDestroy((CSDOBusObj*)h);
     }
 
-    internal static unsafe AFX_MSGMAP* acba(CCisSubcontractorTaxHistory* h)
+    internal static unsafe AFX_MSGMAP* CCisSubcontractorTaxHistory_GetMessageMap(CCisSubcontractorTaxHistory* h)
     {
-        return acbb();
+        return CCisSubcontractorTaxHistory_GetThisMessageMap();
     }
 
-    internal static unsafe __MIDL___MIDL_itf_SdoEng_0001_0000_0040 acbm(CCisSubcontractorTaxHistory* h)
+    internal static unsafe __MIDL___MIDL_itf_SdoEng_0001_0000_0040 CCisSubcontractorTaxHistory_GetTaxTreatment(CCisSubcontractorTaxHistory* h)
     {
         // The tax treatment value is cast straight across, so both enums must keep the same
         // numbering.
-        return (__MIDL___MIDL_itf_SdoEng_0001_0000_0040)akyq((CDPersistentCISSubcontractorTaxHistory*)akyk((aea*)((nint)h + 52)));
+        return (__MIDL___MIDL_itf_SdoEng_0001_0000_0040)CDPersistentCISSubcontractorTaxHistory_GetTaxTreatment((CDPersistentCISSubcontractorTaxHistory*)CisSubcontractorTaxHistoryPointer_Get((CisSubcontractorTaxHistoryPointer*)((nint)h + 52)));
     }
 
-    internal static unsafe void acbn(CCisSubcontractorTaxHistory* h, __MIDL___MIDL_itf_SdoEng_0001_0000_0040 A_0)
+    internal static unsafe void CCisSubcontractorTaxHistory_SetTaxTreatment(CCisSubcontractorTaxHistory* h, __MIDL___MIDL_itf_SdoEng_0001_0000_0040 A_0)
     {
-        akyp((CDPersistentCISSubcontractorTaxHistory*)akyk((aea*)((nint)h + 52)), (eCISTaxTreatment.eCISTaxTreatment)A_0);
+        CDPersistentCISSubcontractorTaxHistory_SetTaxTreatment((CDPersistentCISSubcontractorTaxHistory*)CisSubcontractorTaxHistoryPointer_Get((CisSubcontractorTaxHistoryPointer*)((nint)h + 52)), (eCISTaxTreatment.eCISTaxTreatment)A_0);
     }
 
-    internal static unsafe double acbo(CCisSubcontractorTaxHistory* h)
+    internal static unsafe double CCisSubcontractorTaxHistory_GetDate(CCisSubcontractorTaxHistory* h)
     {
-        return Line50DateToVariantDate(akys((CDPersistentCISSubcontractorTaxHistory*)akyk((aea*)((nint)h + 52))));
+        return Line50DateToVariantDate(CDPersistentCISSubcontractorTaxHistory_GetDate((CDPersistentCISSubcontractorTaxHistory*)CisSubcontractorTaxHistoryPointer_Get((CisSubcontractorTaxHistoryPointer*)((nint)h + 52))));
     }
 
-    internal static unsafe void acbp(CCisSubcontractorTaxHistory* h, double A_0)
+    internal static unsafe void CCisSubcontractorTaxHistory_SetDate(CCisSubcontractorTaxHistory* h, double A_0)
     {
-        akyt((CDPersistentCISSubcontractorTaxHistory*)akyk((aea*)((nint)h + 52)), VariantDateToLine50Date(A_0));
+        CDPersistentCISSubcontractorTaxHistory_SetDate((CDPersistentCISSubcontractorTaxHistory*)CisSubcontractorTaxHistoryPointer_Get((CisSubcontractorTaxHistoryPointer*)((nint)h + 52)), VariantDateToLine50Date(A_0));
     }
 
     internal static unsafe double acbq(CCisSubcontractorTaxHistory* h)
     {
         // This date is read through the record accessor without a cast to the typed record, unlike
         // the date accessors next to it.
-        return Line50DateToVariantDate(akyo(akyk((aea*)((nint)h + 52))));
+        return Line50DateToVariantDate(akyo(CisSubcontractorTaxHistoryPointer_Get((CisSubcontractorTaxHistoryPointer*)((nint)h + 52))));
     }
 
-    internal static unsafe int acbr(CCisSubcontractorTaxHistory* h, tagVARIANT* varSupp, tagVARIANT* varDate)
+    internal static unsafe int CCisSubcontractorTaxHistory_Read(CCisSubcontractorTaxHistory* h, tagVARIANT* varSupp, tagVARIANT* varDate)
     {
         // Turns the bool lookup result, keyed by supplier and date, into 0 or 1.
-        byte b = (acbs(h, varSupp, varDate) ? ((byte)1) : ((byte)0));
+        byte b = (CCisSubcontractorTaxHistory_ReadRecord(h, varSupp, varDate) ? ((byte)1) : ((byte)0));
         return b;
     }
 
@@ -978,7 +978,7 @@ internal partial class Module1
         return _Where;
     }
 
-    internal static unsafe CObject* acbw()
+    internal static unsafe CObject* CCisSubcontractorTaxHistorys_CreateObject()
     {
         // Asks for 64 bytes for the tax history collection.
         CCisSubcontractorTaxHistorys* ptr = (CCisSubcontractorTaxHistorys*)@new(64u);
@@ -988,7 +988,7 @@ internal partial class Module1
         {
             if (ptr != null)
             {
-                result = accc(ptr);
+                result = CCisSubcontractorTaxHistorys_new(ptr);
                 flag = true;
             }
             else
@@ -1008,24 +1008,24 @@ internal partial class Module1
         return (CObject*)result;
     }
 
-    internal static unsafe CRuntimeClass* acbx()
+    internal static unsafe CRuntimeClass* CCisSubcontractorTaxHistorys_GetBaseClass()
     {
         return CSDOBusObj_GetThisClass();
     }
 
-    internal static unsafe void accf(CCisSubcontractorTaxHistorys* h)
+    internal static unsafe void CCisSubcontractorTaxHistorys_OnFinalRelease(CCisSubcontractorTaxHistorys* h)
     {
         BusObjDestroy((CSDOBusObj*)h);
     }
 
-    internal static unsafe AFX_MSGMAP* acch(CCisSubcontractorTaxHistorys* h)
+    internal static unsafe AFX_MSGMAP* CCisSubcontractorTaxHistorys_GetMessageMap(CCisSubcontractorTaxHistorys* h)
     {
-        return acci();
+        return CCisSubcontractorTaxHistorys_GetThisMessageMap();
     }
 
-    internal static unsafe IDispatch* accp(CCisSubcontractorTaxHistorys* h, tagVARIANT* var)
+    internal static unsafe IDispatch* CCisSubcontractorTaxHistorys_GetItem(CCisSubcontractorTaxHistorys* h, tagVARIANT* var)
     {
-        CCisSubcontractorTaxHistory* ptr = acct(h, var);
+        CCisSubcontractorTaxHistory* ptr = CCisSubcontractorTaxHistorys_FindItem(h, var);
         if (ptr == null)
         {
             ThrowSdoError(__MIDL___MIDL_itf_SdoEng_0001_0000_0009.SDOE_ItemNotInCollection, 1);
@@ -1034,26 +1034,26 @@ internal partial class Module1
         return CCmdTarget_GetIDispatch((CCmdTarget*)ptr, 1);
     }
 
-    internal static unsafe void accr(aen* h)
+    internal static unsafe void CisSubcontractorTaxHistoryList_Destroy(CisSubcontractorTaxHistoryList* h)
     {
-        akyy((aeo*)h);
+        CisSubcontractorTaxHistoryListBase_Destroy((CisSubcontractorTaxHistoryListBase*)h);
     }
 
-    internal static unsafe aen* anid(aen* h, aen* A_0)
+    internal static unsafe CisSubcontractorTaxHistoryList* CisSubcontractorTaxHistoryList_CopyAssign(CisSubcontractorTaxHistoryList* h, CisSubcontractorTaxHistoryList* A_0)
     {
-        akyz((aeo*)h, (aeo*)A_0);
+        CisSubcontractorTaxHistoryListBase_Assign((CisSubcontractorTaxHistoryListBase*)h, (CisSubcontractorTaxHistoryListBase*)A_0);
         return h;
     }
 
-    internal static unsafe void accu(aep* h, CWorkSpace* pWorkSpace)
+    internal static unsafe void CisSubcontractorTaxHistoryReader_SetWorkSpace(CisSubcontractorTaxHistoryReader* h, CWorkSpace* pWorkSpace)
     {
         *(int*)((nint)h + 24) = (int)pWorkSpace;
     }
 
     [SpecialName]
-    internal static unsafe aen* accs(aen* h, aen* A_0)
+    internal static unsafe CisSubcontractorTaxHistoryList* CisSubcontractorTaxHistoryList_Assign(CisSubcontractorTaxHistoryList* h, CisSubcontractorTaxHistoryList* A_0)
     {
-        akyz((aeo*)h, (aeo*)A_0);
+        CisSubcontractorTaxHistoryListBase_Assign((CisSubcontractorTaxHistoryListBase*)h, (CisSubcontractorTaxHistoryListBase*)A_0);
         return h;
     }
 
@@ -1066,56 +1066,56 @@ internal partial class Module1
         return _Where;
     }
 
-    internal static unsafe CRuntimeClass* acdb()
+    internal static unsafe CRuntimeClass* CSDOCollection_GetBaseClass()
     {
         return CCmdTarget_GetThisClass();
     }
 
-    internal static unsafe void acdh(CSDOCollection* h)
+    internal static unsafe void CSDOCollection_OnFinalRelease(CSDOCollection* h)
     {
         CCmdTarget_OnFinalRelease((CCmdTarget*)h);
     }
 
-    internal static unsafe AFX_MSGMAP* acdi(CSDOCollection* h)
+    internal static unsafe AFX_MSGMAP* CSDOCollection_GetMessageMap(CSDOCollection* h)
     {
-        return acdj();
+        return CSDOCollection_GetThisMessageMap();
     }
 
-    internal static unsafe int acdq(CSDOCollection* h)
+    internal static unsafe int CSDOCollection_GetCount(CSDOCollection* h)
     {
         // The count kept at offset 56 is returned as it is stored.
         return *(int*)((nint)h + 56);
     }
 
-    internal static unsafe IDispatch* acds(CSDOCollection* h, tagVARIANT* var)
+    internal static unsafe IDispatch* CSDOCollection_Add(CSDOCollection* h, tagVARIANT* var)
     {
         // Creates a new dispatch object from the value at offset 44 and the member at offset 40.
         // The variant argument is never used.
-        IDispatch* ptr = akdx(*(int*)((nint)h + 44), aknr((ATL.tw*)((nint)h + 40)));
-        CObject* newElement = (CObject*)ahsi(ptr);
+        IDispatch* ptr = SdoObject_CreateDispatchByClassName(*(int*)((nint)h + 44), CSimpleStringA_GetString((ATL.CSimpleStringA*)((nint)h + 40)));
+        CObject* newElement = (CObject*)CCmdTarget_FromIDispatch(ptr);
         // Adds the new element at the current end of the array. The size is read at offset 48 + 8,
         // so the element is always appended and never inserted.
-        akzm((CObArray*)((nint)h + 48), *(int*)((nint)h + 48 + 8), newElement);
+        CObArray_InsertAt((CObArray*)((nint)h + 48), *(int*)((nint)h + 48 + 8), newElement);
         return ptr;
     }
 
-    internal static unsafe int acdv(CObArray* h, CObject* newElement)
+    internal static unsafe int CObArray_Add(CObArray* h, CObject* newElement)
     {
         int num;
         // The size is read before the insert, so the returned index is the slot of the new
         // element. For example, a size of 3 gives index 3.
         num = *(int*)((nint)h + 8);
-        akzm(h, num, newElement);
+        CObArray_InsertAt(h, num, newElement);
         return num;
     }
 
-    internal static unsafe void acdw(CObArray* h)
+    internal static unsafe void CObArray_RemoveAll(CObArray* h)
     {
         // A count of -1 removes every element from index 0 onward, which leaves the array empty.
-        akzo(h, 0, -1);
+        CObArray_SetSize(h, 0, -1);
     }
 
-    internal static unsafe CObject** acdx(CObArray* h, int nIndex)
+    internal static unsafe CObject** CObArray_ElementAt(CObArray* h, int nIndex)
     {
         // The index must satisfy 0 <= index < size. Anything else throws an invalid-argument
         // exception, so the null return after the throw is never reached.
@@ -1130,7 +1130,7 @@ internal partial class Module1
         return null;
     }
 
-    internal static unsafe CObject** acdy(CObArray* h, int nIndex)
+    internal static unsafe CObject** CObArray_ElementAtConst(CObArray* h, int nIndex)
     {
         // This has the same bounds rule as the accessor above. An index outside the range throws.
         if ((nIndex >= 0) && (nIndex < *(int*)((nint)h + 8)))
@@ -1142,12 +1142,12 @@ internal partial class Module1
         return null;
     }
 
-    internal static unsafe int acdz(CObArray* h)
+    internal static unsafe int CObArray_GetSize(CObArray* h)
     {
         return *(int*)((nint)h + 8);
     }
 
-    internal static unsafe CObject* acea()
+    internal static unsafe CObject* CComDelData_CreateObject()
     {
         // Asks for 88 bytes for the deleted-company data file object.
         CComDelData* ptr = (CComDelData*)@new(88u);
@@ -1157,7 +1157,7 @@ internal partial class Module1
         {
             if (ptr != null)
             {
-                result = aceg(ptr);
+                result = CComDelData_new(ptr);
                 flag = true;
             }
             else
@@ -1177,22 +1177,22 @@ internal partial class Module1
         return (CObject*)result;
     }
 
-    internal static unsafe CRuntimeClass* aceb()
+    internal static unsafe CRuntimeClass* CComDelData_GetBaseClass()
     {
-        return aiik();
+        return CSDOFile_GetThisClass();
     }
 
-    internal static unsafe void acej(CComDelData* h)
+    internal static unsafe void CComDelData_OnFinalRelease(CComDelData* h)
     {
         DestroySdoFile((CSDOFile*)h);
     }
 
-    internal static unsafe AFX_MSGMAP* acek(CComDelData* h)
+    internal static unsafe AFX_MSGMAP* CComDelData_GetMessageMap(CComDelData* h)
     {
-        return acel();
+        return CComDelData_GetThisMessageMap();
     }
 
-    internal static unsafe CObject* acer()
+    internal static unsafe CObject* CComDelIndex_CreateObject()
     {
         // Asks for 104 bytes for the deleted-company index file object.
         CComDelIndex* ptr = (CComDelIndex*)@new(104u);
@@ -1202,7 +1202,7 @@ internal partial class Module1
         {
             if (ptr != null)
             {
-                result = acex(ptr);
+                result = CComDelIndex_new(ptr);
                 flag = true;
             }
             else
@@ -1222,22 +1222,22 @@ internal partial class Module1
         return (CObject*)result;
     }
 
-    internal static unsafe CRuntimeClass* aces()
+    internal static unsafe CRuntimeClass* CComDelIndex_GetBaseClass()
     {
-        return aewl();
+        return CSDOIndexFile_GetThisClass();
     }
 
-    internal static unsafe void acfa(CComDelIndex* h)
+    internal static unsafe void CComDelIndex_OnFinalRelease(CComDelIndex* h)
     {
         SdoIndexFile_OnFinalRelease((CSDOIndexFile*)h);
     }
 
-    internal static unsafe AFX_MSGMAP* acfb(CComDelIndex* h)
+    internal static unsafe AFX_MSGMAP* CComDelIndex_GetMessageMap(CComDelIndex* h)
     {
-        return acfc();
+        return CComDelIndex_GetThisMessageMap();
     }
 
-    internal static unsafe CObject* acfi()
+    internal static unsafe CObject* CComDelRec_CreateObject()
     {
         // Asks for 80 bytes for the deleted-company record.
         CComDelRec* ptr = (CComDelRec*)@new(80u);
@@ -1247,7 +1247,7 @@ internal partial class Module1
         {
             if (ptr != null)
             {
-                result = acfo(ptr);
+                result = CComDelRec_new(ptr);
                 flag = true;
             }
             else
@@ -1267,19 +1267,19 @@ internal partial class Module1
         return (CObject*)result;
     }
 
-    internal static unsafe CRuntimeClass* acfj()
+    internal static unsafe CRuntimeClass* CComDelRec_GetBaseClass()
     {
-        return ahnh();
+        return CSDORecord_GetThisClass();
     }
 
-    internal static unsafe void acfr(CComDelRec* h)
+    internal static unsafe void CComDelRec_OnFinalRelease(CComDelRec* h)
     {
         DestroyRecord((CSDORecord*)h);
     }
 
-    internal static unsafe AFX_MSGMAP* acfs(CComDelRec* h)
+    internal static unsafe AFX_MSGMAP* CComDelRec_GetMessageMap(CComDelRec* h)
     {
-        return acft();
+        return CComDelRec_GetThisMessageMap();
     }
 
     internal static unsafe void delete(void* A_0, void* A_1, fv.__clr_placement_new_t A_2)

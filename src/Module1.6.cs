@@ -10,7 +10,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Allocates 56 bytes and constructs with aeqo. If the constructor throws, constructed is still
+    /// Allocates 56 bytes and constructs with CCharityFundType_new. If the constructor throws, constructed is still
     /// false, so the finally block frees the memory through aaoj before the exception leaves. A
     /// null allocation returns null without construction.
     /// </summary>
@@ -22,7 +22,7 @@ internal unsafe partial class Module1
         try
         {
             // The null check keeps the constructor from running on a failed allocation.
-            result = memory != null ? aeqo(memory) : null;
+            result = memory != null ? CCharityFundType_new(memory) : null;
             constructed = true;
         }
         finally
@@ -47,20 +47,20 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* CharityFundType_GetMessageMap(CCharityFundType* h)
     {
-        return aeqt();
+        return CCharityFundType_GetThisMessageMap();
     }
 
     /// <summary>
-    /// Fund type from the persistent object that aluq returns for the member at offset 52.
+    /// Fund type from the persistent object that FundTypePointer_Get returns for the member at offset 52.
     /// </summary>
     internal static int CharityFundType_GetFundType(CCharityFundType* h)
     {
-        return (int)aluu((CDPersistentFundType*)aluq((axp*)((byte*)h + 52)));
+        return (int)CDPersistentFundType_GetFundType((CDPersistentFundType*)FundTypePointer_Get((FundTypePointer*)((byte*)h + 52)));
     }
 
     internal static int CharityFundType_GetVariant(CCharityFundType* h, tagVARIANT* @var)
     {
-        return aerd(h, @var) ? 1 : 0;
+        return CCharityFundType_Find(h, @var) ? 1 : 0;
     }
 
     internal static void delete(void* memory, void* _Where, c.__clr_placement_new_t tag)
@@ -79,7 +79,7 @@ internal unsafe partial class Module1
         CGDNData* result;
         try
         {
-            result = memory != null ? aerk(memory) : null;
+            result = memory != null ? CGDNData_new(memory) : null;
             constructed = true;
         }
         finally
@@ -94,7 +94,7 @@ internal unsafe partial class Module1
 
     internal static CRuntimeClass* GdnData_GetBaseClass()
     {
-        return aiik();
+        return CSDOFile_GetThisClass();
     }
 
     internal static void GdnData_OnFinalRelease(CGDNData* h)
@@ -104,7 +104,7 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* GdnData_GetMessageMap(CGDNData* h)
     {
-        return aerp();
+        return CGDNData_GetThisMessageMap();
     }
 
     internal static CObject* GdnIndex_CreateObject()
@@ -114,7 +114,7 @@ internal unsafe partial class Module1
         CGDNIndex* result;
         try
         {
-            result = memory != null ? aesb(memory) : null;
+            result = memory != null ? CGDNIndex_new(memory) : null;
             constructed = true;
         }
         finally
@@ -129,7 +129,7 @@ internal unsafe partial class Module1
 
     internal static CRuntimeClass* GdnIndex_GetBaseClass()
     {
-        return aewl();
+        return CSDOIndexFile_GetThisClass();
     }
 
     internal static void GdnIndex_OnFinalRelease(CGDNIndex* h)
@@ -139,7 +139,7 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* GdnIndex_GetMessageMap(CGDNIndex* h)
     {
-        return aesg();
+        return CGDNIndex_GetThisMessageMap();
     }
 
     internal static CObject* GdnRecord_CreateObject()
@@ -149,7 +149,7 @@ internal unsafe partial class Module1
         CGDNRecord* result;
         try
         {
-            result = memory != null ? aess(memory) : null;
+            result = memory != null ? CGDNRecord_new(memory) : null;
             constructed = true;
         }
         finally
@@ -164,7 +164,7 @@ internal unsafe partial class Module1
 
     internal static CRuntimeClass* GdnRecord_GetBaseClass()
     {
-        return ahmp();
+        return CSDORecordLinked_GetThisClass();
     }
 
     internal static void GdnRecord_OnFinalRelease(CGDNRecord* h)
@@ -174,7 +174,7 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* GdnRecord_GetMessageMap(CGDNRecord* h)
     {
-        return aesx();
+        return CGDNRecord_GetThisMessageMap();
     }
 
     internal static void delete(void* memory, void* _Where, ip.__clr_placement_new_t tag)
@@ -193,7 +193,7 @@ internal unsafe partial class Module1
         CGoodsNotesData* result;
         try
         {
-            result = memory != null ? aetj(memory) : null;
+            result = memory != null ? CGoodsNotesData_new(memory) : null;
             constructed = true;
         }
         finally
@@ -208,7 +208,7 @@ internal unsafe partial class Module1
 
     internal static CRuntimeClass* GoodsNotesData_GetBaseClass()
     {
-        return aiik();
+        return CSDOFile_GetThisClass();
     }
 
     internal static void GoodsNotesData_OnFinalRelease(CGoodsNotesData* h)
@@ -218,7 +218,7 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* GoodsNotesData_GetMessageMap(CGoodsNotesData* h)
     {
-        return aeto();
+        return CGoodsNotesData_GetThisMessageMap();
     }
 
     internal static CObject* GoodsNotesIndex_CreateObject()
@@ -228,7 +228,7 @@ internal unsafe partial class Module1
         CGoodsNotesIndex* result;
         try
         {
-            result = memory != null ? aeua(memory) : null;
+            result = memory != null ? CGoodsNotesIndex_new(memory) : null;
             constructed = true;
         }
         finally
@@ -243,7 +243,7 @@ internal unsafe partial class Module1
 
     internal static CRuntimeClass* GoodsNotesIndex_GetBaseClass()
     {
-        return aewl();
+        return CSDOIndexFile_GetThisClass();
     }
 
     internal static void GoodsNotesIndex_OnFinalRelease(CGoodsNotesIndex* h)
@@ -253,7 +253,7 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* GoodsNotesIndex_GetMessageMap(CGoodsNotesIndex* h)
     {
-        return aeuf();
+        return CGoodsNotesIndex_GetThisMessageMap();
     }
 
     internal static CObject* GoodsNotesRecord_CreateObject()
@@ -263,7 +263,7 @@ internal unsafe partial class Module1
         CGoodsNotesRecord* result;
         try
         {
-            result = memory != null ? aeur(memory) : null;
+            result = memory != null ? CGoodsNotesRecord_new(memory) : null;
             constructed = true;
         }
         finally
@@ -278,7 +278,7 @@ internal unsafe partial class Module1
 
     internal static CRuntimeClass* GoodsNotesRecord_GetBaseClass()
     {
-        return ahmp();
+        return CSDORecordLinked_GetThisClass();
     }
 
     internal static void GoodsNotesRecord_OnFinalRelease(CGoodsNotesRecord* h)
@@ -288,7 +288,7 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* GoodsNotesRecord_GetMessageMap(CGoodsNotesRecord* h)
     {
-        return aeuw();
+        return CGoodsNotesRecord_GetThisMessageMap();
     }
 
     internal static void delete(void* memory, void* _Where, ae.__clr_placement_new_t tag)
@@ -307,7 +307,7 @@ internal unsafe partial class Module1
         CHeaderData* result;
         try
         {
-            result = memory != null ? aevi(memory) : null;
+            result = memory != null ? CHeaderData_new(memory) : null;
             constructed = true;
         }
         finally
@@ -322,17 +322,17 @@ internal unsafe partial class Module1
 
     internal static CRuntimeClass* HeaderData_GetBaseClass()
     {
-        return ajjs();
+        return CSDOLinkedSubFile_GetThisClass();
     }
 
     internal static void HeaderData_OnFinalRelease(CHeaderData* h)
     {
-        ajjx((CSDOLinkedSubFile*)h);
+        CSDOLinkedSubFile_OnFinalRelease((CSDOLinkedSubFile*)h);
     }
 
     internal static AFX_MSGMAP* HeaderData_GetMessageMap(CHeaderData* h)
     {
-        return aevn();
+        return CHeaderData_GetThisMessageMap();
     }
 
     internal static void delete(void* memory, void* _Where, eu.__clr_placement_new_t tag)
@@ -346,22 +346,22 @@ internal unsafe partial class Module1
 
     internal static CRuntimeClass* SdoIndexFileFactory_GetBaseClass()
     {
-        return aelv();
+        return CSDOFileFactory_GetThisClass();
     }
 
     internal static void SdoIndexFileFactory_OnFinalRelease(CSDOIndexFileFactory* h)
     {
-        aema((CSDOFileFactory*)h);
+        CSDOFileFactory_OnFinalRelease((CSDOFileFactory*)h);
     }
 
     internal static AFX_MSGMAP* SdoIndexFileFactory_GetMessageMap(CSDOIndexFileFactory* h)
     {
-        return aewc();
+        return CSDOIndexFileFactory_GetThisMessageMap();
     }
 
     internal static CSageCmdTarget* SdoIndexFileFactory_CreateSdoInstance(CSDOIndexFileFactory* h, CSDObjects* pObjects, CWorkSpace* pWorkSpace)
     {
-        return aemi((CSDOFileFactory*)h, pObjects, pWorkSpace);
+        return CSDOFileFactory_CreateSdoInstance((CSDOFileFactory*)h, pObjects, pWorkSpace);
     }
 
     internal static CObject* SdoIndexFile_CreateObject()
@@ -371,7 +371,7 @@ internal unsafe partial class Module1
         CSDOIndexFile* result;
         try
         {
-            result = memory != null ? aewn(memory) : null;
+            result = memory != null ? CSDOIndexFile_new(memory) : null;
             constructed = true;
         }
         finally
@@ -386,7 +386,7 @@ internal unsafe partial class Module1
 
     internal static CRuntimeClass* SdoIndexFile_GetBaseClass()
     {
-        return aiik();
+        return CSDOFile_GetThisClass();
     }
 
     internal static void SdoIndexFile_OnFinalRelease(CSDOIndexFile* h)
@@ -396,7 +396,7 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* SdoIndexFile_GetMessageMap(CSDOIndexFile* h)
     {
-        return aews();
+        return CSDOIndexFile_GetThisMessageMap();
     }
 
     /// <summary>
@@ -413,33 +413,33 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Saves the row count (offset 92) and the value at offset 56, then runs aexi. Returns 1 only
-    /// if aexi left the row count unchanged.
+    /// Saves the row count (offset 92) and the value at offset 56, then runs CSDOIndexFile_MoveFirst. Returns 1 only
+    /// if CSDOIndexFile_MoveFirst left the row count unchanged.
     /// </summary>
     internal static int SdoIndexFile_Refresh(CSDOIndexFile* h)
     {
         uint rowCount = (uint)*(int*)((byte*)h + 92);
         uint savedValue = (uint)*(int*)((byte*)h + 56);
-        aexi(h);
+        CSDOIndexFile_MoveFirst(h);
         int result = (int)rowCount != *(int*)((byte*)h + 92) ? 0 : 1;
         *(int*)((byte*)h + 56) = (int)savedValue;
-        aijr((CSDOFile*)h, rowCount);
+        CSDOFile_ReadRecord((CSDOFile*)h, rowCount);
         return result;
     }
 
     /// <summary>
-    /// Only positive counts are tried. Offsets 92 and 56 are set only after aijc returns nonzero,
+    /// Only positive counts are tried. Offsets 92 and 56 are set only after CSDOFile_GoToRecord returns nonzero,
     /// so when it fails the stored counts stay as they were and 0 is returned.
     /// </summary>
     internal static int SdoIndexFile_SetRowCount(CSDOIndexFile* h, int lRows)
     {
         int result = 0;
-        if (lRows > 0 && aijc((CSDOFile*)h, lRows) != 0)
+        if (lRows > 0 && CSDOFile_GoToRecord((CSDOFile*)h, lRows) != 0)
         {
             *(int*)((byte*)h + 92) = lRows;
             *(int*)((byte*)h + 56) = lRows;
-            // aexr runs only after both offsets 92 and 56 hold the new count.
-            aexr(h);
+            // CSDOIndexFile_ReadCurrent runs only after both offsets 92 and 56 hold the new count.
+            CSDOIndexFile_ReadCurrent(h);
             result = 1;
         }
         return result;
@@ -452,7 +452,7 @@ internal unsafe partial class Module1
         CInvoiceData* result;
         try
         {
-            result = memory != null ? aeya(memory) : null;
+            result = memory != null ? CInvoiceData_new(memory) : null;
             constructed = true;
         }
         finally
@@ -467,7 +467,7 @@ internal unsafe partial class Module1
 
     internal static CRuntimeClass* InvoiceData_GetBaseClass()
     {
-        return aiik();
+        return CSDOFile_GetThisClass();
     }
 
     internal static void InvoiceData_OnFinalRelease(CInvoiceData* h)
@@ -477,7 +477,7 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* InvoiceData_GetMessageMap(CInvoiceData* h)
     {
-        return aeyf();
+        return CInvoiceData_GetThisMessageMap();
     }
 
     internal static CObject* InvoiceIndex_CreateObject()
@@ -487,7 +487,7 @@ internal unsafe partial class Module1
         CInvoiceIndex* result;
         try
         {
-            result = memory != null ? aeyr(memory) : null;
+            result = memory != null ? CInvoiceIndex_new(memory) : null;
             constructed = true;
         }
         finally
@@ -502,7 +502,7 @@ internal unsafe partial class Module1
 
     internal static CRuntimeClass* InvoiceIndex_GetBaseClass()
     {
-        return aewl();
+        return CSDOIndexFile_GetThisClass();
     }
 
     internal static void InvoiceIndex_OnFinalRelease(CInvoiceIndex* h)
@@ -513,7 +513,7 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* InvoiceIndex_GetMessageMap(CInvoiceIndex* h)
     {
-        return aeyw();
+        return CInvoiceIndex_GetThisMessageMap();
     }
 
     internal static CObject* InvItem_CreateObject()
@@ -523,7 +523,7 @@ internal unsafe partial class Module1
         CInvItem* result;
         try
         {
-            result = memory != null ? aezi(memory) : null;
+            result = memory != null ? CInvItem_new(memory) : null;
             constructed = true;
         }
         finally
@@ -538,22 +538,22 @@ internal unsafe partial class Module1
 
     internal static CRuntimeClass* InvItem_GetBaseClass()
     {
-        return afsf();
+        return CSDOLinkedFile_GetThisClass();
     }
 
     internal static void InvItem_OnFinalRelease(CInvItem* h)
     {
-        afsk((CSDOLinkedFile*)h);
+        CSDOLinkedFile_OnFinalRelease((CSDOLinkedFile*)h);
     }
 
     internal static AFX_MSGMAP* InvItem_GetMessageMap(CInvItem* h)
     {
-        return aezp();
+        return CInvItem_GetThisMessageMap();
     }
 
     internal static char* InvItem_GetCustomReference(CInvItem* h)
     {
-        return CString_AllocSysString((ATL.tp*)((byte*)h + 112));
+        return CString_AllocSysString((ATL.CStringA*)((byte*)h + 112));
     }
 
     /// <summary>
@@ -563,18 +563,18 @@ internal unsafe partial class Module1
     {
         if (lpszNewValue != null)
         {
-            CString_Assign((ATL.tp*)((byte*)h + 112), lpszNewValue);
+            CString_Assign((ATL.CStringA*)((byte*)h + 112), lpszNewValue);
         }
     }
 
-    internal static void ErrorObject_Destroy(aza* h)
+    internal static void ErrorObject_Destroy(ErrorObject* h)
     {
-        alvf((azc*)h);
+        ErrorObjectBase_Destroy((ErrorObjectBase*)h);
     }
 
-    internal static aza* ErrorObject_Assign(aza* h, aza* A_0)
+    internal static ErrorObject* ErrorObject_Assign(ErrorObject* h, ErrorObject* A_0)
     {
-        alvh((azc*)h, (azc*)A_0);
+        ErrorObjectBase_Assign((ErrorObjectBase*)h, (ErrorObjectBase*)A_0);
         return h;
     }
 
@@ -594,7 +594,7 @@ internal unsafe partial class Module1
         CInvoice* result;
         try
         {
-            result = memory != null ? afaj(memory) : null;
+            result = memory != null ? CInvoice_new(memory) : null;
             constructed = true;
         }
         finally
@@ -619,39 +619,39 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* Invoice_GetMessageMap(CInvoice* h)
     {
-        return afao();
+        return CInvoice_GetThisMessageMap();
     }
 
     /// <summary>
-    /// Reads through the persistent record that alvm returns for the member at offset 52; every
+    /// Reads through the persistent record that InvoicePointer_Get returns for the member at offset 52; every
     /// invoice accessor below uses the same path.
     /// </summary>
     internal static double Invoice_GetDischargedTaxTotal(CInvoice* h)
     {
-        return alxe((CDPersistentInvoiceBase*)alvm((ahy*)((byte*)h + 52)));
+        return CDPersistentInvoiceBase_GetDischargedTaxTotal((CDPersistentInvoiceBase*)InvoicePointer_Get((InvoicePointer*)((byte*)h + 52)));
     }
 
     internal static void Invoice_SetDischargedTaxTotal(CInvoice* h, double A_0)
     {
-        alxd((CDPersistentInvoiceBase*)alvm((ahy*)((byte*)h + 52)), A_0);
+        CDPersistentInvoiceBase_SetDischargedTaxTotal((CDPersistentInvoiceBase*)InvoicePointer_Get((InvoicePointer*)((byte*)h + 52)), A_0);
     }
 
     /// <summary>
-    /// afbb plus the discharged total from the persistent record; 20 and 5 give 25.
+    /// CInvoice_GetTaxExDischarged plus the discharged total from the persistent record; 20 and 5 give 25.
     /// </summary>
     internal static double Invoice_GetTaxGrandTotal(CInvoice* h)
     {
-        return afbb(h) + Invoice_GetDischargedTaxTotal(h);
+        return CInvoice_GetTaxExDischarged(h) + Invoice_GetDischargedTaxTotal(h);
     }
 
     internal static short Invoice_GetChargeTerms(CInvoice* h)
     {
-        return alwz((CDPersistentInvoiceBase*)alvm((ahy*)((byte*)h + 52)));
+        return CDPersistentInvoiceBase_GetChargeTerms((CDPersistentInvoiceBase*)InvoicePointer_Get((InvoicePointer*)((byte*)h + 52)));
     }
 
     internal static void Invoice_SetChargeTerms(CInvoice* h, short A_0)
     {
-        alwy((CDPersistentInvoiceBase*)alvm((ahy*)((byte*)h + 52)), A_0);
+        CDPersistentInvoiceBase_SetChargeTerms((CDPersistentInvoiceBase*)InvoicePointer_Get((InvoicePointer*)((byte*)h + 52)), A_0);
     }
 
     internal static void Invoice_SetBreakpointTaxTotal1(CInvoice* h, double A_0)
@@ -660,41 +660,41 @@ internal unsafe partial class Module1
 
     internal static void Invoice_SetBreakpointTaxNett1(CInvoice* h, double A_0)
     {
-        alwu((CDPersistentInvoiceBase*)alvm((ahy*)((byte*)h + 52)), A_0);
+        CDPersistentInvoiceBase_SetBreakpointTaxNett1((CDPersistentInvoiceBase*)InvoicePointer_Get((InvoicePointer*)((byte*)h + 52)), A_0);
     }
 
     internal static void Invoice_SetBreakpointTax1(CInvoice* h, double A_0)
     {
-        alwt((CDPersistentInvoiceBase*)alvm((ahy*)((byte*)h + 52)), A_0);
+        CDPersistentInvoiceBase_SetBreakpointTax1((CDPersistentInvoiceBase*)InvoicePointer_Get((InvoicePointer*)((byte*)h + 52)), A_0);
     }
 
     internal static double Invoice_GetBreakpointTax1(CInvoice* h)
     {
-        return alws((CDPersistentInvoiceBase*)alvm((ahy*)((byte*)h + 52)));
+        return CDPersistentInvoiceBase_GetBreakpointTax1((CDPersistentInvoiceBase*)InvoicePointer_Get((InvoicePointer*)((byte*)h + 52)));
     }
 
     internal static void Invoice_SetBreakpointTax2(CInvoice* h, double A_0)
     {
-        alwv((CDPersistentInvoiceBase*)alvm((ahy*)((byte*)h + 52)), A_0);
+        CDPersistentInvoiceBase_SetBreakpointTax2((CDPersistentInvoiceBase*)InvoicePointer_Get((InvoicePointer*)((byte*)h + 52)), A_0);
     }
 
     /// <summary>
-    /// alwx plus the discharged total, so with alwx 20 and discharged 5 the result is 25.
+    /// CDPersistentInvoiceBase_GetBreakpointTaxTotal2 plus the discharged total, so with CDPersistentInvoiceBase_GetBreakpointTaxTotal2 20 and discharged 5 the result is 25.
     /// </summary>
     internal static double Invoice_GetBreakpointTaxTotal2(CInvoice* h)
     {
-        return alwx((CDPersistentInvoiceBase*)alvm((ahy*)((byte*)h + 52))) + Invoice_GetDischargedTaxTotal(h);
+        return CDPersistentInvoiceBase_GetBreakpointTaxTotal2((CDPersistentInvoiceBase*)InvoicePointer_Get((InvoicePointer*)((byte*)h + 52))) + Invoice_GetDischargedTaxTotal(h);
     }
 
     internal static double Invoice_GetBreakpointTaxTotal0(CInvoice* h)
     {
-        return afbf(h);
+        return CInvoice_CalcBreakpointTaxTotal0(h);
     }
 
     internal static double Invoice_GetBreakpointTaxTotal12Nett(CInvoice* h)
     {
-        // alwr plus afbb.
-        return alwr((CDPersistentInvoiceBase*)alvm((ahy*)((byte*)h + 52))) + afbb(h);
+        // alwr plus CInvoice_GetTaxExDischarged.
+        return alwr((CDPersistentInvoiceBase*)InvoicePointer_Get((InvoicePointer*)((byte*)h + 52))) + CInvoice_GetTaxExDischarged(h);
     }
 
     /// <summary>
@@ -708,21 +708,21 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Invoice_GetBreakpointTaxTotal2 less afbr; with a total of 25 and afbr of 4 this gives 21.
+    /// Invoice_GetBreakpointTaxTotal2 less CInvoice_GetTaxIncDischarged; with a total of 25 and CInvoice_GetTaxIncDischarged of 4 this gives 21.
     /// </summary>
     internal static double Invoice_GetNettTotalForInclusive(CInvoice* h)
     {
-        return Invoice_GetBreakpointTaxTotal2(h) - afbr(h);
+        return Invoice_GetBreakpointTaxTotal2(h) - CInvoice_GetTaxIncDischarged(h);
     }
 
     internal static sbyte Invoice_GetFinancePenaltyApplies(CInvoice* h)
     {
-        return alwo((CDPersistentInvoiceBase*)alvm((ahy*)((byte*)h + 52)));
+        return CDPersistentInvoiceBase_GetFinancePenaltyApplies((CDPersistentInvoiceBase*)InvoicePointer_Get((InvoicePointer*)((byte*)h + 52)));
     }
 
     internal static void Invoice_SetFinancePenaltyApplies(CInvoice* h, sbyte A_0)
     {
-        alwn((CDPersistentInvoiceBase*)alvm((ahy*)((byte*)h + 52)), A_0);
+        CDPersistentInvoiceBase_SetFinancePenaltyApplies((CDPersistentInvoiceBase*)InvoicePointer_Get((InvoicePointer*)((byte*)h + 52)), A_0);
     }
 
     internal static void delete(void* memory, void* _Where, en.__clr_placement_new_t tag)
@@ -741,7 +741,7 @@ internal unsafe partial class Module1
         CInvoiceLine* result;
         try
         {
-            result = memory != null ? afcd(memory) : null;
+            result = memory != null ? CInvoiceLine_new(memory) : null;
             constructed = true;
         }
         finally
@@ -766,21 +766,21 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* InvoiceLine_GetMessageMap(CInvoiceLine* h)
     {
-        return afci();
+        return CInvoiceLine_GetThisMessageMap();
     }
 
     internal static void InvoiceLine_InitializeForSdoInstance(CInvoiceLine* h, CWorkSpace* pWorkSpace)
     {
-        ahxx((CSDOBusObj*)h, pWorkSpace);
+        CSDOBusObj_Initialise((CSDOBusObj*)h, pWorkSpace);
     }
 
     /// <summary>
-    /// The quantity from alwp times the per-unit figure from InvoiceLine_CalcCostPricePerUnit. With
-    /// afcx at 40 and quantity 4, the result is 4 * 10 = 40.
+    /// The quantity from CDPersistentInvitemBase_GetQuantity times the per-unit figure from InvoiceLine_CalcCostPricePerUnit. With
+    /// CInvoiceLine_GetCostPrice at 40 and quantity 4, the result is 4 * 10 = 40.
     /// </summary>
     internal static double InvoiceLine_GetCostPriceTotal(CInvoiceLine* h)
     {
-        return alwp((CDPersistentInvitemBase*)alvd((azb*)((byte*)h + 52))) * InvoiceLine_CalcCostPricePerUnit(h);
+        return CDPersistentInvitemBase_GetQuantity((CDPersistentInvitemBase*)InvitemPointer_Get((InvitemPointer*)((byte*)h + 52))) * InvoiceLine_CalcCostPricePerUnit(h);
     }
 
     /// <summary>
@@ -793,10 +793,10 @@ internal unsafe partial class Module1
 
     internal static double InvoiceLine_CalcCostPricePerUnit(CInvoiceLine* h)
     {
-        // Value from afcx divided by quantity; a quantity of zero or below gives 0 rather than a
+        // Value from CInvoiceLine_GetCostPrice divided by quantity; a quantity of zero or below gives 0 rather than a
         // division. For example, 50 over 4 gives 12.5.
-        double value = afcx(h);
-        double quantity = alwp((CDPersistentInvitemBase*)alvd((azb*)((byte*)h + 52)));
+        double value = CInvoiceLine_GetCostPrice(h);
+        double quantity = CDPersistentInvitemBase_GetQuantity((CDPersistentInvitemBase*)InvitemPointer_Get((InvitemPointer*)((byte*)h + 52)));
         double result = 0d;
         if (quantity > 0d)
         {
@@ -807,7 +807,7 @@ internal unsafe partial class Module1
 
     internal static double InvoiceLine_GetTotalIncomeValue(CInvoiceLine* h)
     {
-        return alxx((CDPersistentInvitemBase*)alvd((azb*)((byte*)h + 52)));
+        return CDPersistentInvitemBase_GetTotalIncomeValue((CDPersistentInvitemBase*)InvitemPointer_Get((InvitemPointer*)((byte*)h + 52)));
     }
 
     /// <summary>
@@ -820,12 +820,12 @@ internal unsafe partial class Module1
 
     internal static double InvoiceLine_GetValueExcl(CInvoiceLine* h)
     {
-        return alxy((CDPersistentInvitemBase*)alvd((azb*)((byte*)h + 52)));
+        return CDPersistentInvitemBase_GetValueExcl((CDPersistentInvitemBase*)InvitemPointer_Get((InvitemPointer*)((byte*)h + 52)));
     }
 
     internal static double InvoiceLine_GetTaxAmount(CInvoiceLine* h)
     {
-        return alxw((CDPersistentInvitemBase*)alvd((azb*)((byte*)h + 52)));
+        return CDPersistentInvitemBase_GetTaxAmount((CDPersistentInvitemBase*)InvitemPointer_Get((InvitemPointer*)((byte*)h + 52)));
     }
 
     /// <summary>
@@ -834,7 +834,7 @@ internal unsafe partial class Module1
     internal static double InvoiceLine_CalcPricePerUnit(CInvoiceLine* h)
     {
         double value = InvoiceLine_GetValueIncl(h);
-        double quantity = alwp((CDPersistentInvitemBase*)alvd((azb*)((byte*)h + 52)));
+        double quantity = CDPersistentInvitemBase_GetQuantity((CDPersistentInvitemBase*)InvitemPointer_Get((InvitemPointer*)((byte*)h + 52)));
         double result = 0d;
         if (quantity > 0d)
         {
@@ -844,26 +844,26 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// InvoiceLine_GetValueExcl less afcu, so it can come out negative.
+    /// InvoiceLine_GetValueExcl less CInvoiceLine_CalcCostOfQuantitySold, so it can come out negative.
     /// </summary>
     internal static double InvoiceLine_GetProfitMargin(CInvoiceLine* h)
     {
-        return InvoiceLine_GetValueExcl(h) - afcu(h);
+        return InvoiceLine_GetValueExcl(h) - CInvoiceLine_CalcCostOfQuantitySold(h);
     }
 
     internal static double InvoiceLine_GetValueIncl(CInvoiceLine* h)
     {
-        return alxv((CDPersistentInvitemBase*)alvd((azb*)((byte*)h + 52)));
+        return CDPersistentInvitemBase_GetValueIncl((CDPersistentInvitemBase*)InvitemPointer_Get((InvitemPointer*)((byte*)h + 52)));
     }
 
     internal static double InvoiceLine_GetPriceEx(CInvoiceLine* h)
     {
-        return alxu((CDPersistentInvitemBase*)alvd((azb*)((byte*)h + 52)));
+        return CDPersistentInvitemBase_GetPriceEx((CDPersistentInvitemBase*)InvitemPointer_Get((InvitemPointer*)((byte*)h + 52)));
     }
 
     internal static int InvoiceLine_GetLinkedItemIndex(CInvoiceLine* h)
     {
-        return alww((CDPersistentInvitemBase*)alvd((azb*)((byte*)h + 52)));
+        return CDPersistentInvitemBase_GetLinkedItemIndex((CDPersistentInvitemBase*)InvitemPointer_Get((InvitemPointer*)((byte*)h + 52)));
     }
 
     internal static void delete(void* memory, void* _Where, bg.__clr_placement_new_t tag)
@@ -882,7 +882,7 @@ internal unsafe partial class Module1
         CInvoices* result;
         try
         {
-            result = memory != null ? afdm(memory) : null;
+            result = memory != null ? CInvoices_new(memory) : null;
             constructed = true;
         }
         finally
@@ -907,16 +907,16 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* Invoices_GetMessageMap(CInvoices* h)
     {
-        return afds();
+        return CInvoices_GetThisMessageMap();
     }
 
     /// <summary>
-    /// When afed finds no match, ThrowSdoError is called with ItemNotFound. The invoice, which may be null,
+    /// When CInvoices_FindItem finds no match, ThrowSdoError is called with ItemNotFound. The invoice, which may be null,
     /// is then passed to CCmdTarget_GetIDispatch with 1.
     /// </summary>
     internal static IDispatch* Invoices_Item(CInvoices* h, tagVARIANT* varItem)
     {
-        CInvoice* invoice = afed(h, varItem);
+        CInvoice* invoice = CInvoices_FindItem(h, varItem);
         if (invoice == null)
         {
             ThrowSdoError(__MIDL___MIDL_itf_SdoEng_0001_0000_0009.ItemNotFound, 1);
@@ -924,28 +924,28 @@ internal unsafe partial class Module1
         return CCmdTarget_GetIDispatch((CCmdTarget*)invoice, 1);
     }
 
-    internal static void InvoiceVector_Destroy(bba* h)
+    internal static void InvoiceVector_Destroy(InvoiceVector* h)
     {
-        alxz((bbb*)h);
+        InvoiceVectorBase_Destroy((InvoiceVectorBase*)h);
     }
 
-    internal static bba* InvoiceVector_Assign(bba* h, bba* A_0)
+    internal static InvoiceVector* InvoiceVector_Assign(InvoiceVector* h, InvoiceVector* A_0)
     {
-        alya((bbb*)h, (bbb*)A_0);
+        InvoiceVectorBase_Assign((InvoiceVectorBase*)h, (InvoiceVectorBase*)A_0);
         return h;
     }
 
     /// <summary>
     /// Stores the pointer at offset 24 without taking ownership.
     /// </summary>
-    internal static void InvoiceCollection_SetWorkSpace(bbc* h, CWorkSpace* pWorkSpace)
+    internal static void InvoiceCollection_SetWorkSpace(InvoiceCollection* h, CWorkSpace* pWorkSpace)
     {
         *(int*)((byte*)h + 24) = (int)pWorkSpace;
     }
 
-    internal static bba* InvoiceVector_CopyAssign(bba* h, bba* A_0)
+    internal static InvoiceVector* InvoiceVector_CopyAssign(InvoiceVector* h, InvoiceVector* A_0)
     {
-        alya((bbb*)h, (bbb*)A_0);
+        InvoiceVectorBase_Assign((InvoiceVectorBase*)h, (InvoiceVectorBase*)A_0);
         return h;
     }
 
@@ -965,7 +965,7 @@ internal unsafe partial class Module1
         CInvPost* result;
         try
         {
-            result = memory != null ? afer(memory) : null;
+            result = memory != null ? CInvPost_new(memory) : null;
             constructed = true;
         }
         finally
@@ -980,17 +980,17 @@ internal unsafe partial class Module1
 
     internal static CRuntimeClass* InvPost_GetBaseClass()
     {
-        return afqb();
+        return CSDOIspPost_GetThisClass();
     }
 
     internal static void InvPost_OnFinalRelease(CInvPost* h)
     {
-        afqg((CSDOIspPost*)h);
+        CSDOIspPost_OnFinalRelease((CSDOIspPost*)h);
     }
 
     internal static AFX_MSGMAP* InvPost_GetMessageMap(CInvPost* h)
     {
-        return afew();
+        return CInvPost_GetThisMessageMap();
     }
 
     internal static short InvPost_GetForceSalesPrice(CInvPost* h)
@@ -1024,7 +1024,7 @@ internal unsafe partial class Module1
         CInvoiceRecord* result;
         try
         {
-            result = memory != null ? affw(memory) : null;
+            result = memory != null ? CInvoiceRecord_new(memory) : null;
             constructed = true;
         }
         finally
@@ -1039,7 +1039,7 @@ internal unsafe partial class Module1
 
     internal static CRuntimeClass* InvoiceRecord_GetBaseClass()
     {
-        return ahmp();
+        return CSDORecordLinked_GetThisClass();
     }
 
     internal static void InvoiceRecord_OnFinalRelease(CInvoiceRecord* h)
@@ -1049,40 +1049,40 @@ internal unsafe partial class Module1
 
     internal static AFX_MSGMAP* InvoiceRecord_GetMessageMap(CInvoiceRecord* h)
     {
-        return afgb();
+        return CInvoiceRecord_GetThisMessageMap();
     }
 
-    internal static void InvoiceIterator_Destroy(bcn* h)
+    internal static void InvoiceIterator_Destroy(InvoiceIterator* h)
     {
-        alyx((bcz*)h);
+        InvoiceIteratorBase_Destroy((InvoiceIteratorBase*)h);
     }
 
-    internal static void InvoiceConstIterator_Destroy(bco* h)
+    internal static void InvoiceConstIterator_Destroy(InvoiceConstIterator* h)
     {
-        alyu((bct*)h);
+        InvoiceConstIteratorBase_Destroy((InvoiceConstIteratorBase*)h);
     }
 
-    internal static bcn* InvoiceIterator_CopyAssign(bcn* h, bcn* A_0)
+    internal static InvoiceIterator* InvoiceIterator_CopyAssign(InvoiceIterator* h, InvoiceIterator* A_0)
     {
-        alyy((bcz*)h, (bcz*)A_0);
+        InvoiceIteratorBase_Assign((InvoiceIteratorBase*)h, (InvoiceIteratorBase*)A_0);
         return h;
     }
 
-    internal static bco* InvoiceConstIterator_CopyAssign(bco* h, bco* A_0)
+    internal static InvoiceConstIterator* InvoiceConstIterator_CopyAssign(InvoiceConstIterator* h, InvoiceConstIterator* A_0)
     {
-        alyw((bct*)h, (bct*)A_0);
+        InvoiceConstIteratorBase_Assign((InvoiceConstIteratorBase*)h, (InvoiceConstIteratorBase*)A_0);
         return h;
     }
 
-    internal static bco* InvoiceConstIterator_Assign(bco* h, bco* A_0)
+    internal static InvoiceConstIterator* InvoiceConstIterator_Assign(InvoiceConstIterator* h, InvoiceConstIterator* A_0)
     {
-        alyw((bct*)h, (bct*)A_0);
+        InvoiceConstIteratorBase_Assign((InvoiceConstIteratorBase*)h, (InvoiceConstIteratorBase*)A_0);
         return h;
     }
 
-    internal static bcn* InvoiceIterator_Assign(bcn* h, bcn* A_0)
+    internal static InvoiceIterator* InvoiceIterator_Assign(InvoiceIterator* h, InvoiceIterator* A_0)
     {
-        alyy((bcz*)h, (bcz*)A_0);
+        InvoiceIteratorBase_Assign((InvoiceIteratorBase*)h, (InvoiceIteratorBase*)A_0);
         return h;
     }
 
@@ -1090,7 +1090,7 @@ internal unsafe partial class Module1
     /// Element count of a 4-byte-slot array whose begin and end words sit 40 bytes before h: (end -
     /// begin) &gt;&gt; 2, so begin 0x1000 and end 0x1010 give 4.
     /// </summary>
-    internal static int InvoiceStorage_Size(bcr* h)
+    internal static int InvoiceStorage_Size(InvoiceStorage* h)
     {
         // The subtraction binds before the shift, so the byte distance between the two words is
         // divided by four; an empty range gives 0.
@@ -1098,23 +1098,23 @@ internal unsafe partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool InvoiceStorage_GetSecondFlag(bcr* h)
+    internal static bool InvoiceStorage_GetSecondFlag(InvoiceStorage* h)
     {
         // Reads the byte 15 bytes before h; any nonzero value counts as true.
         return *((byte*)h - 15) != 0;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool InvoiceStorage_GetFirstFlag(bcr* h)
+    internal static bool InvoiceStorage_GetFirstFlag(InvoiceStorage* h)
     {
         // Reads the byte 16 bytes before h, one byte below the one InvoiceStorage_GetSecondFlag
         // reads.
         return *((byte*)h - 16) != 0;
     }
 
-    internal static bco* InvoiceConstIterator_Construct(bco* h, bcs* pList)
+    internal static InvoiceConstIterator* InvoiceConstIterator_Construct(InvoiceConstIterator* h, InvoiceConstIteratorList* pList)
     {
-        alyw((bct*)h, pList);
+        InvoiceConstIteratorBase_Assign((InvoiceConstIteratorBase*)h, pList);
         return h;
     }
 
@@ -1122,79 +1122,79 @@ internal unsafe partial class Module1
     /// Same layout as InvoiceStorage_Size: (end - begin) &gt;&gt; 2 over the two words 40 bytes
     /// before h, so a 12-byte span gives 3.
     /// </summary>
-    internal static int WorkSpaceStorage_Size(bcv* h)
+    internal static int WorkSpaceStorage_Size(WorkSpaceStorage* h)
     {
         return *(int*)((byte*)h - 40 + 4) - *(int*)((byte*)h - 40) >> 2;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool WorkSpaceStorage_GetSecondFlag(bcv* h)
+    internal static bool WorkSpaceStorage_GetSecondFlag(WorkSpaceStorage* h)
     {
         return *((byte*)h - 15) != 0;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool WorkSpaceStorage_GetFirstFlag(bcv* h)
+    internal static bool WorkSpaceStorage_GetFirstFlag(WorkSpaceStorage* h)
     {
         return *((byte*)h - 16) != 0;
     }
 
-    internal static bcn* InvoiceIterator_Construct(bcn* h, bcy* pList)
+    internal static InvoiceIterator* InvoiceIterator_Construct(InvoiceIterator* h, InvoiceIteratorList* pList)
     {
-        alyy((bcz*)h, pList);
+        InvoiceIteratorBase_Assign((InvoiceIteratorBase*)h, pList);
         return h;
     }
 
-    internal static void InvoiceStorage_Destroy(bcq* h)
+    internal static void InvoiceStorage_Destroy(InvoiceStorageOwner* h)
     {
-        afha((bcr*)h);
+        InvoiceStorage_Destruct((InvoiceStorage*)h);
     }
 
     /// <summary>
     /// Clears only the first word, so the position points nowhere.
     /// </summary>
-    internal static std.bck* InvoicePosition_Reset(std.bck* h)
+    internal static std.InvoicePosition* InvoicePosition_Reset(std.InvoicePosition* h)
     {
         *(int*)h = 0;
         return h;
     }
 
-    internal static void WorkSpaceTypes_Destroy(bcu* h)
+    internal static void WorkSpaceTypes_Destroy(WorkSpaceTypes* h)
     {
-        afhp((bcv*)h);
+        WorkSpaceStorage_Destruct((WorkSpaceStorage*)h);
     }
 
-    internal static void WorkSpaceVector_Destroy(bcw* h)
+    internal static void WorkSpaceVector_Destroy(WorkSpaceVector* h)
     {
-        alzh((bdg*)h);
+        WorkSpaceVectorBase_Destroy((WorkSpaceVectorBase*)h);
     }
 
-    internal static std.bcm* InvoicesPosition_Reset(std.bcm* h)
+    internal static std.InvoicesPosition* InvoicesPosition_Reset(std.InvoicesPosition* h)
     {
         *(int*)h = 0;
         return h;
     }
 
-    internal static bcx* InvoicesPosition_Get(std.bcm* h)
+    internal static CursorListElement* InvoicesPosition_Get(std.InvoicesPosition* h)
     {
-        return (bcx*)*(int*)h;
+        return (CursorListElement*)*(int*)h;
     }
 
     /// <summary>
     /// Compares only the first 32-bit word of each cursor, which is the slot address.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool InvoicesCursor_NotEquals(std.bcl* h, std.bcl* _Right)
+    internal static bool InvoicesCursor_NotEquals(std.InvoicesCursor* h, std.InvoicesCursor* _Right)
     {
         return *(int*)h != *(int*)_Right;
     }
 
-    internal static bcx* InvoicesCursor_Get(std.bcl* h)
+    internal static CursorListElement* InvoicesCursor_Get(std.InvoicesCursor* h)
     {
-        return (bcx*)*(int*)h;
+        return (CursorListElement*)*(int*)h;
     }
 
-    internal static std.bcl* InvoicesCursor_Reset(std.bcl* h)
+    internal static std.InvoicesCursor* InvoicesCursor_Reset(std.InvoicesCursor* h)
     {
         *(int*)h = 0;
         return h;
@@ -1205,7 +1205,7 @@ internal unsafe partial class Module1
     /// at the first call.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool InvoicesEnumerator_MoveNext(bde* h)
+    internal static bool InvoicesEnumerator_MoveNext(InvoicesEnumerator* h)
     {
         *(int*)((byte*)h + 12) = *(int*)((byte*)h + 12) + 1;
         // Unsigned compare against the count at offset 16: once the cursor reaches the count, this
@@ -1213,32 +1213,32 @@ internal unsafe partial class Module1
         return (uint)*(int*)((byte*)h + 12) < (uint)*(int*)((byte*)h + 16);
     }
 
-    internal static bcw* WorkSpaceVector_Construct(bcw* h, bdf* pEnumerator)
+    internal static WorkSpaceVector* WorkSpaceVector_Construct(WorkSpaceVector* h, WorkSpaceVectorEnumerator* pEnumerator)
     {
-        alzl((bdg*)h, pEnumerator);
+        WorkSpaceVectorBase_new((WorkSpaceVectorBase*)h, pEnumerator);
         return h;
     }
 
-    internal static ahy* InvoicePosition_Get(std.bck* h)
+    internal static InvoicePointer* InvoicePosition_Get(std.InvoicePosition* h)
     {
-        return (ahy*)*(int*)h;
+        return (InvoicePointer*)*(int*)h;
     }
 
     /// <summary>
     /// Same single-word comparison as InvoicesCursor_NotEquals.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool InvoiceCursor_NotEquals(std.bcj* h, std.bcj* _Right)
+    internal static bool InvoiceCursor_NotEquals(std.InvoiceCursor* h, std.InvoiceCursor* _Right)
     {
         return *(int*)h != *(int*)_Right;
     }
 
-    internal static ahy* InvoiceCursor_Get(std.bcj* h)
+    internal static InvoicePointer* InvoiceCursor_Get(std.InvoiceCursor* h)
     {
-        return (ahy*)*(int*)h;
+        return (InvoicePointer*)*(int*)h;
     }
 
-    internal static std.bcj* InvoiceCursor_Reset(std.bcj* h)
+    internal static std.InvoiceCursor* InvoiceCursor_Reset(std.InvoiceCursor* h)
     {
         *(int*)h = 0;
         return h;
@@ -1249,15 +1249,15 @@ internal unsafe partial class Module1
     /// the count at offset 16.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool InvoiceEnumerator_MoveNext(bdh* h)
+    internal static bool InvoiceEnumerator_MoveNext(InvoiceEnumerator* h)
     {
         *(int*)((byte*)h + 12) = *(int*)((byte*)h + 12) + 1;
         return (uint)*(int*)((byte*)h + 12) < (uint)*(int*)((byte*)h + 16);
     }
 
-    internal static bba* InvoiceVector_Construct(bba* h, bbi* pEnumerator)
+    internal static InvoiceVector* InvoiceVector_Construct(InvoiceVector* h, InvoiceVectorEnumerator* pEnumerator)
     {
-        alya((bbb*)h, pEnumerator);
+        InvoiceVectorBase_Assign((InvoiceVectorBase*)h, pEnumerator);
         return h;
     }
 
@@ -1265,16 +1265,16 @@ internal unsafe partial class Module1
     /// No bounds check; _Pos must be below InvoiceList_Size. Each slot is 4 bytes, so _Pos 3
     /// addresses begin + 12.
     /// </summary>
-    internal static ahy* InvoiceList_ElementAt(std.bdi* h, uint _Pos)
+    internal static InvoicePointer* InvoiceList_ElementAt(std.InvoiceList* h, uint _Pos)
     {
-        return (ahy*)(*(int*)h + _Pos * 4u);
+        return (InvoicePointer*)(*(int*)h + _Pos * 4u);
     }
 
     /// <summary>
     /// Words at offsets 0, 4 and 8 are begin, end and capacity end; size is (end - begin) / 4, so
     /// 0x2000 to 0x2008 gives 2.
     /// </summary>
-    internal static uint InvoiceList_Size(std.bdi* h)
+    internal static uint InvoiceList_Size(std.InvoiceList* h)
     {
         return (uint)(*(int*)((byte*)h + 4) - *(int*)h >> 2);
     }
@@ -1282,7 +1282,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Copies the end word into n; n then marks the slot one past the last element.
     /// </summary>
-    internal static std.bck* InvoiceList_End(std.bdi* h, std.bck* n)
+    internal static std.InvoicePosition* InvoiceList_End(std.InvoiceList* h, std.InvoicePosition* n)
     {
         *(int*)n = *(int*)((byte*)h + 4);
         return n;
@@ -1291,58 +1291,58 @@ internal unsafe partial class Module1
     /// <summary>
     /// Copies the begin word into n; for an empty list this equals what InvoiceList_End returns.
     /// </summary>
-    internal static std.bck* InvoiceList_Begin(std.bdi* h, std.bck* n)
+    internal static std.InvoicePosition* InvoiceList_Begin(std.InvoiceList* h, std.InvoicePosition* n)
     {
         *(int*)n = *(int*)h;
         return n;
     }
 
     /// <summary>
-    /// Calls alvl on each 4-byte slot from begin to end, then sets end back to begin. Capacity and
+    /// Calls InvoicePointer_Destruct on each 4-byte slot from begin to end, then sets end back to begin. Capacity and
     /// the buffer itself are kept.
     /// </summary>
-    internal static void InvoiceList_Clear(std.bdi* h)
+    internal static void InvoiceList_Clear(std.InvoiceList* h)
     {
-        ahy* end = (ahy*)*(int*)((byte*)h + 4);
-        ahy* item = (ahy*)*(int*)h;
+        InvoicePointer* end = (InvoicePointer*)*(int*)((byte*)h + 4);
+        InvoicePointer* item = (InvoicePointer*)*(int*)h;
         while (item != end)
         {
-            alvl(item);
-            item = (ahy*)((byte*)item + 4);
+            InvoicePointer_Destruct(item);
+            item = (InvoicePointer*)((byte*)item + 4);
         }
         *(int*)((byte*)h + 4) = *(int*)h;
     }
 
     /// <summary>
-    /// afle fills n with the returned position; returning n allows chained use.
+    /// InvoiceList_Emplace fills n with the returned position; returning n allows chained use.
     /// </summary>
-    internal static std.bck* InvoiceList_Insert(std.bdi* h, std.bck* n, std.bcj _Where, ahy* _Val)
+    internal static std.InvoicePosition* InvoiceList_Insert(std.InvoiceList* h, std.InvoicePosition* n, std.InvoiceCursor _Where, InvoicePointer* _Val)
     {
-        afle(h, n, _Where, _Val);
+        InvoiceList_Emplace(h, n, _Where, _Val);
         return n;
     }
 
-    internal static void InvoiceList_PushBack(std.bdi* h, ahy* _Val)
+    internal static void InvoiceList_PushBack(std.InvoiceList* h, InvoicePointer* _Val)
     {
         InvoiceList_EmplaceBack(h, _Val);
     }
 
     /// <summary>
-    /// When end has not reached capacity, alwh writes the value at end and end moves up one slot.
-    /// When the buffer is full, aflh is given the old end and handles the value.
+    /// When end has not reached capacity, InvoicePointer_newCopy writes the value at end and end moves up one slot.
+    /// When the buffer is full, InvoiceList_EmplaceReallocate is given the old end and handles the value.
     /// </summary>
-    internal static void InvoiceList_EmplaceBack(std.bdi* h, ahy* _Val)
+    internal static void InvoiceList_EmplaceBack(std.InvoiceList* h, InvoicePointer* _Val)
     {
-        ahy** last = (ahy**)((byte*)h + 4);
+        InvoicePointer** last = (InvoicePointer**)((byte*)h + 4);
         uint end = (uint)*(int*)last;
         if ((int)end != *(int*)((byte*)h + 8))
         {
-            alwh((ahy*)*(int*)last, _Val);
+            InvoicePointer_newCopy((InvoicePointer*)*(int*)last, _Val);
             *(int*)last = *(int*)last + 4;
         }
         else
         {
-            aflh(h, end, _Val);
+            InvoiceList_EmplaceReallocate(h, end, _Val);
         }
     }
 
@@ -1350,30 +1350,30 @@ internal unsafe partial class Module1
     /// Assumes spare capacity; nothing compares end with the capacity word at offset 8, so a full
     /// buffer gets written past its end.
     /// </summary>
-    internal static void InvoiceList_EmplaceBackUnchecked(std.bdi* h, ahy* _Val)
+    internal static void InvoiceList_EmplaceBackUnchecked(std.InvoiceList* h, InvoicePointer* _Val)
     {
-        ahy** last = (ahy**)((byte*)h + 4);
-        alwh((ahy*)*(int*)last, _Val);
+        InvoicePointer** last = (InvoicePointer**)((byte*)h + 4);
+        InvoicePointer_newCopy((InvoicePointer*)*(int*)last, _Val);
         *(int*)last = *(int*)last + 4;
     }
 
-    internal static void InvoiceList_PopBack(std.bdi* h)
+    internal static void InvoiceList_PopBack(std.InvoiceList* h)
     {
-        afki(h);
+        InvoiceList_PopBackImpl(h);
     }
 
     /// <summary>
     /// Same 4-byte slot arithmetic as InvoiceList_ElementAt, likewise unchecked.
     /// </summary>
-    internal static bcx* CursorList_ElementAt(std.bdj* h, uint _Pos)
+    internal static CursorListElement* CursorList_ElementAt(std.CursorList* h, uint _Pos)
     {
-        return (bcx*)(*(int*)h + _Pos * 4u);
+        return (CursorListElement*)(*(int*)h + _Pos * 4u);
     }
 
     /// <summary>
     /// Same (end - begin) &gt;&gt; 2 count over the words at offsets 0 and 4.
     /// </summary>
-    internal static uint CursorList_Size(std.bdj* h)
+    internal static uint CursorList_Size(std.CursorList* h)
     {
         return (uint)(*(int*)((byte*)h + 4) - *(int*)h >> 2);
     }

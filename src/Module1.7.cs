@@ -19,7 +19,7 @@ internal partial class Module1
         CMetaData* result;
         try
         {
-            result = instance != null ? afur(instance) : null;
+            result = instance != null ? CMetaData_new(instance) : null;
             flag = true;
         }
         finally
@@ -44,19 +44,19 @@ internal partial class Module1
 
     internal static unsafe AFX_MSGMAP* GetMetaDataMessageMap(CMetaData* metaData)
     {
-        return afuw();
+        return CMetaData_GetThisMessageMap();
     }
 
     internal static unsafe int GetMetaDataPrimaryValue(CMetaData* metaData)
     {
         // Both metadata values are read through the sub-object at byte offset 52, which has to
         // stay in step with the native layout.
-        return (int)amcf((CDPersistentTableMetadata*)amca((bfe*)((byte*)metaData + 52)));
+        return (int)amcf((CDPersistentTableMetadata*)TableMetadataPointer_Get((TableMetadataPointer*)((byte*)metaData + 52)));
     }
 
     internal static unsafe int GetMetaDataSecondaryValue(CMetaData* metaData)
     {
-        return (int)amce((CDPersistentTableMetadata*)amca((bfe*)((byte*)metaData + 52)));
+        return (int)amce((CDPersistentTableMetadata*)TableMetadataPointer_Get((TableMetadataPointer*)((byte*)metaData + 52)));
     }
 
     /// <summary>
@@ -68,7 +68,7 @@ internal partial class Module1
 
     internal static unsafe int MetaDataCheckVariant(CMetaData* metaData, tagVARIANT* @var)
     {
-        return afvh(metaData, @var) ? 1 : 0;
+        return CMetaData_Find(metaData, @var) ? 1 : 0;
     }
 
     /// <summary>
@@ -100,7 +100,7 @@ internal partial class Module1
         CNominalData* result;
         try
         {
-            result = instance != null ? afvp(instance) : null;
+            result = instance != null ? CNominalData_new(instance) : null;
             flag = true;
         }
         finally
@@ -115,7 +115,7 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* GetNominalDataRuntimeClass()
     {
-        return aiik();
+        return CSDOFile_GetThisClass();
     }
 
     internal static unsafe void DestroyNominalData(CNominalData* nominalData)
@@ -125,7 +125,7 @@ internal partial class Module1
 
     internal static unsafe AFX_MSGMAP* GetNominalDataMessageMap(CNominalData* nominalData)
     {
-        return afvu();
+        return CNominalData_GetThisMessageMap();
     }
 
     internal static unsafe CObject* CreateNominalIndex()
@@ -135,7 +135,7 @@ internal partial class Module1
         CNominalIndex* result;
         try
         {
-            result = instance != null ? afwg(instance) : null;
+            result = instance != null ? CNominalIndex_new(instance) : null;
             flag = true;
         }
         finally
@@ -150,7 +150,7 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* GetNominalIndexRuntimeClass()
     {
-        return aewl();
+        return CSDOIndexFile_GetThisClass();
     }
 
     internal static unsafe void DestroyNominalIndex(CNominalIndex* nominalIndex)
@@ -160,7 +160,7 @@ internal partial class Module1
 
     internal static unsafe AFX_MSGMAP* GetNominalIndexMessageMap(CNominalIndex* nominalIndex)
     {
-        return afwl();
+        return CNominalIndex_GetThisMessageMap();
     }
 
     internal static unsafe CObject* CreateNominal()
@@ -170,7 +170,7 @@ internal partial class Module1
         CNominal* result;
         try
         {
-            result = instance != null ? afwx(instance) : null;
+            result = instance != null ? CNominal_new(instance) : null;
             flag = true;
         }
         finally
@@ -195,12 +195,12 @@ internal partial class Module1
 
     internal static unsafe AFX_MSGMAP* GetNominalMessageMap(CNominal* nominal)
     {
-        return afxc();
+        return CNominal_GetThisMessageMap();
     }
 
     internal static unsafe int NominalCheckVariant(CNominal* nominal, tagVARIANT* @var)
     {
-        return afxl(nominal, @var) ? 1 : 0;
+        return CNominal_Find(nominal, @var) ? 1 : 0;
     }
 
     internal static unsafe void delete(void* A_0, void* A_1, bd.__clr_placement_new_t A_2)
@@ -219,7 +219,7 @@ internal partial class Module1
         CNominalRecord* result;
         try
         {
-            result = instance != null ? afxs(instance) : null;
+            result = instance != null ? CNominalRecord_new(instance) : null;
             flag = true;
         }
         finally
@@ -234,7 +234,7 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* GetNominalRecordRuntimeClass()
     {
-        return ahmp();
+        return CSDORecordLinked_GetThisClass();
     }
 
     internal static unsafe void DestroyNominalRecord(CNominalRecord* nominalRecord)
@@ -244,7 +244,7 @@ internal partial class Module1
 
     internal static unsafe AFX_MSGMAP* GetNominalRecordMessageMap(CNominalRecord* nominalRecord)
     {
-        return afxx();
+        return CNominalRecord_GetThisMessageMap();
     }
 
     /// <summary>
@@ -254,7 +254,7 @@ internal partial class Module1
     internal static unsafe int NominalRecordHasValidType(CNominalRecord* nominalRecord)
     {
         bool flag = false;
-        switch (afyf(nominalRecord) - 1)
+        switch (CNominalRecord_GetType(nominalRecord) - 1)
         {
             case 0:
             case 1:
@@ -290,7 +290,7 @@ internal partial class Module1
 
     internal static unsafe AFX_MSGMAP* GetSdoObjectMessageMap(CSDObject* sdoObject)
     {
-        return afyr();
+        return CSDObject_GetThisMessageMap();
     }
 
     /// <summary>
@@ -299,7 +299,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe char* GetSdoObjectText(CSDObject* sdoObject)
     {
-        return CString_AllocSysString((ATL.tp*)((byte*)sdoObject + 48));
+        return CString_AllocSysString((ATL.CStringA*)((byte*)sdoObject + 48));
     }
 
     internal static unsafe short GetSdoObjectCode(CSDObject* sdoObject)
@@ -313,7 +313,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe CSageCmdTarget* CreateSdoObjectInstance(CSDObject* sdoObject, CSDObjects* pObjects, CWorkSpace* pWorkSpace)
     {
-        CSageCmdTarget* ptr = (CSageCmdTarget*)amco(*(int*)((byte*)sdoObject + 44));
+        CSageCmdTarget* ptr = (CSageCmdTarget*)CRuntimeClass_CreateObject(*(int*)((byte*)sdoObject + 44));
         if (ptr == null)
         {
             ThrowSdoError(__MIDL___MIDL_itf_SdoEng_0001_0000_0009.sdoObjectCreateFailed, 7);
@@ -330,12 +330,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Stores through the slot that amcq returns for the key; the object previously held under that
+    /// Stores through the slot that CMapStringToOb_At returns for the key; the object previously held under that
     /// key is not released here.
     /// </summary>
     internal static unsafe void SetMapValue(CMapStringToOb* map, sbyte* key, CObject* newValue)
     {
-        *(CObject**)amcq(map, key) = newValue;
+        *(CObject**)CMapStringToOb_At(map, key) = newValue;
     }
 
     internal static unsafe void delete(void* A_0, void* A_1, fk.__clr_placement_new_t A_2)
@@ -359,7 +359,7 @@ internal partial class Module1
 
     internal static unsafe AFX_MSGMAP* GetSdoObjectsMessageMap(CSDObjects* sdoObjects)
     {
-        return afzk();
+        return CSDObjects_GetThisMessageMap();
     }
 
     internal static unsafe int GetSdoObjectsCount(CSDObjects* sdoObjects)
@@ -373,7 +373,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe IDispatch* GetSdoObjectsItem(CSDObjects* sdoObjects, tagVARIANT* varItem)
     {
-        CSDObject* ptr = afzt(sdoObjects, varItem);
+        CSDObject* ptr = CSDObjects_FindItem(sdoObjects, varItem);
         if (ptr == null)
         {
             ThrowSdoError(__MIDL___MIDL_itf_SdoEng_0001_0000_0009.sdoItemNotFound, 1);
@@ -397,7 +397,7 @@ internal partial class Module1
         CPopData* result;
         try
         {
-            result = instance != null ? agac(instance) : null;
+            result = instance != null ? CPopData_new(instance) : null;
             flag = true;
         }
         finally
@@ -412,7 +412,7 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* GetPopDataRuntimeClass()
     {
-        return aiik();
+        return CSDOFile_GetThisClass();
     }
 
     internal static unsafe void DestroyPopData(CPopData* popData)
@@ -422,7 +422,7 @@ internal partial class Module1
 
     internal static unsafe AFX_MSGMAP* GetPopDataMessageMap(CPopData* popData)
     {
-        return agah();
+        return CPopData_GetThisMessageMap();
     }
 
     internal static unsafe CObject* CreatePopIndex()
@@ -432,7 +432,7 @@ internal partial class Module1
         CPopIndex* result;
         try
         {
-            result = instance != null ? agat(instance) : null;
+            result = instance != null ? CPopIndex_new(instance) : null;
             flag = true;
         }
         finally
@@ -447,7 +447,7 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* GetPopIndexRuntimeClass()
     {
-        return aewl();
+        return CSDOIndexFile_GetThisClass();
     }
 
     internal static unsafe void DestroyPopIndex(CPopIndex* popIndex)
@@ -457,7 +457,7 @@ internal partial class Module1
 
     internal static unsafe AFX_MSGMAP* GetPopIndexMessageMap(CPopIndex* popIndex)
     {
-        return agay();
+        return CPopIndex_GetThisMessageMap();
     }
 
     internal static unsafe CObject* CreatePopItem()
@@ -467,7 +467,7 @@ internal partial class Module1
         CPopItem* result;
         try
         {
-            result = instance != null ? agbk(instance) : null;
+            result = instance != null ? CPopItem_new(instance) : null;
             flag = true;
         }
         finally
@@ -482,22 +482,22 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* GetPopItemRuntimeClass()
     {
-        return afsf();
+        return CSDOLinkedFile_GetThisClass();
     }
 
     internal static unsafe void DestroyPopItem(CPopItem* popItem)
     {
-        afsk((CSDOLinkedFile*)popItem);
+        CSDOLinkedFile_OnFinalRelease((CSDOLinkedFile*)popItem);
     }
 
     internal static unsafe AFX_MSGMAP* GetPopItemMessageMap(CPopItem* popItem)
     {
-        return agbp();
+        return CPopItem_GetThisMessageMap();
     }
 
     internal static unsafe char* GetPopItemText(CPopItem* popItem)
     {
-        return CString_AllocSysString((ATL.tp*)((byte*)popItem + 112));
+        return CString_AllocSysString((ATL.CStringA*)((byte*)popItem + 112));
     }
 
     /// <summary>
@@ -507,18 +507,18 @@ internal partial class Module1
     {
         if (lpszNewValue != null)
         {
-            CString_Assign((ATL.tp*)((byte*)popItem + 112), lpszNewValue);
+            CString_Assign((ATL.CStringA*)((byte*)popItem + 112), lpszNewValue);
         }
     }
 
-    internal static unsafe void DestroyAtlString(bgl* text)
+    internal static unsafe void DestroyAtlString(AtlString* text)
     {
-        amcw((bgn*)text);
+        AtlStringBase_Destroy((AtlStringBase*)text);
     }
 
-    internal static unsafe bgl* AssignAtlString(bgl* target, bgl* source)
+    internal static unsafe AtlString* AssignAtlString(AtlString* target, AtlString* source)
     {
-        amcy((bgn*)target, (bgn*)source);
+        AtlStringBase_Assign((AtlStringBase*)target, (AtlStringBase*)source);
         return target;
     }
 
@@ -538,7 +538,7 @@ internal partial class Module1
         CPopPost* result;
         try
         {
-            result = instance != null ? agcj(instance) : null;
+            result = instance != null ? CPopPost_new(instance) : null;
             flag = true;
         }
         finally
@@ -553,17 +553,17 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* GetPopPostRuntimeClass()
     {
-        return afqb();
+        return CSDOIspPost_GetThisClass();
     }
 
     internal static unsafe void DestroyPopPost(CPopPost* popPost)
     {
-        afqg((CSDOIspPost*)popPost);
+        CSDOIspPost_OnFinalRelease((CSDOIspPost*)popPost);
     }
 
     internal static unsafe AFX_MSGMAP* GetPopPostMessageMap(CPopPost* popPost)
     {
-        return agco();
+        return CPopPost_GetThisMessageMap();
     }
 
     /// <summary>
@@ -571,7 +571,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int PopPostHasOption(CPopPost* popPost)
     {
-        return afqo((CSDOIspPost*)popPost, 268);
+        return CSDOIspPost_Update((CSDOIspPost*)popPost, 268);
     }
 
     internal static unsafe void delete(void* A_0, void* A_1, hb.__clr_placement_new_t A_2)
@@ -590,7 +590,7 @@ internal partial class Module1
         CPopRecord* result;
         try
         {
-            result = instance != null ? agdb(instance) : null;
+            result = instance != null ? CPopRecord_new(instance) : null;
             flag = true;
         }
         finally
@@ -605,7 +605,7 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* GetPopRecordRuntimeClass()
     {
-        return ahmp();
+        return CSDORecordLinked_GetThisClass();
     }
 
     internal static unsafe void DestroyPopRecord(CPopRecord* popRecord)
@@ -615,7 +615,7 @@ internal partial class Module1
 
     internal static unsafe AFX_MSGMAP* GetPopRecordMessageMap(CPopRecord* popRecord)
     {
-        return agdg();
+        return CPopRecord_GetThisMessageMap();
     }
 
     internal static unsafe void delete(void* A_0, void* A_1, cj.__clr_placement_new_t A_2)
@@ -629,7 +629,7 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* GetPostingFactoryRuntimeClass()
     {
-        return afyk();
+        return CSDOFactory_GetThisClass();
     }
 
     internal static unsafe void DestroyPostingFactory(CSDOPostingFactory* postingFactory)
@@ -639,7 +639,7 @@ internal partial class Module1
 
     internal static unsafe AFX_MSGMAP* GetPostingFactoryMessageMap(CSDOPostingFactory* postingFactory)
     {
-        return agdu();
+        return CSDOPostingFactory_GetThisMessageMap();
     }
 
     internal static unsafe void delete(void* A_0, void* A_1, d.__clr_placement_new_t A_2)
@@ -658,7 +658,7 @@ internal partial class Module1
         CSDOPosting* result;
         try
         {
-            result = instance != null ? agef(instance) : null;
+            result = instance != null ? CSDOPosting_new(instance) : null;
             flag = true;
         }
         finally
@@ -683,7 +683,7 @@ internal partial class Module1
 
     internal static unsafe AFX_MSGMAP* GetPostingMessageMap(CSDOPosting* posting)
     {
-        return agek();
+        return CSDOPosting_GetThisMessageMap();
     }
 
     /// <summary>
@@ -697,7 +697,7 @@ internal partial class Module1
 
     internal static unsafe void SetPostingFirstObject(CSDOPosting* posting, IDispatch* newValue)
     {
-        *(int*)((byte*)posting + 44) = ahsi(newValue);
+        *(int*)((byte*)posting + 44) = CCmdTarget_FromIDispatch(newValue);
     }
 
     internal static unsafe IDispatch* GetPostingSecondObject(CSDOPosting* posting)
@@ -707,45 +707,45 @@ internal partial class Module1
 
     internal static unsafe void SetPostingSecondObject(CSDOPosting* posting, IDispatch* newValue)
     {
-        *(int*)((byte*)posting + 48) = ahsi(newValue);
+        *(int*)((byte*)posting + 48) = CCmdTarget_FromIDispatch(newValue);
     }
 
     /// <summary>
     /// The RemoteFileSdkControl helpers act as a unique owning pointer. The pointer is the first
     /// word of the pair, and the deleter is empty and shares its address. Destroying the control
-    /// always runs amdi and then frees 12 bytes.
+    /// always runs RemoteFileSdkControl_Destruct and then frees 12 bytes.
     /// </summary>
-    internal static unsafe void DestroyRemoteFileControlPtr(std.bhg* pair)
+    internal static unsafe void DestroyRemoteFileControlPtr(std.RemoteFileControlPtr* pair)
     {
         RemoteFileSdkControl* ptr = *(RemoteFileSdkControl**)pair;
         if (ptr != null)
         {
-            amdi(ptr);
+            RemoteFileSdkControl_Destruct(ptr);
             delete(ptr, 12u);
         }
     }
 
-    internal static unsafe std.bhi* GetPairFromHolder(std.bhh* holder)
+    internal static unsafe std.RemoteFileControlDeleter* GetPairFromHolder(std.RemoteFileControlCompressedPair* holder)
     {
-        return (std.bhi*)holder;
+        return (std.RemoteFileControlDeleter*)holder;
     }
 
-    internal static unsafe void DeleteRemoteFileControl(std.bhi* deleter, RemoteFileSdkControl* _Ptr)
+    internal static unsafe void DeleteRemoteFileControl(std.RemoteFileControlDeleter* deleter, RemoteFileSdkControl* _Ptr)
     {
         if (_Ptr != null)
         {
-            amdi(_Ptr);
+            RemoteFileSdkControl_Destruct(_Ptr);
             delete(_Ptr, 12u);
         }
     }
 
     /// <summary>
-    /// Bit 0 of the flags decides whether the memory is freed after amdi runs; without it only the
+    /// Bit 0 of the flags decides whether the memory is freed after RemoteFileSdkControl_Destruct runs; without it only the
     /// teardown happens.
     /// </summary>
     internal static unsafe void* DeleteRemoteFileControlScalar(RemoteFileSdkControl* control, uint A_0)
     {
-        amdi(control);
+        RemoteFileSdkControl_Destruct(control);
         if ((A_0 & 1u) != 0u)
         {
             delete(control, 12u);
@@ -753,7 +753,7 @@ internal partial class Module1
         return control;
     }
 
-    internal static unsafe std.bhg* InitRemoteFileControlPtr(std.bhg* pair)
+    internal static unsafe std.RemoteFileControlPtr* InitRemoteFileControlPtr(std.RemoteFileControlPtr* pair)
     {
         *(RemoteFileSdkControl**)pair = null;
         return pair;
@@ -763,7 +763,7 @@ internal partial class Module1
     /// The self-assignment test matters: without it the source would be set to null and the reset
     /// would then destroy the only copy.
     /// </summary>
-    internal static unsafe std.bhg* MoveAssignRemoteFileControlPtr(std.bhg* pair, std.bhg* _Right)
+    internal static unsafe std.RemoteFileControlPtr* MoveAssignRemoteFileControlPtr(std.RemoteFileControlPtr* pair, std.RemoteFileControlPtr* _Right)
     {
         if ((nint)pair != (nint)_Right)
         {
@@ -778,13 +778,13 @@ internal partial class Module1
     /// The new pointer is stored before the old one is destroyed, so the pair never points at freed
     /// memory, even if the teardown reaches back into the pair.
     /// </summary>
-    internal static unsafe void ResetRemoteFileControlPtr(std.bhg* pair, RemoteFileSdkControl* _Ptr)
+    internal static unsafe void ResetRemoteFileControlPtr(std.RemoteFileControlPtr* pair, RemoteFileSdkControl* _Ptr)
     {
         RemoteFileSdkControl* ptr = *(RemoteFileSdkControl**)pair;
         *(RemoteFileSdkControl**)pair = _Ptr;
         if (ptr != null)
         {
-            amdi(ptr);
+            RemoteFileSdkControl_Destruct(ptr);
             delete(ptr, 12u);
         }
     }
@@ -793,14 +793,14 @@ internal partial class Module1
     /// Hands ownership to the caller and leaves the pair empty; the caller must then destroy the
     /// control.
     /// </summary>
-    internal static unsafe RemoteFileSdkControl* ReleaseRemoteFileControlPtr(std.bhg* pair)
+    internal static unsafe RemoteFileSdkControl* ReleaseRemoteFileControlPtr(std.RemoteFileControlPtr* pair)
     {
         RemoteFileSdkControl* result = *(RemoteFileSdkControl**)pair;
         *(RemoteFileSdkControl**)pair = null;
         return result;
     }
 
-    internal static unsafe std.bhh* InitPairEmpty(std.bhh* holder, std._Zero_then_variadic_args_t tag)
+    internal static unsafe std.RemoteFileControlCompressedPair* InitPairEmpty(std.RemoteFileControlCompressedPair* holder, std._Zero_then_variadic_args_t tag)
     {
         *(RemoteFileSdkControl**)holder = null;
         return holder;
@@ -821,7 +821,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe std.bhg* InitRemoteFileControlPtr(std.bhg* pair, RemoteFileSdkControl* _Ptr)
+    internal static unsafe std.RemoteFileControlPtr* InitRemoteFileControlPtr(std.RemoteFileControlPtr* pair, RemoteFileSdkControl* _Ptr)
     {
         *(RemoteFileSdkControl**)pair = _Ptr;
         return pair;
@@ -830,7 +830,7 @@ internal partial class Module1
     /// <summary>
     /// Move constructor: the source is set to null so only one owner destroys the control.
     /// </summary>
-    internal static unsafe std.bhg* InitRemoteFileControlPtr(std.bhg* pair, std.bhg* _Right)
+    internal static unsafe std.RemoteFileControlPtr* InitRemoteFileControlPtr(std.RemoteFileControlPtr* pair, std.RemoteFileControlPtr* _Right)
     {
         RemoteFileSdkControl* ptr = *(RemoteFileSdkControl**)_Right;
         *(RemoteFileSdkControl**)_Right = null;
@@ -838,12 +838,12 @@ internal partial class Module1
         return pair;
     }
 
-    internal static unsafe std.bhg* MovePair(std.bhg* _Val)
+    internal static unsafe std.RemoteFileControlPtr* MovePair(std.RemoteFileControlPtr* _Val)
     {
         return _Val;
     }
 
-    internal static unsafe std.bhi* ForwardPair(std.bhi* _Arg)
+    internal static unsafe std.RemoteFileControlDeleter* ForwardPair(std.RemoteFileControlDeleter* _Arg)
     {
         return _Arg;
     }
@@ -866,22 +866,22 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe std.bhi* GetDeleter(std.bhg* pair)
+    internal static unsafe std.RemoteFileControlDeleter* GetDeleter(std.RemoteFileControlPtr* pair)
     {
-        return (std.bhi*)pair;
+        return (std.RemoteFileControlDeleter*)pair;
     }
 
     /// <summary>
     /// These constructors copy the pointer without setting the source to null, so the caller must
     /// give up its copy.
     /// </summary>
-    internal static unsafe std.bhh* InitPairWithPointer(std.bhh* holder, std._Zero_then_variadic_args_t tag, RemoteFileSdkControl** pointer)
+    internal static unsafe std.RemoteFileControlCompressedPair* InitPairWithPointer(std.RemoteFileControlCompressedPair* holder, std._Zero_then_variadic_args_t tag, RemoteFileSdkControl** pointer)
     {
         *(RemoteFileSdkControl**)holder = *pointer;
         return holder;
     }
 
-    internal static unsafe std.bhh* InitPairWithDeleter(std.bhh* holder, std._One_then_variadic_args_t tag, std.bhi* _Val1, RemoteFileSdkControl** pointer)
+    internal static unsafe std.RemoteFileControlCompressedPair* InitPairWithDeleter(std.RemoteFileControlCompressedPair* holder, std._One_then_variadic_args_t tag, std.RemoteFileControlDeleter* _Val1, RemoteFileSdkControl** pointer)
     {
         *(RemoteFileSdkControl**)holder = *pointer;
         return holder;
@@ -912,7 +912,7 @@ internal partial class Module1
     /// the object itself. For example, capacity 15 returns the object's own address and capacity 31
     /// returns the stored pointer.
     /// </summary>
-    internal static unsafe sbyte* GetStringBuffer(std.pf* text)
+    internal static unsafe sbyte* GetStringBuffer(std.CharStringValue* text)
     {
         sbyte* result = (sbyte*)text;
         // The threshold of 16 is the inline buffer size; changing it makes short strings read
@@ -938,19 +938,19 @@ internal partial class Module1
     /// Allocator limit and string limit differ: the allocator accepts any 32-bit size, while
     /// strings are capped at 2147483647 characters below.
     /// </summary>
-    internal static unsafe uint GetAllocatorMaxSize(std.ph* A_0)
+    internal static unsafe uint GetAllocatorMaxSize(std.CharAllocator* A_0)
     {
         return uint.MaxValue;
     }
 
-    internal static unsafe std.ph* GetAllocator(std.pg* text)
+    internal static unsafe std.CharAllocator* GetAllocator(std.CharStringCompressedPair* text)
     {
-        return (std.ph*)text;
+        return (std.CharAllocator*)text;
     }
 
-    internal static unsafe std.ph* GetAllocatorFromPair(std.pe* text)
+    internal static unsafe std.CharAllocator* GetAllocatorFromPair(std.CharString* text)
     {
-        return (std.ph*)text;
+        return (std.CharAllocator*)text;
     }
 
     /// <summary>
@@ -971,7 +971,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe uint GetStringMaxSize(std.pe* text)
+    internal static unsafe uint GetStringMaxSize(std.CharString* text)
     {
         return 2147483647u;
     }
@@ -986,7 +986,7 @@ internal partial class Module1
     /// matching release has to use the same size split or memory goes back to the wrong routine. A
     /// count of zero allocates nothing and returns null.
     /// </summary>
-    internal static unsafe sbyte* AllocateChars(std.ph* allocator, uint _Count)
+    internal static unsafe sbyte* AllocateChars(std.CharAllocator* allocator, uint _Count)
     {
         void* result;
         if (_Count >= 4096u)
@@ -1046,7 +1046,7 @@ internal partial class Module1
     /// Measures the text the same way as StringLength and passes pointer and length on, so the text
     /// must be zero-terminated and non-null. An empty string is assigned with length 0.
     /// </summary>
-    internal static unsafe std.pe* AssignString(std.pe* text, sbyte* _Ptr)
+    internal static unsafe std.CharString* AssignString(std.CharString* text, sbyte* _Ptr)
     {
         sbyte* nullTerminator = _Ptr;
         if (0 != *_Ptr)
@@ -1057,7 +1057,7 @@ internal partial class Module1
             }
             while (0 != *nullTerminator);
         }
-        return aggh(text, _Ptr, (uint)(nullTerminator - _Ptr));
+        return CharString_Assign(text, _Ptr, (uint)(nullTerminator - _Ptr));
     }
 
     internal static unsafe sbyte* ForwardCharBuffer(sbyte* _Ptr)
@@ -1069,7 +1069,7 @@ internal partial class Module1
     /// Same inline-or-heap rule as GetStringBuffer, for read-only callers; both must use the same
     /// threshold and offset.
     /// </summary>
-    internal static unsafe sbyte* GetStringBufferConst(std.pf* text)
+    internal static unsafe sbyte* GetStringBufferConst(std.CharStringValue* text)
     {
         sbyte* result = (sbyte*)text;
         if (16u <= *(uint*)((byte*)text + 20))
@@ -1083,7 +1083,7 @@ internal partial class Module1
     /// Third copy of the inline-or-heap rule; any change to the string layout has to be made in all
     /// three.
     /// </summary>
-    internal static unsafe sbyte* GetStringPointer(std.pe* text)
+    internal static unsafe sbyte* GetStringPointer(std.CharString* text)
     {
         sbyte* result = (sbyte*)text;
         if (16u <= *(uint*)((byte*)text + 20))
@@ -1100,7 +1100,7 @@ internal partial class Module1
         CPrepayData* result;
         try
         {
-            result = instance != null ? aggt(instance) : null;
+            result = instance != null ? CPrepayData_new(instance) : null;
             flag = true;
         }
         finally
@@ -1115,7 +1115,7 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* GetPrepayDataRuntimeClass()
     {
-        return aiik();
+        return CSDOFile_GetThisClass();
     }
 
     internal static unsafe void DestroyPrepayData(CPrepayData* prepayData)
@@ -1125,7 +1125,7 @@ internal partial class Module1
 
     internal static unsafe AFX_MSGMAP* GetPrepayDataMessageMap(CPrepayData* prepayData)
     {
-        return aggy();
+        return CPrepayData_GetThisMessageMap();
     }
 
     internal static unsafe void delete(void* A_0, void* A_1, cf.__clr_placement_new_t A_2)
@@ -1144,7 +1144,7 @@ internal partial class Module1
         CPrice* result;
         try
         {
-            result = instance != null ? aghk(instance) : null;
+            result = instance != null ? CPrice_new(instance) : null;
             flag = true;
         }
         finally
@@ -1159,7 +1159,7 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* GetPriceRuntimeClass()
     {
-        return ahnh();
+        return CSDORecord_GetThisClass();
     }
 
     internal static unsafe void DestroyPrice(CPrice* price)
@@ -1169,7 +1169,7 @@ internal partial class Module1
 
     internal static unsafe AFX_MSGMAP* GetPriceMessageMap(CPrice* price)
     {
-        return aghp();
+        return CPrice_GetThisMessageMap();
     }
 
     internal static unsafe void delete(void* A_0, void* A_1, y.__clr_placement_new_t A_2)
@@ -1188,7 +1188,7 @@ internal partial class Module1
         CPriceData* result;
         try
         {
-            result = instance != null ? agib(instance) : null;
+            result = instance != null ? CPriceData_new(instance) : null;
             flag = true;
         }
         finally
@@ -1203,7 +1203,7 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* GetPriceDataRuntimeClass()
     {
-        return aiik();
+        return CSDOFile_GetThisClass();
     }
 
     internal static unsafe void DestroyPriceData(CPriceData* priceData)
@@ -1213,7 +1213,7 @@ internal partial class Module1
 
     internal static unsafe AFX_MSGMAP* GetPriceDataMessageMap(CPriceData* priceData)
     {
-        return agig();
+        return CPriceData_GetThisMessageMap();
     }
 
     internal static unsafe CObject* CreatePriceIndex()
@@ -1223,7 +1223,7 @@ internal partial class Module1
         CPriceIndex* result;
         try
         {
-            result = instance != null ? agis(instance) : null;
+            result = instance != null ? CPriceIndex_new(instance) : null;
             flag = true;
         }
         finally
@@ -1238,7 +1238,7 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* GetPriceIndexRuntimeClass()
     {
-        return aewl();
+        return CSDOIndexFile_GetThisClass();
     }
 
     internal static unsafe void DestroyPriceIndex(CPriceIndex* priceIndex)
@@ -1248,7 +1248,7 @@ internal partial class Module1
 
     internal static unsafe AFX_MSGMAP* GetPriceIndexMessageMap(CPriceIndex* priceIndex)
     {
-        return agix();
+        return CPriceIndex_GetThisMessageMap();
     }
 
     internal static unsafe CObject* CreatePriceList()
@@ -1258,7 +1258,7 @@ internal partial class Module1
         CPriceList* result;
         try
         {
-            result = instance != null ? agjj(instance) : null;
+            result = instance != null ? CPriceList_new(instance) : null;
             flag = true;
         }
         finally
@@ -1273,7 +1273,7 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* GetPriceListRuntimeClass()
     {
-        return ahnh();
+        return CSDORecord_GetThisClass();
     }
 
     internal static unsafe void DestroyPriceList(CPriceList* priceList)
@@ -1283,7 +1283,7 @@ internal partial class Module1
 
     internal static unsafe AFX_MSGMAP* GetPriceListMessageMap(CPriceList* priceList)
     {
-        return agjo();
+        return CPriceList_GetThisMessageMap();
     }
 
     internal static unsafe void delete(void* A_0, void* A_1, ce.__clr_placement_new_t A_2)
@@ -1302,7 +1302,7 @@ internal partial class Module1
         CPriceListData* result;
         try
         {
-            result = instance != null ? agka(instance) : null;
+            result = instance != null ? CPriceListData_new(instance) : null;
             flag = true;
         }
         finally
@@ -1317,7 +1317,7 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* GetPriceListDataRuntimeClass()
     {
-        return aiik();
+        return CSDOFile_GetThisClass();
     }
 
     /// <summary>
@@ -1340,7 +1340,7 @@ internal partial class Module1
 
     internal static unsafe AFX_MSGMAP* GetPriceListDataMessageMap(CPriceListData* priceListData)
     {
-        return agkg();
+        return CPriceListData_GetThisMessageMap();
     }
 
     internal static unsafe CObject* CreatePriceListIndex()
@@ -1350,7 +1350,7 @@ internal partial class Module1
         PriceListIndex* result;
         try
         {
-            result = instance != null ? agks(instance) : null;
+            result = instance != null ? PriceListIndex_new(instance) : null;
             flag = true;
         }
         finally
@@ -1365,7 +1365,7 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* GetPriceListIndexRuntimeClass()
     {
-        return aewl();
+        return CSDOIndexFile_GetThisClass();
     }
 
     internal static unsafe void DestroyPriceListIndex(PriceListIndex* priceListIndex)
@@ -1375,7 +1375,7 @@ internal partial class Module1
 
     internal static unsafe AFX_MSGMAP* GetPriceListIndexMessageMap(PriceListIndex* priceListIndex)
     {
-        return agkx();
+        return PriceListIndex_GetThisMessageMap();
     }
 
     internal static unsafe CObject* CreatePricing()
@@ -1385,7 +1385,7 @@ internal partial class Module1
         CPricing* result;
         try
         {
-            result = instance != null ? aglj(instance) : null;
+            result = instance != null ? CPricing_new(instance) : null;
             flag = true;
         }
         finally
@@ -1410,15 +1410,15 @@ internal partial class Module1
 
     internal static unsafe AFX_MSGMAP* GetPricingMessageMap(CPricing* pricing)
     {
-        return aglo();
+        return CPricing_GetThisMessageMap();
     }
 
-    internal static unsafe CDContext* GetFacetContext(std.xi* facets)
+    internal static unsafe CDContext* GetFacetContext(std.ContextAutoPtr* facets)
     {
         return *(CDContext**)facets;
     }
 
-    internal static unsafe CDContext* GetFacetContextConst(std.xi* facets)
+    internal static unsafe CDContext* GetFacetContextConst(std.ContextAutoPtr* facets)
     {
         return *(CDContext**)facets;
     }
@@ -1439,7 +1439,7 @@ internal partial class Module1
         CProduct* result;
         try
         {
-            result = instance != null ? agme(instance) : null;
+            result = instance != null ? CProduct_new(instance) : null;
             flag = true;
         }
         finally
@@ -1464,12 +1464,12 @@ internal partial class Module1
 
     internal static unsafe AFX_MSGMAP* GetProductMessageMap(CProduct* product)
     {
-        return agmj();
+        return CProduct_GetThisMessageMap();
     }
 
     internal static unsafe int ProductCheckVariant(CProduct* product, tagVARIANT* @var)
     {
-        return agms(product, @var) ? 1 : 0;
+        return CProduct_Find(product, @var) ? 1 : 0;
     }
 
     internal static unsafe void delete(void* A_0, void* A_1, am.__clr_placement_new_t A_2)
@@ -1488,7 +1488,7 @@ internal partial class Module1
         CProject* result;
         try
         {
-            result = instance != null ? agmz(instance) : null;
+            result = instance != null ? CProject_new(instance) : null;
             flag = true;
         }
         finally

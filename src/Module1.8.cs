@@ -2,23 +2,23 @@ using System.Runtime.CompilerServices;
 
 internal partial class Module1
 {
-	internal unsafe static AFX_MSGMAP* agnd(CProject* h)
+	internal unsafe static AFX_MSGMAP* CProject_GetMessageMap(CProject* h)
 	{
-		return agne();
+		return CProject_GetThisMessageMap();
 	}
 
-	internal unsafe static int agnn(CProject* h)
+	internal unsafe static int CProject_GetProjectID(CProject* h)
 	{
 		// Every project accessor reaches its stored record through the member at offset 52 of the
 		// project object.
-		return (int)amfw((CDPersistentProjectRecord*)alvj((ayz*)((nint)h + 52)));
+		return (int)CDPersistentProjectRecord_GetProjectID((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)));
 	}
 
 	/// <summary>
 	/// Uppercases the caller's buffer in place before storing it, so the caller sees the change
 	/// too; A_0 must be writable and null-terminated.
 	/// </summary>
-	internal unsafe static void agnp(CProject* h, sbyte* A_0)
+	internal unsafe static void CProject_SetCode(CProject* h, sbyte* A_0)
 	{
 		sbyte* ptr = A_0;
 		// Counts the characters up to the terminator, e.g. "ab12" gives 4.
@@ -30,25 +30,25 @@ internal partial class Module1
 		// The buffer size passed includes the terminator, so "ab12" passes 5; a size that leaves
 		// out the terminator makes _strupr_s fail.
 		_strupr_s(A_0, (uint)(num + 1));
-		amfv((CDPersistentProjectRecord*)alvj((ayz*)((nint)h + 52)), A_0);
+		CDPersistentProjectRecord_SetCode((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static void agnr(CProject* h, sbyte* A_0)
 	{
-		amft((CDPersistentProjectRecord*)alvj((ayz*)((nint)h + 52)), A_0);
+		amft((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
 	}
 
 	/// <summary>
 	/// Only an object that passes the runtime-class check is accepted; any other dispatch object is
 	/// ignored silently and the stored status is left unchanged.
 	/// </summary>
-	internal unsafe static void agnt(CProject* h, IDispatch* A_0)
+	internal unsafe static void CProject_SetStatus(CProject* h, IDispatch* A_0)
 	{
-		CProjectStatus* ptr = (CProjectStatus*)ahsi(A_0);
-		if (akkf((CObject*)ptr, agxw()) != 0)
+		CProjectStatus* ptr = (CProjectStatus*)CCmdTarget_FromIDispatch(A_0);
+		if (CObject_IsKindOf((CObject*)ptr, CProjectStatus_GetThisClass()) != 0)
 		{
 			// Stores the status by its numeric id, not by a reference to the object.
-			amfs((CDPersistentProjectRecord*)alvj((ayz*)((nint)h + 52)), (uint)agyo(ptr));
+			CDPersistentProjectRecord_SetStatusID((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), (uint)CProjectStatus_GetStatusID(ptr));
 		}
 	}
 
@@ -58,7 +58,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static double agnu(CProject* h)
 	{
-		return Line50DateToVariantDate(amfr((CDPersistentProjectRecord*)alvj((ayz*)((nint)h + 52))));
+		return Line50DateToVariantDate(amfr((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52))));
 	}
 
 	/// <summary>
@@ -66,165 +66,165 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void agnv(CProject* h, double A_0)
 	{
-		amfq((CDPersistentProjectRecord*)alvj((ayz*)((nint)h + 52)), VariantDateToLine50Date(A_0));
+		amfq((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), VariantDateToLine50Date(A_0));
 	}
 
 	internal unsafe static double agnw(CProject* h)
 	{
-		return Line50DateToVariantDate(amfp((CDPersistentProjectRecord*)alvj((ayz*)((nint)h + 52))));
+		return Line50DateToVariantDate(amfp((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52))));
 	}
 
 	internal unsafe static void agnx(CProject* h, double A_0)
 	{
-		amfo((CDPersistentProjectRecord*)alvj((ayz*)((nint)h + 52)), VariantDateToLine50Date(A_0));
+		amfo((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), VariantDateToLine50Date(A_0));
 	}
 
 	internal unsafe static void agnz(CProject* h, sbyte* A_0)
 	{
-		amfm((CDPersistentProjectRecord*)alvj((ayz*)((nint)h + 52)), A_0);
+		amfm((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static void agod(CProject* h, sbyte* A_0)
 	{
-		amfi((CDPersistentProjectRecord*)alvj((ayz*)((nint)h + 52)), A_0);
+		amfi((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static void agof(CProject* h, sbyte* A_0)
 	{
-		amfg((CDPersistentProjectRecord*)alvj((ayz*)((nint)h + 52)), A_0);
+		amfg((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static void agoh(CProject* h, sbyte* A_0)
 	{
-		amfe((CDPersistentProjectRecord*)alvj((ayz*)((nint)h + 52)), A_0);
+		amfe((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static void agoj(CProject* h, sbyte* A_0)
 	{
-		amfc((CDPersistentProjectRecord*)alvj((ayz*)((nint)h + 52)), A_0);
+		amfc((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static void agol(CProject* h, sbyte* A_0)
 	{
-		amfa((CDPersistentProjectRecord*)alvj((ayz*)((nint)h + 52)), A_0);
+		amfa((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static void agon(CProject* h, sbyte* A_0)
 	{
-		amey((CDPersistentProjectRecord*)alvj((ayz*)((nint)h + 52)), A_0);
+		amey((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static void agop(CProject* h, sbyte* A_0)
 	{
-		amew((CDPersistentProjectRecord*)alvj((ayz*)((nint)h + 52)), A_0);
+		amew((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static void agor(CProject* h, sbyte* A_0)
 	{
-		ameu((CDPersistentProjectRecord*)alvj((ayz*)((nint)h + 52)), A_0);
+		ameu((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static void agot(CProject* h, sbyte* A_0)
 	{
-		ames((CDPersistentProjectRecord*)alvj((ayz*)((nint)h + 52)), A_0);
+		ames((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static void agov(CProject* h, sbyte* A_0)
 	{
-		ameq((CDPersistentProjectRecord*)alvj((ayz*)((nint)h + 52)), A_0);
+		ameq((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static void agox(CProject* h, sbyte* A_0)
 	{
-		ameo((CDPersistentProjectRecord*)alvj((ayz*)((nint)h + 52)), A_0);
+		ameo((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static void agoz(CProject* h, sbyte* A_0)
 	{
-		amem((CDPersistentProjectRecord*)alvj((ayz*)((nint)h + 52)), A_0);
+		amem((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static void agpb(CProject* h, sbyte* A_0)
 	{
-		amek((CDPersistentProjectRecord*)alvj((ayz*)((nint)h + 52)), A_0);
+		amek((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static double agpe(CProject* h)
 	{
-		return Line50DateToVariantDate(ameh((CDPersistentProjectRecord*)alvj((ayz*)((nint)h + 52))));
+		return Line50DateToVariantDate(ameh((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52))));
 	}
 
 	internal unsafe static double agpf(CProject* h)
 	{
-		return ameg((CDPersistentProjectRecord*)alvj((ayz*)((nint)h + 52)));
+		return ameg((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)));
 	}
 
 	internal unsafe static double agpg(CProject* h)
 	{
-		return amef((CDPersistentProjectRecord*)alvj((ayz*)((nint)h + 52)));
+		return amef((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)));
 	}
 
 	internal unsafe static double agph(CProject* h)
 	{
-		return amee((CDPersistentProjectRecord*)alvj((ayz*)((nint)h + 52)));
+		return amee((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)));
 	}
 
 	internal unsafe static double agpi(CProject* h)
 	{
-		return amed((CDPersistentProjectRecord*)alvj((ayz*)((nint)h + 52)));
+		return amed((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)));
 	}
 
 	internal unsafe static double agpj(CProject* h)
 	{
-		return amec((CDPersistentProjectRecord*)alvj((ayz*)((nint)h + 52)));
+		return amec((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)));
 	}
 
 	internal unsafe static void agpk(CProject* h, double A_0)
 	{
-		ameb((CDPersistentProjectRecord*)alvj((ayz*)((nint)h + 52)), A_0);
+		ameb((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static double agpl(CProject* h)
 	{
-		return amea((CDPersistentProjectRecord*)alvj((ayz*)((nint)h + 52)));
+		return amea((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)));
 	}
 
 	internal unsafe static double agpn(CProject* h)
 	{
-		return Line50DateToVariantDate(amdz((CDPersistentProjectRecord*)alvj((ayz*)((nint)h + 52))));
+		return Line50DateToVariantDate(amdz((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52))));
 	}
 
 	internal unsafe static double agpo(CProject* h)
 	{
-		return amdy((CDPersistentProjectRecord*)alvj((ayz*)((nint)h + 52)));
+		return amdy((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)));
 	}
 
 	internal unsafe static void agpp(CProject* h, double A_0)
 	{
-		amdx((CDPersistentProjectRecord*)alvj((ayz*)((nint)h + 52)), A_0);
+		amdx((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static double agpq(CProject* h)
 	{
-		return amdw((CDPersistentProjectRecord*)alvj((ayz*)((nint)h + 52)));
+		return amdw((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)));
 	}
 
 	internal unsafe static void agpr(CProject* h, double A_0)
 	{
-		amdv((CDPersistentProjectRecord*)alvj((ayz*)((nint)h + 52)), A_0);
+		amdv((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static double agps(CProject* h)
 	{
-		return amdu((CDPersistentProjectRecord*)alvj((ayz*)((nint)h + 52)));
+		return amdu((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)));
 	}
 
 	/// <summary>
 	/// Turns the bool result into the 0 or 1 that COM callers expect.
 	/// </summary>
-	internal unsafe static int agpu(CProject* h, tagVARIANT* var)
+	internal unsafe static int CProject_Find(CProject* h, tagVARIANT* var)
 	{
-		return agpv(h, var) ? 1 : 0;
+		return CProject_FindByUniqueID(h, var) ? 1 : 0;
 	}
 
 	internal unsafe static void delete(void* A_0, void* A_1, ff.__clr_placement_new_t A_2)
@@ -243,7 +243,7 @@ internal partial class Module1
 	/// Factory that creates a cost code with the exception-safe construction pattern shared by the
 	/// other factories in this file.
 	/// </summary>
-	internal unsafe static CObject* agpz()
+	internal unsafe static CObject* CProjectCostCode_CreateObject()
 	{
 		CProjectCostCode* ptr = (CProjectCostCode*)@new(56u);
 		bool constructed = false;
@@ -252,7 +252,7 @@ internal partial class Module1
 		{
 			// The flag is set only after the constructor returns, so the finally block frees
 			// memory only when construction threw.
-			result = (ptr == null) ? null : agqf(ptr);
+			result = (ptr == null) ? null : CProjectCostCode_new(ptr);
 			constructed = true;
 		}
 		finally
@@ -265,36 +265,36 @@ internal partial class Module1
 		return (CObject*)result;
 	}
 
-	internal unsafe static CRuntimeClass* agqa()
+	internal unsafe static CRuntimeClass* CProjectCostCode_GetBaseClass()
 	{
 		return CSDOBusObj_GetThisClass();
 	}
 
-	internal unsafe static void agqi(CProjectCostCode* h)
+	internal unsafe static void CProjectCostCode_OnFinalRelease(CProjectCostCode* h)
 	{
 		BusObjDestroy((CSDOBusObj*)h);
 	}
 
-	internal unsafe static AFX_MSGMAP* agqj(CProjectCostCode* h)
+	internal unsafe static AFX_MSGMAP* CProjectCostCode_GetMessageMap(CProjectCostCode* h)
 	{
-		return agqk();
+		return CProjectCostCode_GetThisMessageMap();
 	}
 
-	internal unsafe static int agqt(CProjectCostCode* h)
+	internal unsafe static int CProjectCostCode_GetCostCodeID(CProjectCostCode* h)
 	{
-		return (int)amgm((CDPersistentProjectCostCode*)amgd((bil*)((nint)h + 52)));
+		return (int)CDPersistentProjectCostCode_GetCostCodeID((CDPersistentProjectCostCode*)ProjectCostCodePointer_Get((ProjectCostCodePointer*)((nint)h + 52)));
 	}
 
-	internal unsafe static void agqu(CProjectCostCode* h, uint A_0)
+	internal unsafe static void CProjectCostCode_SetCostCodeID(CProjectCostCode* h, uint A_0)
 	{
-		amgl((CDPersistentProjectCostCode*)amgd((bil*)((nint)h + 52)), A_0);
+		CDPersistentProjectCostCode_SetCostCodeID((CDPersistentProjectCostCode*)ProjectCostCodePointer_Get((ProjectCostCodePointer*)((nint)h + 52)), A_0);
 	}
 
 	/// <summary>
 	/// Same in-place uppercasing as the project code setter, here applied to the cost code
 	/// reference.
 	/// </summary>
-	internal unsafe static void agqw(CProjectCostCode* h, sbyte* A_0)
+	internal unsafe static void CProjectCostCode_SetReference(CProjectCostCode* h, sbyte* A_0)
 	{
 		sbyte* ptr = A_0;
 		while (*ptr != 0)
@@ -303,17 +303,17 @@ internal partial class Module1
 		}
 		int num = (int)((long)ptr - (long)A_0);
 		_strupr_s(A_0, (uint)(num + 1));
-		amgk((CDPersistentProjectCostCode*)amgd((bil*)((nint)h + 52)), A_0);
+		CDPersistentProjectCostCode_SetReference((CDPersistentProjectCostCode*)ProjectCostCodePointer_Get((ProjectCostCodePointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static void agqy(CProjectCostCode* h, sbyte* A_0)
 	{
-		amgi((CDPersistentProjectCostCode*)amgd((bil*)((nint)h + 52)), A_0);
+		amgi((CDPersistentProjectCostCode*)ProjectCostCodePointer_Get((ProjectCostCodePointer*)((nint)h + 52)), A_0);
 	}
 
-	internal unsafe static int agqz(CProjectCostCode* h, tagVARIANT* var)
+	internal unsafe static int CProjectCostCode_Find(CProjectCostCode* h, tagVARIANT* var)
 	{
-		return agra(h, var) ? 1 : 0;
+		return CProjectCostCode_FindByUniqueID(h, var) ? 1 : 0;
 	}
 
 	internal unsafe static void delete(void* A_0, void* A_1, gz.__clr_placement_new_t A_2)
@@ -325,14 +325,14 @@ internal partial class Module1
 		return where;
 	}
 
-	internal unsafe static CObject* agre()
+	internal unsafe static CObject* CProjectCostCodes_CreateObject()
 	{
 		CProjectCostCodes* ptr = (CProjectCostCodes*)@new(64u);
 		bool constructed = false;
 		CProjectCostCodes* result;
 		try
 		{
-			result = (ptr == null) ? null : agrk(ptr);
+			result = (ptr == null) ? null : CProjectCostCodes_new(ptr);
 			constructed = true;
 		}
 		finally
@@ -345,28 +345,28 @@ internal partial class Module1
 		return (CObject*)result;
 	}
 
-	internal unsafe static CRuntimeClass* agrf()
+	internal unsafe static CRuntimeClass* CProjectCostCodes_GetBaseClass()
 	{
 		return CSDOBusObj_GetThisClass();
 	}
 
-	internal unsafe static void agrn(CProjectCostCodes* h)
+	internal unsafe static void CProjectCostCodes_OnFinalRelease(CProjectCostCodes* h)
 	{
 		BusObjDestroy((CSDOBusObj*)h);
 	}
 
-	internal unsafe static AFX_MSGMAP* agrp(CProjectCostCodes* h)
+	internal unsafe static AFX_MSGMAP* CProjectCostCodes_GetMessageMap(CProjectCostCodes* h)
 	{
-		return agrq();
+		return CProjectCostCodes_GetThisMessageMap();
 	}
 
 	/// <summary>
 	/// Looks up a cost code by the key or index held in the variant; a miss raises the engine's
 	/// error instead of returning null.
 	/// </summary>
-	internal unsafe static IDispatch* agrx(CProjectCostCodes* h, tagVARIANT* varItem)
+	internal unsafe static IDispatch* CProjectCostCodes_GetItem(CProjectCostCodes* h, tagVARIANT* varItem)
 	{
-		CProjectCostCode* ptr = agsb(h, varItem);
+		CProjectCostCode* ptr = CProjectCostCodes_FindItem(h, varItem);
 		if (ptr == null)
 		{
 			// This error call does not return, so a null pointer never reaches CCmdTarget_GetIDispatch below.
@@ -375,17 +375,17 @@ internal partial class Module1
 		return CCmdTarget_GetIDispatch((CCmdTarget*)ptr, 1);
 	}
 
-	internal unsafe static void agrz(biv* h)
+	internal unsafe static void ProjectCostCodeList_Destroy(ProjectCostCodeList* h)
 	{
-		amgu((biw*)h);
+		ProjectCostCodeListBase_Destroy((ProjectCostCodeListBase*)h);
 	}
 
 	/// <summary>
 	/// Assignment-style helper: copies A_0 into h and returns h so calls can be chained.
 	/// </summary>
-	internal unsafe static biv* aniz(biv* h, biv* A_0)
+	internal unsafe static ProjectCostCodeList* ProjectCostCodeList_CopyAssign(ProjectCostCodeList* h, ProjectCostCodeList* A_0)
 	{
-		amgv((biw*)h, (biw*)A_0);
+		ProjectCostCodeListBase_Assign((ProjectCostCodeListBase*)h, (ProjectCostCodeListBase*)A_0);
 		return h;
 	}
 
@@ -393,15 +393,15 @@ internal partial class Module1
 	/// Keeps the workspace pointer as a 32-bit int at offset 24, which holds only while pointers
 	/// are 32 bits wide.
 	/// </summary>
-	internal unsafe static void agsc(bix* h, CWorkSpace* pWorkSpace)
+	internal unsafe static void ProjectCostCodeReader_SetWorkSpace(ProjectCostCodeReader* h, CWorkSpace* pWorkSpace)
 	{
 		*(int*)((nint)h + 24) = (int)pWorkSpace;
 	}
 
 	[SpecialName]
-	internal unsafe static biv* agsa(biv* h, biv* A_0)
+	internal unsafe static ProjectCostCodeList* ProjectCostCodeList_Assign(ProjectCostCodeList* h, ProjectCostCodeList* A_0)
 	{
-		amgv((biw*)h, (biw*)A_0);
+		ProjectCostCodeListBase_Assign((ProjectCostCodeListBase*)h, (ProjectCostCodeListBase*)A_0);
 		return h;
 	}
 
@@ -414,14 +414,14 @@ internal partial class Module1
 		return where;
 	}
 
-	internal unsafe static CObject* agsj()
+	internal unsafe static CObject* CProjectOnlyTransaction_CreateObject()
 	{
 		CProjectOnlyTransaction* ptr = (CProjectOnlyTransaction*)@new(68u);
 		bool constructed = false;
 		CProjectOnlyTransaction* result;
 		try
 		{
-			result = (ptr == null) ? null : agsp(ptr);
+			result = (ptr == null) ? null : CProjectOnlyTransaction_new(ptr);
 			constructed = true;
 		}
 		finally
@@ -434,47 +434,47 @@ internal partial class Module1
 		return (CObject*)result;
 	}
 
-	internal unsafe static CRuntimeClass* agsk()
+	internal unsafe static CRuntimeClass* CProjectOnlyTransaction_GetBaseClass()
 	{
 		return CSDOBusObj_GetThisClass();
 	}
 
-	internal unsafe static void agss(CProjectOnlyTransaction* h)
+	internal unsafe static void CProjectOnlyTransaction_OnFinalRelease(CProjectOnlyTransaction* h)
 	{
 		BusObjDestroy((CSDOBusObj*)h);
 	}
 
-	internal unsafe static AFX_MSGMAP* agst(CProjectOnlyTransaction* h)
+	internal unsafe static AFX_MSGMAP* CProjectOnlyTransaction_GetMessageMap(CProjectOnlyTransaction* h)
 	{
-		return agsu();
+		return CProjectOnlyTransaction_GetThisMessageMap();
 	}
 
 	internal unsafe static int agtb(CProjectOnlyTransaction* h)
 	{
-		return (int)amih((CDPersistentProjectOnlyTransaction*)amhh((bjm*)((nint)h + 52)));
+		return (int)amih((CDPersistentProjectOnlyTransaction*)ProjectOnlyTransactionPointer_Get((ProjectOnlyTransactionPointer*)((nint)h + 52)));
 	}
 
-	internal unsafe static int agtc(CProjectOnlyTransaction* h)
+	internal unsafe static int CProjectOnlyTransaction_GetType(CProjectOnlyTransaction* h)
 	{
-		return amig((CDPersistentProjectOnlyTransaction*)amhh((bjm*)((nint)h + 52)));
+		return CDPersistentProjectOnlyTransaction_GetType((CDPersistentProjectOnlyTransaction*)ProjectOnlyTransactionPointer_Get((ProjectOnlyTransactionPointer*)((nint)h + 52)));
 	}
 
-	internal unsafe static void agtd(CProjectOnlyTransaction* h, int A_0)
+	internal unsafe static void CProjectOnlyTransaction_SetType(CProjectOnlyTransaction* h, int A_0)
 	{
 		// The int is narrowed to a signed byte, so only values from -128 to 127 survive unchanged.
-		amif((CDPersistentProjectOnlyTransaction*)amhh((bjm*)((nint)h + 52)), (sbyte)A_0);
+		CDPersistentProjectOnlyTransaction_SetType((CDPersistentProjectOnlyTransaction*)ProjectOnlyTransactionPointer_Get((ProjectOnlyTransactionPointer*)((nint)h + 52)), (sbyte)A_0);
 	}
 
 	/// <summary>
 	/// Links the transaction to a project by its id; an object of the wrong class is ignored
 	/// without an error.
 	/// </summary>
-	internal unsafe static void agtf(CProjectOnlyTransaction* h, IDispatch* A_0)
+	internal unsafe static void CProjectOnlyTransaction_SetProject(CProjectOnlyTransaction* h, IDispatch* A_0)
 	{
-		CProject* ptr = (CProject*)ahsi(A_0);
-		if (akkf((CObject*)ptr, agmv()) != 0)
+		CProject* ptr = (CProject*)CCmdTarget_FromIDispatch(A_0);
+		if (CObject_IsKindOf((CObject*)ptr, CProject_GetThisClass()) != 0)
 		{
-			amid(amhh((bjm*)((nint)h + 52)), agnn(ptr));
+			CDPersistentProjectOnlyTransaction_SetProjectID(ProjectOnlyTransactionPointer_Get((ProjectOnlyTransactionPointer*)((nint)h + 52)), CProject_GetProjectID(ptr));
 		}
 	}
 
@@ -482,65 +482,65 @@ internal partial class Module1
 	/// Links the transaction to a cost code by its id; an object of the wrong class is ignored
 	/// without an error.
 	/// </summary>
-	internal unsafe static void agth(CProjectOnlyTransaction* h, IDispatch* A_0)
+	internal unsafe static void CProjectOnlyTransaction_SetCostCode(CProjectOnlyTransaction* h, IDispatch* A_0)
 	{
-		CProjectCostCode* ptr = (CProjectCostCode*)ahsi(A_0);
-		if (akkf((CObject*)ptr, agqb()) != 0)
+		CProjectCostCode* ptr = (CProjectCostCode*)CCmdTarget_FromIDispatch(A_0);
+		if (CObject_IsKindOf((CObject*)ptr, CProjectCostCode_GetThisClass()) != 0)
 		{
-			amib(amhh((bjm*)((nint)h + 52)), agqt(ptr));
+			CDPersistentProjectOnlyTransaction_SetCostCodeID(ProjectOnlyTransactionPointer_Get((ProjectOnlyTransactionPointer*)((nint)h + 52)), CProjectCostCode_GetCostCodeID(ptr));
 		}
 	}
 
 	internal unsafe static void agtj(CProjectOnlyTransaction* h, sbyte* A_0)
 	{
-		amhz((CDPersistentProjectOnlyTransaction*)amhh((bjm*)((nint)h + 52)), A_0);
+		amhz((CDPersistentProjectOnlyTransaction*)ProjectOnlyTransactionPointer_Get((ProjectOnlyTransactionPointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static void agtl(CProjectOnlyTransaction* h, sbyte* A_0)
 	{
-		amhx((CDPersistentProjectOnlyTransaction*)amhh((bjm*)((nint)h + 52)), A_0);
+		amhx((CDPersistentProjectOnlyTransaction*)ProjectOnlyTransactionPointer_Get((ProjectOnlyTransactionPointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static double agtm(CProjectOnlyTransaction* h)
 	{
-		return Line50DateToVariantDate(amhw(amhh((bjm*)((nint)h + 52))));
+		return Line50DateToVariantDate(amhw(ProjectOnlyTransactionPointer_Get((ProjectOnlyTransactionPointer*)((nint)h + 52))));
 	}
 
 	internal unsafe static void agtn(CProjectOnlyTransaction* h, double A_0)
 	{
-		amhv(amhh((bjm*)((nint)h + 52)), VariantDateToLine50Date(A_0));
+		amhv(ProjectOnlyTransactionPointer_Get((ProjectOnlyTransactionPointer*)((nint)h + 52)), VariantDateToLine50Date(A_0));
 	}
 
 	internal unsafe static double agto(CProjectOnlyTransaction* h)
 	{
-		return amhu((CDPersistentProjectOnlyTransaction*)amhh((bjm*)((nint)h + 52)));
+		return amhu((CDPersistentProjectOnlyTransaction*)ProjectOnlyTransactionPointer_Get((ProjectOnlyTransactionPointer*)((nint)h + 52)));
 	}
 
 	internal unsafe static void agtp(CProjectOnlyTransaction* h, double A_0)
 	{
-		amht((CDPersistentProjectOnlyTransaction*)amhh((bjm*)((nint)h + 52)), A_0);
+		amht((CDPersistentProjectOnlyTransaction*)ProjectOnlyTransactionPointer_Get((ProjectOnlyTransactionPointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static double agtq(CProjectOnlyTransaction* h)
 	{
-		return amhs((CDPersistentProjectOnlyTransaction*)amhh((bjm*)((nint)h + 52)));
+		return amhs((CDPersistentProjectOnlyTransaction*)ProjectOnlyTransactionPointer_Get((ProjectOnlyTransactionPointer*)((nint)h + 52)));
 	}
 
 	internal unsafe static void agtr(CProjectOnlyTransaction* h, double A_0)
 	{
-		amhr((CDPersistentProjectOnlyTransaction*)amhh((bjm*)((nint)h + 52)), A_0);
+		amhr((CDPersistentProjectOnlyTransaction*)ProjectOnlyTransactionPointer_Get((ProjectOnlyTransactionPointer*)((nint)h + 52)), A_0);
 	}
 
 	/// <summary>
 	/// Links the transaction to a resource by its id; an object of the wrong class is ignored
 	/// without an error.
 	/// </summary>
-	internal unsafe static void agtt(CProjectOnlyTransaction* h, IDispatch* A_0)
+	internal unsafe static void CProjectOnlyTransaction_SetResource(CProjectOnlyTransaction* h, IDispatch* A_0)
 	{
-		CProjectResource* ptr = (CProjectResource*)ahsi(A_0);
-		if (akkf((CObject*)ptr, aguc()) != 0)
+		CProjectResource* ptr = (CProjectResource*)CCmdTarget_FromIDispatch(A_0);
+		if (CObject_IsKindOf((CObject*)ptr, CProjectResource_GetThisClass()) != 0)
 		{
-			amhp((CDPersistentProjectOnlyTransaction*)amhh((bjm*)((nint)h + 52)), (uint)aguu(ptr));
+			CDPersistentProjectOnlyTransaction_SetResourceId((CDPersistentProjectOnlyTransaction*)ProjectOnlyTransactionPointer_Get((ProjectOnlyTransactionPointer*)((nint)h + 52)), (uint)CProjectResource_GetResourceId(ptr));
 		}
 	}
 
@@ -553,14 +553,14 @@ internal partial class Module1
 		return where;
 	}
 
-	internal unsafe static CObject* agua()
+	internal unsafe static CObject* CProjectResource_CreateObject()
 	{
 		CProjectResource* ptr = (CProjectResource*)@new(60u);
 		bool constructed = false;
 		CProjectResource* result;
 		try
 		{
-			result = (ptr == null) ? null : agug(ptr);
+			result = (ptr == null) ? null : CProjectResource_new(ptr);
 			constructed = true;
 		}
 		finally
@@ -573,31 +573,31 @@ internal partial class Module1
 		return (CObject*)result;
 	}
 
-	internal unsafe static CRuntimeClass* agub()
+	internal unsafe static CRuntimeClass* CProjectResource_GetBaseClass()
 	{
 		return CSDOBusObj_GetThisClass();
 	}
 
-	internal unsafe static void aguj(CProjectResource* h)
+	internal unsafe static void CProjectResource_OnFinalRelease(CProjectResource* h)
 	{
 		BusObjDestroy((CSDOBusObj*)h);
 	}
 
-	internal unsafe static AFX_MSGMAP* aguk(CProjectResource* h)
+	internal unsafe static AFX_MSGMAP* CProjectResource_GetMessageMap(CProjectResource* h)
 	{
-		return agul();
+		return CProjectResource_GetThisMessageMap();
 	}
 
-	internal unsafe static int aguu(CProjectResource* h)
+	internal unsafe static int CProjectResource_GetResourceId(CProjectResource* h)
 	{
-		return (int)amiw((CDPersistentProjectResource*)amij((bjn*)((nint)h + 52)));
+		return (int)CDPersistentProjectResource_GetResourceId((CDPersistentProjectResource*)ProjectResourcePointer_Get((ProjectResourcePointer*)((nint)h + 52)));
 	}
 
 	/// <summary>
 	/// Same in-place uppercasing as the project code setter, here applied to the resource
 	/// reference.
 	/// </summary>
-	internal unsafe static void aguw(CProjectResource* h, sbyte* A_0)
+	internal unsafe static void CProjectResource_SetReference(CProjectResource* h, sbyte* A_0)
 	{
 		sbyte* ptr = A_0;
 		while (*ptr != 0)
@@ -606,45 +606,45 @@ internal partial class Module1
 		}
 		int num = (int)((long)ptr - (long)A_0);
 		_strupr_s(A_0, (uint)(num + 1));
-		amiv((CDPersistentProjectResource*)amij((bjn*)((nint)h + 52)), A_0);
+		CDPersistentProjectResource_SetReference((CDPersistentProjectResource*)ProjectResourcePointer_Get((ProjectResourcePointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static void aguy(CProjectResource* h, sbyte* A_0)
 	{
-		amit((CDPersistentProjectResource*)amij((bjn*)((nint)h + 52)), A_0);
+		amit((CDPersistentProjectResource*)ProjectResourcePointer_Get((ProjectResourcePointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static void agva(CProjectResource* h, sbyte* A_0)
 	{
-		amir((CDPersistentProjectResource*)amij((bjn*)((nint)h + 52)), A_0);
+		amir((CDPersistentProjectResource*)ProjectResourcePointer_Get((ProjectResourcePointer*)((nint)h + 52)), A_0);
 	}
 
-	internal unsafe static double agvb(CProjectResource* h)
+	internal unsafe static double CProjectResource_GetRate(CProjectResource* h)
 	{
-		return amiq((CDPersistentProjectResource*)amij((bjn*)((nint)h + 52)));
+		return CDPersistentProjectResource_GetRate((CDPersistentProjectResource*)ProjectResourcePointer_Get((ProjectResourcePointer*)((nint)h + 52)));
 	}
 
-	internal unsafe static void agvc(CProjectResource* h, double A_0)
+	internal unsafe static void CProjectResource_SetRate(CProjectResource* h, double A_0)
 	{
-		amip((CDPersistentProjectResource*)amij((bjn*)((nint)h + 52)), A_0);
+		CDPersistentProjectResource_SetRate((CDPersistentProjectResource*)ProjectResourcePointer_Get((ProjectResourcePointer*)((nint)h + 52)), A_0);
 	}
 
 	/// <summary>
 	/// Links the resource to a cost code by its id; an object of the wrong class is ignored without
 	/// an error.
 	/// </summary>
-	internal unsafe static void agve(CProjectResource* h, IDispatch* A_0)
+	internal unsafe static void CProjectResource_SetCostCode(CProjectResource* h, IDispatch* A_0)
 	{
-		CProjectCostCode* ptr = (CProjectCostCode*)ahsi(A_0);
-		if (akkf((CObject*)ptr, agqb()) != 0)
+		CProjectCostCode* ptr = (CProjectCostCode*)CCmdTarget_FromIDispatch(A_0);
+		if (CObject_IsKindOf((CObject*)ptr, CProjectCostCode_GetThisClass()) != 0)
 		{
-			amin((CDPersistentProjectResource*)amij((bjn*)((nint)h + 52)), (uint)agqt(ptr));
+			CDPersistentProjectResource_SetCostCodeId((CDPersistentProjectResource*)ProjectResourcePointer_Get((ProjectResourcePointer*)((nint)h + 52)), (uint)CProjectCostCode_GetCostCodeID(ptr));
 		}
 	}
 
-	internal unsafe static int agvf(CProjectResource* h, tagVARIANT* var)
+	internal unsafe static int CProjectResource_Find(CProjectResource* h, tagVARIANT* var)
 	{
-		return agvg(h, var) ? 1 : 0;
+		return CProjectResource_FindRecord(h, var) ? 1 : 0;
 	}
 
 	internal unsafe static void delete(void* A_0, void* A_1, ds.__clr_placement_new_t A_2)
@@ -656,14 +656,14 @@ internal partial class Module1
 		return where;
 	}
 
-	internal unsafe static CObject* agvk()
+	internal unsafe static CObject* CProjectResources_CreateObject()
 	{
 		CProjectResources* ptr = (CProjectResources*)@new(64u);
 		bool constructed = false;
 		CProjectResources* result;
 		try
 		{
-			result = (ptr == null) ? null : agvq(ptr);
+			result = (ptr == null) ? null : CProjectResources_new(ptr);
 			constructed = true;
 		}
 		finally
@@ -676,28 +676,28 @@ internal partial class Module1
 		return (CObject*)result;
 	}
 
-	internal unsafe static CRuntimeClass* agvl()
+	internal unsafe static CRuntimeClass* CProjectResources_GetBaseClass()
 	{
 		return CSDOBusObj_GetThisClass();
 	}
 
-	internal unsafe static void agvt(CProjectResources* h)
+	internal unsafe static void CProjectResources_OnFinalRelease(CProjectResources* h)
 	{
 		BusObjDestroy((CSDOBusObj*)h);
 	}
 
-	internal unsafe static AFX_MSGMAP* agvv(CProjectResources* h)
+	internal unsafe static AFX_MSGMAP* CProjectResources_GetMessageMap(CProjectResources* h)
 	{
-		return agvw();
+		return CProjectResources_GetThisMessageMap();
 	}
 
 	/// <summary>
 	/// Looks up a resource by the key or index held in the variant; a miss raises the engine's
 	/// error instead of returning null.
 	/// </summary>
-	internal unsafe static IDispatch* agwd(CProjectResources* h, tagVARIANT* varItem)
+	internal unsafe static IDispatch* CProjectResources_GetItem(CProjectResources* h, tagVARIANT* varItem)
 	{
-		CProjectResource* ptr = agwh(h, varItem);
+		CProjectResource* ptr = CProjectResources_FindItem(h, varItem);
 		if (ptr == null)
 		{
 			ThrowSdoError((__MIDL___MIDL_itf_SdoEng_0001_0000_0009)1, 1);
@@ -705,26 +705,26 @@ internal partial class Module1
 		return CCmdTarget_GetIDispatch((CCmdTarget*)ptr, 1);
 	}
 
-	internal unsafe static void agwf(bkl* h)
+	internal unsafe static void ProjectResourceList_Destroy(ProjectResourceList* h)
 	{
-		amja((bkm*)h);
+		ProjectResourceListBase_Destroy((ProjectResourceListBase*)h);
 	}
 
-	internal unsafe static bkl* anja(bkl* h, bkl* A_0)
+	internal unsafe static ProjectResourceList* ProjectResourceList_CopyAssign(ProjectResourceList* h, ProjectResourceList* A_0)
 	{
-		amjb((bkm*)h, (bkm*)A_0);
+		ProjectResourceListBase_Assign((ProjectResourceListBase*)h, (ProjectResourceListBase*)A_0);
 		return h;
 	}
 
-	internal unsafe static void agwi(bkn* h, CWorkSpace* pWorkSpace)
+	internal unsafe static void ProjectResourceReader_SetWorkSpace(ProjectResourceReader* h, CWorkSpace* pWorkSpace)
 	{
 		*(int*)((nint)h + 24) = (int)pWorkSpace;
 	}
 
 	[SpecialName]
-	internal unsafe static bkl* agwg(bkl* h, bkl* A_0)
+	internal unsafe static ProjectResourceList* ProjectResourceList_Assign(ProjectResourceList* h, ProjectResourceList* A_0)
 	{
-		amjb((bkm*)h, (bkm*)A_0);
+		ProjectResourceListBase_Assign((ProjectResourceListBase*)h, (ProjectResourceListBase*)A_0);
 		return h;
 	}
 
@@ -737,14 +737,14 @@ internal partial class Module1
 		return where;
 	}
 
-	internal unsafe static CObject* agwp()
+	internal unsafe static CObject* CProjects_CreateObject()
 	{
 		CProjects* ptr = (CProjects*)@new(64u);
 		bool constructed = false;
 		CProjects* result;
 		try
 		{
-			result = (ptr == null) ? null : agwv(ptr);
+			result = (ptr == null) ? null : CProjects_new(ptr);
 			constructed = true;
 		}
 		finally
@@ -757,28 +757,28 @@ internal partial class Module1
 		return (CObject*)result;
 	}
 
-	internal unsafe static CRuntimeClass* agwq()
+	internal unsafe static CRuntimeClass* CProjects_GetBaseClass()
 	{
 		return CSDOBusObj_GetThisClass();
 	}
 
-	internal unsafe static void agwy(CProjects* h)
+	internal unsafe static void CProjects_OnFinalRelease(CProjects* h)
 	{
 		BusObjDestroy((CSDOBusObj*)h);
 	}
 
-	internal unsafe static AFX_MSGMAP* agxa(CProjects* h)
+	internal unsafe static AFX_MSGMAP* CProjects_GetMessageMap(CProjects* h)
 	{
-		return agxb();
+		return CProjects_GetThisMessageMap();
 	}
 
 	/// <summary>
 	/// Looks up a project by the key or index held in the variant; a miss raises the engine's error
 	/// instead of returning null.
 	/// </summary>
-	internal unsafe static IDispatch* agxi(CProjects* h, tagVARIANT* varItem)
+	internal unsafe static IDispatch* CProjects_GetItem(CProjects* h, tagVARIANT* varItem)
 	{
-		CProject* ptr = agxm(h, varItem);
+		CProject* ptr = CProjects_FindItem(h, varItem);
 		if (ptr == null)
 		{
 			ThrowSdoError((__MIDL___MIDL_itf_SdoEng_0001_0000_0009)1, 1);
@@ -786,26 +786,26 @@ internal partial class Module1
 		return CCmdTarget_GetIDispatch((CCmdTarget*)ptr, 1);
 	}
 
-	internal unsafe static void agxk(blc* h)
+	internal unsafe static void ProjectList_Destroy(ProjectList* h)
 	{
-		amjl((bld*)h);
+		ProjectListBase_Destroy((ProjectListBase*)h);
 	}
 
-	internal unsafe static blc* anjb(blc* h, blc* A_0)
+	internal unsafe static ProjectList* ProjectList_CopyAssign(ProjectList* h, ProjectList* A_0)
 	{
-		amjm((bld*)h, (bld*)A_0);
+		ProjectListBase_Assign((ProjectListBase*)h, (ProjectListBase*)A_0);
 		return h;
 	}
 
-	internal unsafe static void agxn(ble* h, CWorkSpace* pWorkSpace)
+	internal unsafe static void ProjectReader_SetWorkSpace(ProjectReader* h, CWorkSpace* pWorkSpace)
 	{
 		*(int*)((nint)h + 24) = (int)pWorkSpace;
 	}
 
 	[SpecialName]
-	internal unsafe static blc* agxl(blc* h, blc* A_0)
+	internal unsafe static ProjectList* ProjectList_Assign(ProjectList* h, ProjectList* A_0)
 	{
-		amjm((bld*)h, (bld*)A_0);
+		ProjectListBase_Assign((ProjectListBase*)h, (ProjectListBase*)A_0);
 		return h;
 	}
 
@@ -818,14 +818,14 @@ internal partial class Module1
 		return where;
 	}
 
-	internal unsafe static CObject* agxu()
+	internal unsafe static CObject* CProjectStatus_CreateObject()
 	{
 		CProjectStatus* ptr = (CProjectStatus*)@new(56u);
 		bool constructed = false;
 		CProjectStatus* result;
 		try
 		{
-			result = (ptr == null) ? null : agya(ptr);
+			result = (ptr == null) ? null : CProjectStatus_new(ptr);
 			constructed = true;
 		}
 		finally
@@ -838,30 +838,30 @@ internal partial class Module1
 		return (CObject*)result;
 	}
 
-	internal unsafe static CRuntimeClass* agxv()
+	internal unsafe static CRuntimeClass* CProjectStatus_GetBaseClass()
 	{
 		return CSDOBusObj_GetThisClass();
 	}
 
-	internal unsafe static void agyd(CProjectStatus* h)
+	internal unsafe static void CProjectStatus_OnFinalRelease(CProjectStatus* h)
 	{
 		BusObjDestroy((CSDOBusObj*)h);
 	}
 
-	internal unsafe static AFX_MSGMAP* agye(CProjectStatus* h)
+	internal unsafe static AFX_MSGMAP* CProjectStatus_GetMessageMap(CProjectStatus* h)
 	{
-		return agyf();
+		return CProjectStatus_GetThisMessageMap();
 	}
 
-	internal unsafe static int agyo(CProjectStatus* h)
+	internal unsafe static int CProjectStatus_GetStatusID(CProjectStatus* h)
 	{
-		return (int)amkg((CDPersistentProjectStatus*)alzz((bee*)((nint)h + 52)));
+		return (int)CDPersistentProjectStatus_GetStatusId((CDPersistentProjectStatus*)ProjectStatusPointer_Get((ProjectStatusPointer*)((nint)h + 52)));
 	}
 
 	/// <summary>
 	/// Same in-place uppercasing as the project code setter, here applied to the status reference.
 	/// </summary>
-	internal unsafe static void agyq(CProjectStatus* h, sbyte* A_0)
+	internal unsafe static void CProjectStatus_SetReference(CProjectStatus* h, sbyte* A_0)
 	{
 		sbyte* ptr = A_0;
 		while (*ptr != 0)
@@ -870,50 +870,50 @@ internal partial class Module1
 		}
 		int num = (int)((long)ptr - (long)A_0);
 		_strupr_s(A_0, (uint)(num + 1));
-		amkf((CDPersistentProjectStatus*)alzz((bee*)((nint)h + 52)), A_0);
+		CDPersistentProjectStatus_SetReference((CDPersistentProjectStatus*)ProjectStatusPointer_Get((ProjectStatusPointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static void agys(CProjectStatus* h, sbyte* A_0)
 	{
-		amkd((CDPersistentProjectStatus*)alzz((bee*)((nint)h + 52)), A_0);
+		amkd((CDPersistentProjectStatus*)ProjectStatusPointer_Get((ProjectStatusPointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static int agyt(CProjectStatus* h)
 	{
-		return amkc((CDPersistentProjectStatus*)alzz((bee*)((nint)h + 52)));
+		return amkc((CDPersistentProjectStatus*)ProjectStatusPointer_Get((ProjectStatusPointer*)((nint)h + 52)));
 	}
 
 	internal unsafe static void agyu(CProjectStatus* h, int A_0)
 	{
 		// The int is narrowed to a short, so values outside -32768 to 32767 wrap around.
-		amkb((CDPersistentProjectStatus*)alzz((bee*)((nint)h + 52)), (short)A_0);
+		amkb((CDPersistentProjectStatus*)ProjectStatusPointer_Get((ProjectStatusPointer*)((nint)h + 52)), (short)A_0);
 	}
 
 	internal unsafe static int agyv(CProjectStatus* h)
 	{
-		return amaj((CDPersistentProjectStatus*)alzz((bee*)((nint)h + 52)));
+		return amaj((CDPersistentProjectStatus*)ProjectStatusPointer_Get((ProjectStatusPointer*)((nint)h + 52)));
 	}
 
 	internal unsafe static void agyw(CProjectStatus* h, int A_0)
 	{
 		// The int is narrowed to a short, so values outside -32768 to 32767 wrap around.
-		amka((CDPersistentProjectStatus*)alzz((bee*)((nint)h + 52)), (short)A_0);
+		amka((CDPersistentProjectStatus*)ProjectStatusPointer_Get((ProjectStatusPointer*)((nint)h + 52)), (short)A_0);
 	}
 
 	internal unsafe static int agyx(CProjectStatus* h)
 	{
-		return amfx((CDPersistentProjectStatus*)alzz((bee*)((nint)h + 52)));
+		return amfx((CDPersistentProjectStatus*)ProjectStatusPointer_Get((ProjectStatusPointer*)((nint)h + 52)));
 	}
 
 	internal unsafe static void agyy(CProjectStatus* h, int A_0)
 	{
 		// The int is narrowed to a short, so values outside -32768 to 32767 wrap around.
-		amjz((CDPersistentProjectStatus*)alzz((bee*)((nint)h + 52)), (short)A_0);
+		amjz((CDPersistentProjectStatus*)ProjectStatusPointer_Get((ProjectStatusPointer*)((nint)h + 52)), (short)A_0);
 	}
 
-	internal unsafe static int agyz(CProjectStatus* h, tagVARIANT* var)
+	internal unsafe static int CProjectStatus_Find(CProjectStatus* h, tagVARIANT* var)
 	{
-		return agza(h, var) ? 1 : 0;
+		return CProjectStatus_FindRecord(h, var) ? 1 : 0;
 	}
 
 	internal unsafe static void delete(void* A_0, void* A_1, ew.__clr_placement_new_t A_2)
@@ -925,14 +925,14 @@ internal partial class Module1
 		return where;
 	}
 
-	internal unsafe static CObject* agzc()
+	internal unsafe static CObject* CProjectStatuses_CreateObject()
 	{
 		CProjectStatuses* ptr = (CProjectStatuses*)@new(64u);
 		bool constructed = false;
 		CProjectStatuses* result;
 		try
 		{
-			result = (ptr == null) ? null : agzi(ptr);
+			result = (ptr == null) ? null : CProjectStatuses_new(ptr);
 			constructed = true;
 		}
 		finally
@@ -945,28 +945,28 @@ internal partial class Module1
 		return (CObject*)result;
 	}
 
-	internal unsafe static CRuntimeClass* agzd()
+	internal unsafe static CRuntimeClass* CProjectStatuses_GetBaseClass()
 	{
 		return CSDOBusObj_GetThisClass();
 	}
 
-	internal unsafe static void agzl(CProjectStatuses* h)
+	internal unsafe static void CProjectStatuses_OnFinalRelease(CProjectStatuses* h)
 	{
 		BusObjDestroy((CSDOBusObj*)h);
 	}
 
-	internal unsafe static AFX_MSGMAP* agzn(CProjectStatuses* h)
+	internal unsafe static AFX_MSGMAP* CProjectStatuses_GetMessageMap(CProjectStatuses* h)
 	{
-		return agzo();
+		return CProjectStatuses_GetThisMessageMap();
 	}
 
 	/// <summary>
 	/// Looks up a status by the key or index held in the variant; a miss raises the engine's error
 	/// instead of returning null.
 	/// </summary>
-	internal unsafe static IDispatch* agzv(CProjectStatuses* h, tagVARIANT* varItem)
+	internal unsafe static IDispatch* CProjectStatuses_GetItem(CProjectStatuses* h, tagVARIANT* varItem)
 	{
-		CProjectStatus* ptr = agzz(h, varItem);
+		CProjectStatus* ptr = CProjectStatuses_FindItem(h, varItem);
 		if (ptr == null)
 		{
 			ThrowSdoError((__MIDL___MIDL_itf_SdoEng_0001_0000_0009)1, 1);
@@ -974,26 +974,26 @@ internal partial class Module1
 		return CCmdTarget_GetIDispatch((CCmdTarget*)ptr, 1);
 	}
 
-	internal unsafe static void agzx(bmb* h)
+	internal unsafe static void ProjectStatusList_Destroy(ProjectStatusList* h)
 	{
-		amkk((bmc*)h);
+		ProjectStatusListBase_Destroy((ProjectStatusListBase*)h);
 	}
 
-	internal unsafe static bmb* anjc(bmb* h, bmb* A_0)
+	internal unsafe static ProjectStatusList* ProjectStatusList_CopyAssign(ProjectStatusList* h, ProjectStatusList* A_0)
 	{
-		amkl((bmc*)h, (bmc*)A_0);
+		ProjectStatusListBase_Assign((ProjectStatusListBase*)h, (ProjectStatusListBase*)A_0);
 		return h;
 	}
 
-	internal unsafe static void ahaa(bmd* h, CWorkSpace* pWorkSpace)
+	internal unsafe static void ProjectStatusReader_SetWorkSpace(ProjectStatusReader* h, CWorkSpace* pWorkSpace)
 	{
 		*(int*)((nint)h + 24) = (int)pWorkSpace;
 	}
 
 	[SpecialName]
-	internal unsafe static bmb* agzy(bmb* h, bmb* A_0)
+	internal unsafe static ProjectStatusList* ProjectStatusList_Assign(ProjectStatusList* h, ProjectStatusList* A_0)
 	{
-		amkl((bmc*)h, (bmc*)A_0);
+		ProjectStatusListBase_Assign((ProjectStatusListBase*)h, (ProjectStatusListBase*)A_0);
 		return h;
 	}
 
@@ -1006,14 +1006,14 @@ internal partial class Module1
 		return where;
 	}
 
-	internal unsafe static CObject* ahah()
+	internal unsafe static CObject* CProjectTransaction_CreateObject()
 	{
 		CProjectTransaction* ptr = (CProjectTransaction*)@new(88u);
 		bool constructed = false;
 		CProjectTransaction* result;
 		try
 		{
-			result = (ptr == null) ? null : ahan(ptr);
+			result = (ptr == null) ? null : CProjectTransaction_new(ptr);
 			constructed = true;
 		}
 		finally
@@ -1026,66 +1026,66 @@ internal partial class Module1
 		return (CObject*)result;
 	}
 
-	internal unsafe static CRuntimeClass* ahai()
+	internal unsafe static CRuntimeClass* CProjectTransaction_GetBaseClass()
 	{
 		return CSDOBusObj_GetThisClass();
 	}
 
-	internal unsafe static void ahaq(CProjectTransaction* h)
+	internal unsafe static void CProjectTransaction_OnFinalRelease(CProjectTransaction* h)
 	{
 		BusObjDestroy((CSDOBusObj*)h);
 	}
 
-	internal unsafe static AFX_MSGMAP* ahar(CProjectTransaction* h)
+	internal unsafe static AFX_MSGMAP* CProjectTransaction_GetMessageMap(CProjectTransaction* h)
 	{
-		return ahas();
+		return CProjectTransaction_GetThisMessageMap();
 	}
 
-	internal unsafe static int ahaz(CProjectTransaction* h)
+	internal unsafe static int CProjectTransaction_GetTransactionId(CProjectTransaction* h)
 	{
-		return (int)amls((CDPersistentProjectTransaction*)amkx((qd*)((nint)h + 52)));
+		return (int)CDPersistentProjectTransaction_GetTransactionId((CDPersistentProjectTransaction*)ProjectTransactionPointer_Get((ProjectTransactionPointer*)((nint)h + 52)));
 	}
 
 	internal unsafe static int ahba(CProjectTransaction* h)
 	{
-		return (int)amlr((CDPersistentProjectTransaction*)amkx((qd*)((nint)h + 52)));
+		return (int)amlr((CDPersistentProjectTransaction*)ProjectTransactionPointer_Get((ProjectTransactionPointer*)((nint)h + 52)));
 	}
 
 	internal unsafe static int ahbb(CProjectTransaction* h)
 	{
-		return amlq(amkx((qd*)((nint)h + 52)));
+		return amlq(ProjectTransactionPointer_Get((ProjectTransactionPointer*)((nint)h + 52)));
 	}
 
-	internal unsafe static double ahbg(CProjectTransaction* h)
+	internal unsafe static double CProjectTransaction_GetDate(CProjectTransaction* h)
 	{
-		return Line50DateToVariantDate(amlm((CDPersistentProjectTransaction*)amkx((qd*)((nint)h + 52))));
+		return Line50DateToVariantDate(CDPersistentProjectTransaction_GetDate((CDPersistentProjectTransaction*)ProjectTransactionPointer_Get((ProjectTransactionPointer*)((nint)h + 52))));
 	}
 
 	internal unsafe static double ahbh(CProjectTransaction* h)
 	{
-		return amll(amkx((qd*)((nint)h + 52)));
+		return amll(ProjectTransactionPointer_Get((ProjectTransactionPointer*)((nint)h + 52)));
 	}
 
 	internal unsafe static double ahbi(CProjectTransaction* h)
 	{
-		return amlk(amkx((qd*)((nint)h + 52)));
+		return amlk(ProjectTransactionPointer_Get((ProjectTransactionPointer*)((nint)h + 52)));
 	}
 
 	internal unsafe static double ahbj(CProjectTransaction* h)
 	{
-		return amlj(amkx((qd*)((nint)h + 52)));
+		return amlj(ProjectTransactionPointer_Get((ProjectTransactionPointer*)((nint)h + 52)));
 	}
 
 	internal unsafe static double ahbk(CProjectTransaction* h)
 	{
-		return amli(amkx((qd*)((nint)h + 52)));
+		return amli(ProjectTransactionPointer_Get((ProjectTransactionPointer*)((nint)h + 52)));
 	}
 
 	/// <summary>
 	/// Returns a new tax-code wrapper on each call; the one handed out by the previous call is
 	/// released first, so only the latest is held at offset 84.
 	/// </summary>
-	internal unsafe static IDispatch* ahbo(CProjectTransaction* h)
+	internal unsafe static IDispatch* CProjectTransaction_GetTaxCode(CProjectTransaction* h)
 	{
 		// Offset 84 holds the tax code handed out by the last call, or zero if none has been held
 		// yet.
@@ -1094,10 +1094,10 @@ internal partial class Module1
 		{
 			// Releases that earlier tax code before it is replaced, so repeated calls do not keep
 			// old ones alive; the slot is cleared so a later call does not release it again.
-			akmi(num);
+			CCmdTarget_Release(num);
 			*(int*)((nint)h + 84) = 0;
 		}
-		int num2 = amle(amkx((qd*)((nint)h + 52)));
+		int num2 = CDPersistentProjectTransaction_GetTaxCode(ProjectTransactionPointer_Get((ProjectTransactionPointer*)((nint)h + 52)));
 		// -1 means the transaction has no tax code; the method then returns null, and the slot at
 		// offset 84 stays empty.
 		if (num2 != -1)
@@ -1109,7 +1109,7 @@ internal partial class Module1
 			CTaxCode* ptr2;
 			try
 			{
-				ptr2 = (ptr == null) ? null : ajpe(ptr, num2);
+				ptr2 = (ptr == null) ? null : CTaxCode_new(ptr, num2);
 				constructed = true;
 			}
 			finally
@@ -1129,9 +1129,9 @@ internal partial class Module1
 		return null;
 	}
 
-	internal unsafe static int ahbs(CProjectTransaction* h, tagVARIANT* @var)
+	internal unsafe static int CProjectTransaction_Find(CProjectTransaction* h, tagVARIANT* @var)
 	{
-		return ahbt(h, @var) ? 1 : 0;
+		return CProjectTransaction_FindRecord(h, @var) ? 1 : 0;
 	}
 
 	internal unsafe static void delete(void* A_0, void* A_1, gl.__clr_placement_new_t A_2)
@@ -1143,14 +1143,14 @@ internal partial class Module1
 		return where;
 	}
 
-	internal unsafe static CObject* ahbu()
+	internal unsafe static CObject* CProjectTransactions_CreateObject()
 	{
 		CProjectTransactions* ptr = (CProjectTransactions*)@new(64u);
 		bool constructed = false;
 		CProjectTransactions* result;
 		try
 		{
-			result = (ptr == null) ? null : ahca(ptr);
+			result = (ptr == null) ? null : CProjectTransactions_new(ptr);
 			constructed = true;
 		}
 		finally
@@ -1163,28 +1163,28 @@ internal partial class Module1
 		return (CObject*)result;
 	}
 
-	internal unsafe static CRuntimeClass* ahbv()
+	internal unsafe static CRuntimeClass* CProjectTransactions_GetBaseClass()
 	{
 		return CSDOBusObj_GetThisClass();
 	}
 
-	internal unsafe static void ahcd(CProjectTransactions* h)
+	internal unsafe static void CProjectTransactions_OnFinalRelease(CProjectTransactions* h)
 	{
 		BusObjDestroy((CSDOBusObj*)h);
 	}
 
-	internal unsafe static AFX_MSGMAP* ahcf(CProjectTransactions* h)
+	internal unsafe static AFX_MSGMAP* CProjectTransactions_GetMessageMap(CProjectTransactions* h)
 	{
-		return ahcg();
+		return CProjectTransactions_GetThisMessageMap();
 	}
 
 	/// <summary>
 	/// Looks up a transaction by the key or index held in the variant; a miss raises the engine's
 	/// error instead of returning null.
 	/// </summary>
-	internal unsafe static IDispatch* ahcn(CProjectTransactions* h, tagVARIANT* varItem)
+	internal unsafe static IDispatch* CProjectTransactions_GetItem(CProjectTransactions* h, tagVARIANT* varItem)
 	{
-		CProjectTransaction* ptr = ahcr(h, varItem);
+		CProjectTransaction* ptr = CProjectTransactions_FindItem(h, varItem);
 		if (ptr == null)
 		{
 			ThrowSdoError((__MIDL___MIDL_itf_SdoEng_0001_0000_0009)1, 1);
@@ -1192,14 +1192,14 @@ internal partial class Module1
 		return CCmdTarget_GetIDispatch((CCmdTarget*)ptr, 1);
 	}
 
-	internal unsafe static void ahcp(qq* h)
+	internal unsafe static void ProjectTransactionList_Destroy(ProjectTransactionList* h)
 	{
-		amlt((qy*)h);
+		ProjectTransactionListBase_Destroy((ProjectTransactionListBase*)h);
 	}
 
-	internal unsafe static qq* anjd(qq* h, qq* A_0)
+	internal unsafe static ProjectTransactionList* ProjectTransactionList_CopyAssign(ProjectTransactionList* h, ProjectTransactionList* A_0)
 	{
-		amlu((qy*)h, (qy*)A_0);
+		ProjectTransactionListBase_Assign((ProjectTransactionListBase*)h, (ProjectTransactionListBase*)A_0);
 		return h;
 	}
 }

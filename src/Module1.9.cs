@@ -3,14 +3,14 @@ internal partial class Module1
     /// <summary>
     /// Stores the pointer as a 32-bit value at offset 24, which assumes a 32-bit process.
     /// </summary>
-    internal static unsafe void SetWorkSpace(bnb* owner, CWorkSpace* pWorkSpace)
+    internal static unsafe void SetWorkSpace(ProjectTransactionReader* owner, CWorkSpace* pWorkSpace)
     {
         *(int*)((nint)owner + 24) = (int)pWorkSpace;
     }
 
-    internal static unsafe qq* Assign(qq* target, qq* source)
+    internal static unsafe ProjectTransactionList* Assign(ProjectTransactionList* target, ProjectTransactionList* source)
     {
-        amlu((qy*)target, (qy*)source);
+        ProjectTransactionListBase_Assign((ProjectTransactionListBase*)target, (ProjectTransactionListBase*)source);
         return target;
     }
 
@@ -35,7 +35,7 @@ internal partial class Module1
         {
             // A null block from allocation is passed through as a null result rather than
             // constructed; callers must check for null.
-            instance = memory != null ? ahdf(memory) : null;
+            instance = memory != null ? CPurchaseActiveIndex_new(memory) : null;
             constructed = true;
         }
         finally
@@ -52,7 +52,7 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* GetPurchaseActiveIndexBaseClass()
     {
-        return aewl();
+        return CSDOIndexFile_GetThisClass();
     }
 
     internal static unsafe void DestroyPurchaseActiveIndex(CPurchaseActiveIndex* index)
@@ -62,7 +62,7 @@ internal partial class Module1
 
     internal static unsafe AFX_MSGMAP* GetPurchaseActiveIndexMessageMap(CPurchaseActiveIndex* index)
     {
-        return ahdk();
+        return CPurchaseActiveIndex_GetThisMessageMap();
     }
 
     internal static unsafe CObject* CreatePurchaseIndex()
@@ -72,7 +72,7 @@ internal partial class Module1
         CPurchaseIndex* instance;
         try
         {
-            instance = memory != null ? ahdw(memory) : null;
+            instance = memory != null ? CPurchaseIndex_new(memory) : null;
             constructed = true;
         }
         finally
@@ -87,7 +87,7 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* GetPurchaseIndexBaseClass()
     {
-        return aewl();
+        return CSDOIndexFile_GetThisClass();
     }
 
     internal static unsafe void DestroyPurchaseIndex(CPurchaseIndex* index)
@@ -97,7 +97,7 @@ internal partial class Module1
 
     internal static unsafe AFX_MSGMAP* GetPurchaseIndexMessageMap(CPurchaseIndex* index)
     {
-        return aheb();
+        return CPurchaseIndex_GetThisMessageMap();
     }
 
     internal static unsafe CObject* CreatePurchaseData()
@@ -107,7 +107,7 @@ internal partial class Module1
         CPurchaseData* instance;
         try
         {
-            instance = memory != null ? ahen(memory) : null;
+            instance = memory != null ? CPurchaseData_new(memory) : null;
             constructed = true;
         }
         finally
@@ -122,7 +122,7 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* GetPurchaseDataBaseClass()
     {
-        return aiik();
+        return CSDOFile_GetThisClass();
     }
 
     internal static unsafe void DestroyPurchaseData(CPurchaseData* data)
@@ -132,7 +132,7 @@ internal partial class Module1
 
     internal static unsafe AFX_MSGMAP* GetPurchaseDataMessageMap(CPurchaseData* data)
     {
-        return ahes();
+        return CPurchaseData_GetThisMessageMap();
     }
 
     internal static unsafe CObject* CreatePurDelData()
@@ -142,7 +142,7 @@ internal partial class Module1
         CPurDelData* instance;
         try
         {
-            instance = memory != null ? ahff(memory) : null;
+            instance = memory != null ? CPurDelData_new(memory) : null;
             constructed = true;
         }
         finally
@@ -157,7 +157,7 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* GetPurDelDataBaseClass()
     {
-        return aiik();
+        return CSDOFile_GetThisClass();
     }
 
     internal static unsafe void DestroyPurDelData(CPurDelData* data)
@@ -167,7 +167,7 @@ internal partial class Module1
 
     internal static unsafe AFX_MSGMAP* GetPurDelDataMessageMap(CPurDelData* data)
     {
-        return ahfk();
+        return CPurDelData_GetThisMessageMap();
     }
 
     internal static unsafe CObject* CreatePurDelIndex()
@@ -177,7 +177,7 @@ internal partial class Module1
         CPurDelIndex* instance;
         try
         {
-            instance = memory != null ? ahfw(memory) : null;
+            instance = memory != null ? CPurDelIndex_new(memory) : null;
             constructed = true;
         }
         finally
@@ -192,7 +192,7 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* GetPurDelIndexBaseClass()
     {
-        return aewl();
+        return CSDOIndexFile_GetThisClass();
     }
 
     internal static unsafe void DestroyPurDelIndex(CPurDelIndex* index)
@@ -202,7 +202,7 @@ internal partial class Module1
 
     internal static unsafe AFX_MSGMAP* GetPurDelIndexMessageMap(CPurDelIndex* index)
     {
-        return ahgb();
+        return CPurDelIndex_GetThisMessageMap();
     }
 
     internal static unsafe CObject* CreatePurDelRec()
@@ -212,7 +212,7 @@ internal partial class Module1
         CPurDelRec* instance;
         try
         {
-            instance = memory != null ? ahgn(memory) : null;
+            instance = memory != null ? CPurDelRec_new(memory) : null;
             constructed = true;
         }
         finally
@@ -227,7 +227,7 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* GetPurDelRecBaseClass()
     {
-        return ahnh();
+        return CSDORecord_GetThisClass();
     }
 
     internal static unsafe void DestroyPurDelRec(CPurDelRec* record)
@@ -237,7 +237,7 @@ internal partial class Module1
 
     internal static unsafe AFX_MSGMAP* GetPurDelRecMessageMap(CPurDelRec* record)
     {
-        return ahgs();
+        return CPurDelRec_GetThisMessageMap();
     }
 
     internal static unsafe void delete(void* memory, void* place, cr.__clr_placement_new_t tag)
@@ -256,7 +256,7 @@ internal partial class Module1
         CPurchaseRecord* instance;
         try
         {
-            instance = memory != null ? ahhg(memory) : null;
+            instance = memory != null ? CPurchaseRecord_new(memory) : null;
             constructed = true;
         }
         finally
@@ -271,7 +271,7 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* GetPurchaseRecordBaseClass()
     {
-        return ahmp();
+        return CSDORecordLinked_GetThisClass();
     }
 
     internal static unsafe void DestroyPurchaseRecord(CPurchaseRecord* record)
@@ -281,29 +281,29 @@ internal partial class Module1
 
     internal static unsafe AFX_MSGMAP* GetPurchaseRecordMessageMap(CPurchaseRecord* record)
     {
-        return ahhl();
+        return CPurchaseRecord_GetThisMessageMap();
     }
 
     internal static unsafe char* GetPurchaseRecordText(CPurchaseRecord* record)
     {
-        return CString_AllocSysString((ATL.tp*)((nint)record + 100));
+        return CString_AllocSysString((ATL.CStringA*)((nint)record + 100));
     }
 
     internal static unsafe void SetPurchaseRecordText(CPurchaseRecord* record, sbyte* lpszNewValue)
     {
-        CString_Assign((ATL.tp*)((nint)record + 100), lpszNewValue);
+        CString_Assign((ATL.CStringA*)((nint)record + 100), lpszNewValue);
     }
 
     /// <summary>
     /// The control block sits in the second word, and the release runs only when that word is
     /// non-zero, so an empty or moved-from pointer releases nothing.
     /// </summary>
-    internal static unsafe void ReleaseSetupMap(std.bnr* pointer)
+    internal static unsafe void ReleaseSetupMap(std.SetupMapSharedPtr* pointer)
     {
         uint refCount = (uint)(*(int*)((nint)pointer + 4));
         if (refCount != 0u)
         {
-            ahka(refCount);
+            RefCountBase_Decref(refCount);
         }
     }
 
@@ -311,7 +311,7 @@ internal partial class Module1
     /// Transfers ownership: the source is zeroed so that only the target later releases the control
     /// block. Any control block the target held before is overwritten without being released.
     /// </summary>
-    internal static unsafe std.bnr* MoveSetupMap(std.bnr* target, std.bnr* _Right)
+    internal static unsafe std.SetupMapSharedPtr* MoveSetupMap(std.SetupMapSharedPtr* target, std.SetupMapSharedPtr* _Right)
     {
         *(int*)target = *(int*)_Right;
         *(int*)((nint)target + 4) = *(int*)((nint)_Right + 4);
@@ -320,21 +320,21 @@ internal partial class Module1
         return target;
     }
 
-    internal static unsafe setupmap* GetSetupMap(std.bns* pointer)
+    internal static unsafe setupmap* GetSetupMap(std.SetupMapPtrBase* pointer)
     {
         return (setupmap*)*(int*)pointer;
     }
 
-    internal static unsafe void ReleaseSalPurMap(std.bnq* pointer)
+    internal static unsafe void ReleaseSalPurMap(std.SalPurMapSharedPtr* pointer)
     {
         uint refCount = (uint)(*(int*)((nint)pointer + 4));
         if (refCount != 0u)
         {
-            ahka(refCount);
+            RefCountBase_Decref(refCount);
         }
     }
 
-    internal static unsafe std.bnq* MoveSalPurMap(std.bnq* target, std.bnq* _Right)
+    internal static unsafe std.SalPurMapSharedPtr* MoveSalPurMap(std.SalPurMapSharedPtr* target, std.SalPurMapSharedPtr* _Right)
     {
         *(int*)target = *(int*)_Right;
         *(int*)((nint)target + 4) = *(int*)((nint)_Right + 4);
@@ -343,59 +343,59 @@ internal partial class Module1
         return target;
     }
 
-    internal static unsafe salpurmap* GetSalPurMap(std.bnt* pointer)
+    internal static unsafe salpurmap* GetSalPurMap(std.SalPurMapPtrBase* pointer)
     {
         return (salpurmap*)*(int*)pointer;
     }
 
-    internal static unsafe std.bns* InitSetupMapBase(std.bns* pointer)
+    internal static unsafe std.SetupMapPtrBase* InitSetupMapBase(std.SetupMapPtrBase* pointer)
     {
         *(int*)pointer = 0;
         *(int*)((nint)pointer + 4) = 0;
         return pointer;
     }
 
-    internal static unsafe std.bnt* InitSalPurMapBase(std.bnt* pointer)
+    internal static unsafe std.SalPurMapPtrBase* InitSalPurMapBase(std.SalPurMapPtrBase* pointer)
     {
         *(int*)pointer = 0;
         *(int*)((nint)pointer + 4) = 0;
         return pointer;
     }
 
-    internal static unsafe void ReleaseSetupMapBase(std.bns* pointer)
+    internal static unsafe void ReleaseSetupMapBase(std.SetupMapPtrBase* pointer)
     {
         uint refCount = (uint)(*(int*)((nint)pointer + 4));
         if (refCount != 0u)
         {
-            ahka(refCount);
+            RefCountBase_Decref(refCount);
         }
     }
 
-    internal static unsafe void ReleaseSalPurMapBase(std.bnt* pointer)
+    internal static unsafe void ReleaseSalPurMapBase(std.SalPurMapPtrBase* pointer)
     {
         uint refCount = (uint)(*(int*)((nint)pointer + 4));
         if (refCount != 0u)
         {
-            ahka(refCount);
+            RefCountBase_Decref(refCount);
         }
     }
 
-    internal static unsafe salpurmap* GetSalPurMap(std.bnq* pointer)
+    internal static unsafe salpurmap* GetSalPurMap(std.SalPurMapSharedPtr* pointer)
     {
         return (salpurmap*)*(int*)pointer;
     }
 
-    internal static unsafe setupmap* GetSetupMap(std.bnr* pointer)
+    internal static unsafe setupmap* GetSetupMap(std.SetupMapSharedPtr* pointer)
     {
         return (setupmap*)*(int*)pointer;
     }
 
-    internal static unsafe std.bnr* Forward(std.bnr* _Arg)
+    internal static unsafe std.SetupMapSharedPtr* Forward(std.SetupMapSharedPtr* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe void MoveSetupMapBase(std.bns* target, std.bns* _Right)
+    internal static unsafe void MoveSetupMapBase(std.SetupMapPtrBase* target, std.SetupMapPtrBase* _Right)
     {
         *(int*)target = *(int*)_Right;
         *(int*)((nint)target + 4) = *(int*)((nint)_Right + 4);
@@ -403,12 +403,12 @@ internal partial class Module1
         *(int*)((nint)_Right + 4) = 0;
     }
 
-    internal static unsafe std.bnq* Forward(std.bnq* _Arg)
+    internal static unsafe std.SalPurMapSharedPtr* Forward(std.SalPurMapSharedPtr* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe void MoveSalPurMapBase(std.bnt* target, std.bnt* _Right)
+    internal static unsafe void MoveSalPurMapBase(std.SalPurMapPtrBase* target, std.SalPurMapPtrBase* _Right)
     {
         *(int*)target = *(int*)_Right;
         *(int*)((nint)target + 4) = *(int*)((nint)_Right + 4);
@@ -416,14 +416,14 @@ internal partial class Module1
         *(int*)((nint)_Right + 4) = 0;
     }
 
-    internal static unsafe std.bnr* InitSetupMapPtr(std.bnr* pointer)
+    internal static unsafe std.SetupMapSharedPtr* InitSetupMapPtr(std.SetupMapSharedPtr* pointer)
     {
         *(int*)pointer = 0;
         *(int*)((nint)pointer + 4) = 0;
         return pointer;
     }
 
-    internal static unsafe std.bnq* InitSalPurMapPtr(std.bnq* pointer)
+    internal static unsafe std.SalPurMapSharedPtr* InitSalPurMapPtr(std.SalPurMapSharedPtr* pointer)
     {
         *(int*)pointer = 0;
         *(int*)((nint)pointer + 4) = 0;
@@ -443,7 +443,7 @@ internal partial class Module1
         return _Val;
     }
 
-    internal static unsafe void SetPointer(std.bnr* pointer, setupmap* _Px, std._Ref_count_base* _Rx)
+    internal static unsafe void SetPointer(std.SetupMapSharedPtr* pointer, setupmap* _Px, std._Ref_count_base* _Rx)
     {
         *(int*)pointer = (int)_Px;
         *(int*)((nint)pointer + 4) = (int)_Rx;
@@ -454,7 +454,7 @@ internal partial class Module1
         return _Val;
     }
 
-    internal static unsafe void SetPointer(std.bnq* pointer, salpurmap* _Px, std._Ref_count_base* _Rx)
+    internal static unsafe void SetPointer(std.SalPurMapSharedPtr* pointer, salpurmap* _Px, std._Ref_count_base* _Rx)
     {
         *(int*)pointer = (int)_Px;
         *(int*)((nint)pointer + 4) = (int)_Rx;
@@ -518,7 +518,7 @@ internal partial class Module1
         CQueueData* instance;
         try
         {
-            instance = memory != null ? ahkh(memory) : null;
+            instance = memory != null ? CQueueData_new(memory) : null;
             constructed = true;
         }
         finally
@@ -533,7 +533,7 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* GetQueueDataBaseClass()
     {
-        return aiik();
+        return CSDOFile_GetThisClass();
     }
 
     internal static unsafe void DestroyQueueData(CQueueData* data)
@@ -543,7 +543,7 @@ internal partial class Module1
 
     internal static unsafe AFX_MSGMAP* GetQueueDataMessageMap(CQueueData* data)
     {
-        return ahkm();
+        return CQueueData_GetThisMessageMap();
     }
 
     internal static unsafe CObject* CreateRecurringData()
@@ -553,7 +553,7 @@ internal partial class Module1
         CRecurringData* instance;
         try
         {
-            instance = memory != null ? ahky(memory) : null;
+            instance = memory != null ? CRecurringData_new(memory) : null;
             constructed = true;
         }
         finally
@@ -568,7 +568,7 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* GetRecurringDataBaseClass()
     {
-        return aiik();
+        return CSDOFile_GetThisClass();
     }
 
     internal static unsafe void DestroyRecurringData(CRecurringData* data)
@@ -578,7 +578,7 @@ internal partial class Module1
 
     internal static unsafe AFX_MSGMAP* GetRecurringDataMessageMap(CRecurringData* data)
     {
-        return ahld();
+        return CRecurringData_GetThisMessageMap();
     }
 
     internal static unsafe void delete(void* memory, void* place, fz.__clr_placement_new_t tag)
@@ -592,17 +592,17 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* GetRecordFactoryBaseClass()
     {
-        return afyk();
+        return CSDOFactory_GetThisClass();
     }
 
     internal static unsafe void DestroyRecordFactory(CSDORecordFactory* factory)
     {
-        afyp((CSDObject*)factory);
+        CSDObject_OnFinalRelease((CSDObject*)factory);
     }
 
     internal static unsafe AFX_MSGMAP* GetRecordFactoryMessageMap(CSDORecordFactory* factory)
     {
-        return ahlr();
+        return CSDORecordFactory_GetThisMessageMap();
     }
 
     internal static unsafe void delete(void* memory, void* place, gb.__clr_placement_new_t tag)
@@ -616,7 +616,7 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* GetRecordLinkedFactoryBaseClass()
     {
-        return ahlk();
+        return CSDORecordFactory_GetThisClass();
     }
 
     internal static unsafe void DestroyRecordLinkedFactory(CSDORecordLinkedFactory* factory)
@@ -626,7 +626,7 @@ internal partial class Module1
 
     internal static unsafe AFX_MSGMAP* GetRecordLinkedFactoryMessageMap(CSDORecordLinkedFactory* factory)
     {
-        return ahmg();
+        return CSDORecordLinkedFactory_GetThisMessageMap();
     }
 
     internal static unsafe void delete(void* memory, void* place, ac.__clr_placement_new_t tag)
@@ -645,7 +645,7 @@ internal partial class Module1
         CSDORecordLinked* instance;
         try
         {
-            instance = memory != null ? ahmr(memory) : null;
+            instance = memory != null ? CSDORecordLinked_new(memory) : null;
             constructed = true;
         }
         finally
@@ -660,7 +660,7 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* GetRecordLinkedBaseClass()
     {
-        return ahnh();
+        return CSDORecord_GetThisClass();
     }
 
     internal static unsafe void DestroyRecordLinked(CSDORecordLinked* record)
@@ -670,7 +670,7 @@ internal partial class Module1
 
     internal static unsafe AFX_MSGMAP* GetRecordLinkedMessageMap(CSDORecordLinked* record)
     {
-        return ahmw();
+        return CSDORecordLinked_GetThisMessageMap();
     }
 
     internal static unsafe void delete(void* memory, void* place, dh.__clr_placement_new_t tag)
@@ -689,7 +689,7 @@ internal partial class Module1
         CSDORecord* instance;
         try
         {
-            instance = memory != null ? ahnj(memory) : null;
+            instance = memory != null ? CSDORecord_new(memory) : null;
             constructed = true;
         }
         finally
@@ -714,12 +714,12 @@ internal partial class Module1
 
     internal static unsafe AFX_MSGMAP* GetRecordMessageMap(CSDORecord* record)
     {
-        return ahno();
+        return CSDORecord_GetThisMessageMap();
     }
 
     internal static unsafe IDispatch* GetRecordDispatch(CSDORecord* record)
     {
-        return aijm(*(int*)((nint)record + 44));
+        return CSDOFile_GetFields(*(int*)((nint)record + 44));
     }
 
     /// <summary>
@@ -736,14 +736,14 @@ internal partial class Module1
         // from the index; without one, the first physical record is number 1.
         if (index != 0u)
         {
-            result = aexi(index);
+            result = CSDOIndexFile_MoveFirst(index);
             // When the index has no first entry, this returns before the data file is read, so the
             // record number and the loaded fields keep their earlier values.
             if (result == 0)
             {
                 return result;
             }
-            *recordNumber = aewy(*(int*)((nint)record + 48));
+            *recordNumber = CSDOIndexFile_GetRecordNumber(*(int*)((nint)record + 48));
         }
         else
         {
@@ -751,10 +751,10 @@ internal partial class Module1
         }
         // The fields are refreshed only when the data file read succeeds; on failure the record
         // number is already changed but the fields still hold the old record.
-        result = aijc(*(int*)((nint)record + 44), *recordNumber);
+        result = CSDOFile_GoToRecord(*(int*)((nint)record + 44), *recordNumber);
         if (result != 0)
         {
-            ahor(record);
+            CSDORecord_ReadFields(record);
         }
         return result;
     }
@@ -770,7 +770,7 @@ internal partial class Module1
         uint currentIndex = (uint)(*(int*)((nint)record + 48));
         if (currentIndex != 0u)
         {
-            position = (uint)aexa(currentIndex);
+            position = (uint)CSDOIndexFile_GetPosition(currentIndex);
         }
         else
         {
@@ -782,14 +782,14 @@ internal partial class Module1
         {
             // With an index, the count is the position reached after moving to its last entry, so
             // an empty index gives 0. Without an index, the count comes from the data file.
-            if (aexj(index) != 0)
+            if (CSDOIndexFile_MoveLast(index) != 0)
             {
-                count = aexa(*(int*)((nint)record + 48));
+                count = CSDOIndexFile_GetPosition(*(int*)((nint)record + 48));
             }
         }
         else
         {
-            count = aijg(*(int*)((nint)record + 44));
+            count = CSDOFile_GetRecordCount(*(int*)((nint)record + 44));
         }
         // Restores the saved position. RecordMove does nothing for a position of 0 or less, so a
         // record that started before the first entry is left at the last entry.
@@ -808,21 +808,21 @@ internal partial class Module1
         uint index = (uint)(*(int*)((nint)record + 48));
         if (index != 0u)
         {
-            result = aexj(index);
+            result = CSDOIndexFile_MoveLast(index);
             if (result == 0)
             {
                 return result;
             }
-            *recordNumber = aewy(*(int*)((nint)record + 48));
+            *recordNumber = CSDOIndexFile_GetRecordNumber(*(int*)((nint)record + 48));
         }
         else
         {
-            *recordNumber = aijg(*(int*)((nint)record + 44));
+            *recordNumber = CSDOFile_GetRecordCount(*(int*)((nint)record + 44));
         }
-        result = aijc(*(int*)((nint)record + 44), *recordNumber);
+        result = CSDOFile_GoToRecord(*(int*)((nint)record + 44), *recordNumber);
         if (result != 0)
         {
-            ahor(record);
+            CSDORecord_ReadFields(record);
         }
         return result;
     }
@@ -839,12 +839,12 @@ internal partial class Module1
         uint index = (uint)(*(int*)((nint)record + 48));
         if (index != 0u)
         {
-            result = aexl(index);
+            result = CSDOIndexFile_MovePrevious(index);
             if (result == 0)
             {
                 return result;
             }
-            *recordNumber = aewy(*(int*)((nint)record + 48));
+            *recordNumber = CSDOIndexFile_GetRecordNumber(*(int*)((nint)record + 48));
         }
         else
         {
@@ -857,10 +857,10 @@ internal partial class Module1
             }
             *recordNumber = (int)current - 1;
         }
-        result = aijc(*(int*)((nint)record + 44), *recordNumber);
+        result = CSDOFile_GoToRecord(*(int*)((nint)record + 44), *recordNumber);
         if (result != 0)
         {
-            ahor(record);
+            CSDORecord_ReadFields(record);
         }
         return result;
     }
@@ -871,14 +871,14 @@ internal partial class Module1
         uint index = (uint)(*(int*)((nint)record + 48));
         if (index != 0u)
         {
-            result = aexo(index);
+            result = CSDOIndexFile_IsEOF(index);
         }
         else
         {
             // Without an index, EOF means the record number is past the last record; for example,
             // with 10 records, EOF is reported at 11 or more. Because the comparison is unsigned,
             // a negative number also counts as EOF.
-            uint limit = (uint)(aijg(*(int*)((nint)record + 44)) + 1);
+            uint limit = (uint)(CSDOFile_GetRecordCount(*(int*)((nint)record + 44)) + 1);
             result = (uint)(*(int*)((nint)record + 68)) >= limit ? 1 : 0;
         }
         return result;
@@ -890,7 +890,7 @@ internal partial class Module1
         uint index = (uint)(*(int*)((nint)record + 48));
         if (index != 0u)
         {
-            result = aexp(index);
+            result = CSDOIndexFile_IsBOF(index);
         }
         else
         {
@@ -916,9 +916,9 @@ internal partial class Module1
             uint index = (uint)(*(int*)((nint)record + 48));
             if (index != 0u)
             {
-                if (aexq(index, lRows) != 0)
+                if (CSDOIndexFile_Move(index, lRows) != 0)
                 {
-                    *recordNumber = aewy(*(int*)((nint)record + 48));
+                    *recordNumber = CSDOIndexFile_GetRecordNumber(*(int*)((nint)record + 48));
                 }
                 else
                 {
@@ -937,10 +937,10 @@ internal partial class Module1
             // stays 0.
             if (target != 0u)
             {
-                result = aijc(*(int*)((nint)record + 44), (int)target);
+                result = CSDOFile_GoToRecord(*(int*)((nint)record + 44), (int)target);
                 if (result != 0)
                 {
-                    ahor(record);
+                    CSDORecord_ReadFields(record);
                 }
             }
         }
@@ -970,12 +970,12 @@ internal partial class Module1
         uint index = (uint)(*(int*)((nint)record + 48));
         if (index != 0u)
         {
-            aijj(index, 33);
+            CSDOFile_Edit(index, 33);
         }
         uint data = (uint)(*(int*)((nint)record + 44));
         if (data != 0u)
         {
-            aijj(data, 33);
+            CSDOFile_Edit(data, 33);
         }
         *(int*)((nint)record + 64) = 1;
         return 1;
@@ -993,10 +993,10 @@ internal partial class Module1
             uint index = (uint)(*(int*)((nint)record + 48));
             if (index != 0u)
             {
-                aijk(index);
+                CSDOFile_CancelUpdate(index);
             }
             // The data file handle is used here without the null check that RecordEdit makes.
-            aijk(*(int*)((nint)record + 44));
+            CSDOFile_CancelUpdate(*(int*)((nint)record + 44));
             *(int*)((nint)record + 64) = 0;
             return 1;
         }
@@ -1005,9 +1005,9 @@ internal partial class Module1
             uint index = (uint)(*(int*)((nint)record + 48));
             if (index != 0u)
             {
-                aijk(index);
+                CSDOFile_CancelUpdate(index);
             }
-            aijk(*(int*)((nint)record + 44));
+            CSDOFile_CancelUpdate(*(int*)((nint)record + 44));
             *(int*)((nint)record + 60) = 0;
             return 1;
         }
@@ -1016,7 +1016,7 @@ internal partial class Module1
 
     internal static unsafe char* GetRecordText(CSDORecord* record)
     {
-        return CString_AllocSysString((ATL.tp*)((nint)record + 52));
+        return CString_AllocSysString((ATL.CStringA*)((nint)record + 52));
     }
 
     /// <summary>
@@ -1026,7 +1026,7 @@ internal partial class Module1
     {
         if (lpszNewValue != null)
         {
-            CString_Assign((ATL.tp*)((nint)record + 52), lpszNewValue);
+            CString_Assign((ATL.CStringA*)((nint)record + 52), lpszNewValue);
         }
     }
 
@@ -1056,13 +1056,13 @@ internal partial class Module1
     {
         DDX_Control(pDX, 1006, (CWnd*)((nint)dialog + 200));
         DDX_Control(pDX, 1007, (CWnd*)((nint)dialog + 328));
-        DDX_Text(pDX, 1007, (ATL.tp*)((nint)dialog + 456));
-        DDX_Text(pDX, 1006, (ATL.tp*)((nint)dialog + 460));
+        DDX_Text(pDX, 1007, (ATL.CStringA*)((nint)dialog + 456));
+        DDX_Text(pDX, 1006, (ATL.CStringA*)((nint)dialog + 460));
     }
 
     internal static unsafe AFX_MSGMAP* RegAppDlgGetMessageMap(CRegAppDlg* dialog)
     {
-        return ahpn();
+        return CRegAppDlg_GetThisMessageMap();
     }
 
     /// <summary>
@@ -1071,7 +1071,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int RegAppDlgOnInitDialog(CRegAppDlg* dialog)
     {
-        alcx((CDialog*)dialog);
+        CDialog_OnInitDialog((CDialog*)dialog);
         SendMessageA(*(int*)((nint)dialog + 232), 197u, 7u, 0);
         SendMessageA(*(int*)((nint)dialog + 360), 197u, 7u, 0);
         return 1;
@@ -1080,9 +1080,9 @@ internal partial class Module1
     /// <summary>
     /// Returns true only when the compare call returns 0.
     /// </summary>
-    internal static unsafe bool StringsEqual(ATL.tp* str1, ATL.tp* str2)
+    internal static unsafe bool StringsEqual(ATL.CStringA* str1, ATL.CStringA* str2)
     {
-        return alsg(str1, aknr((ATL.tw*)str2)) == 0;
+        return CString_Compare(str1, CSimpleStringA_GetString((ATL.CSimpleStringA*)str2)) == 0;
     }
 
     /// <summary>
@@ -1101,7 +1101,7 @@ internal partial class Module1
         CRemittanceData* instance;
         try
         {
-            instance = memory != null ? ahpz(memory) : null;
+            instance = memory != null ? CRemittanceData_new(memory) : null;
             constructed = true;
         }
         finally
@@ -1116,7 +1116,7 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* GetRemittanceDataBaseClass()
     {
-        return aiik();
+        return CSDOFile_GetThisClass();
     }
 
     internal static unsafe void DestroyRemittanceData(CRemittanceData* data)
@@ -1126,7 +1126,7 @@ internal partial class Module1
 
     internal static unsafe AFX_MSGMAP* GetRemittanceDataMessageMap(CRemittanceData* data)
     {
-        return ahqe();
+        return CRemittanceData_GetThisMessageMap();
     }
 
     internal static unsafe CObject* CreateRemittanceIndex()
@@ -1136,7 +1136,7 @@ internal partial class Module1
         CRemittanceIndex* instance;
         try
         {
-            instance = memory != null ? ahqq(memory) : null;
+            instance = memory != null ? CRemittanceIndex_new(memory) : null;
             constructed = true;
         }
         finally
@@ -1151,7 +1151,7 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* GetRemittanceIndexBaseClass()
     {
-        return aewl();
+        return CSDOIndexFile_GetThisClass();
     }
 
     internal static unsafe void DestroyRemittanceIndex(CRemittanceIndex* index)
@@ -1161,7 +1161,7 @@ internal partial class Module1
 
     internal static unsafe AFX_MSGMAP* GetRemittanceIndexMessageMap(CRemittanceIndex* index)
     {
-        return ahqv();
+        return CRemittanceIndex_GetThisMessageMap();
     }
 
     internal static unsafe CObject* CreateRemittanceRecord()
@@ -1171,7 +1171,7 @@ internal partial class Module1
         CRemittanceRecord* instance;
         try
         {
-            instance = memory != null ? ahrh(memory) : null;
+            instance = memory != null ? CRemittanceRecord_new(memory) : null;
             constructed = true;
         }
         finally
@@ -1186,7 +1186,7 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* GetRemittanceRecordBaseClass()
     {
-        return ahnh();
+        return CSDORecord_GetThisClass();
     }
 
     internal static unsafe void DestroyRemittanceRecord(CRemittanceRecord* record)
@@ -1196,7 +1196,7 @@ internal partial class Module1
 
     internal static unsafe AFX_MSGMAP* GetRemittanceRecordMessageMap(CRemittanceRecord* record)
     {
-        return ahrm();
+        return CRemittanceRecord_GetThisMessageMap();
     }
 
     internal static unsafe void delete(void* memory, void* place, ee.__clr_placement_new_t tag)
@@ -1253,7 +1253,7 @@ internal partial class Module1
         CSalesActiveIndex* instance;
         try
         {
-            instance = memory != null ? ahsv(memory) : null;
+            instance = memory != null ? CSalesActiveIndex_new(memory) : null;
             constructed = true;
         }
         finally
@@ -1268,7 +1268,7 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* GetSalesActiveIndexBaseClass()
     {
-        return aewl();
+        return CSDOIndexFile_GetThisClass();
     }
 
     internal static unsafe void DestroySalesActiveIndex(CSalesActiveIndex* index)
@@ -1278,7 +1278,7 @@ internal partial class Module1
 
     internal static unsafe AFX_MSGMAP* GetSalesActiveIndexMessageMap(CSalesActiveIndex* index)
     {
-        return ahta();
+        return CSalesActiveIndex_GetThisMessageMap();
     }
 
     internal static unsafe CObject* CreateSalDelData()
@@ -1288,7 +1288,7 @@ internal partial class Module1
         CSalDelData* instance;
         try
         {
-            instance = memory != null ? ahtm(memory) : null;
+            instance = memory != null ? CSalDelData_new(memory) : null;
             constructed = true;
         }
         finally
@@ -1303,7 +1303,7 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* GetSalDelDataBaseClass()
     {
-        return aiik();
+        return CSDOFile_GetThisClass();
     }
 
     internal static unsafe void DestroySalDelData(CSalDelData* data)
@@ -1313,7 +1313,7 @@ internal partial class Module1
 
     internal static unsafe AFX_MSGMAP* GetSalDelDataMessageMap(CSalDelData* data)
     {
-        return ahtr();
+        return CSalDelData_GetThisMessageMap();
     }
 
     internal static unsafe CObject* CreateSalDelIndex()
@@ -1323,7 +1323,7 @@ internal partial class Module1
         CSalDelIndex* instance;
         try
         {
-            instance = memory != null ? ahud(memory) : null;
+            instance = memory != null ? CSalDelIndex_new(memory) : null;
             constructed = true;
         }
         finally
@@ -1338,7 +1338,7 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* GetSalDelIndexBaseClass()
     {
-        return aewl();
+        return CSDOIndexFile_GetThisClass();
     }
 
     internal static unsafe void DestroySalDelIndex(CSalDelIndex* index)
@@ -1348,6 +1348,6 @@ internal partial class Module1
 
     internal static unsafe AFX_MSGMAP* GetSalDelIndexMessageMap(CSalDelIndex* index)
     {
-        return ahui();
+        return CSalDelIndex_GetThisMessageMap();
     }
 }

@@ -22,7 +22,7 @@ internal unsafe partial class Module1
 			CAccessData* ptr2;
 			if (ptr != null)
 			{
-				ptr2 = aanu(ptr);
+				ptr2 = CAccessData_new(ptr);
 				flag = true;
 			}
 			else
@@ -46,7 +46,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static CRuntimeClass* AccessDataGetBaseClass()
 	{
-		return aiik();
+		return CSDOFile_GetThisClass();
 	}
 
 	internal unsafe static void AccessDataOnFinalRelease(CAccessData* h)
@@ -56,7 +56,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static AFX_MSGMAP* AccessDataGetMessageMap(CAccessData* h)
 	{
-		return aanz();
+		return CAccessData_GetThisMessageMap();
 	}
 
 	internal unsafe static int AccessDataGoToRecord(CAccessData* h, int RecNo)
@@ -157,7 +157,7 @@ internal unsafe partial class Module1
 			CAccrualData* ptr2;
 			if (ptr != null)
 			{
-				ptr2 = aaox(ptr);
+				ptr2 = CAccrualData_new(ptr);
 				flag = true;
 			}
 			else
@@ -179,7 +179,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static CRuntimeClass* AccrualDataGetBaseClass()
 	{
-		return aiik();
+		return CSDOFile_GetThisClass();
 	}
 
 	internal unsafe static void AccrualDataOnFinalRelease(CAccrualData* h)
@@ -189,7 +189,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static AFX_MSGMAP* AccrualDataGetMessageMap(CAccrualData* h)
 	{
-		return aapc();
+		return CAccrualData_GetThisMessageMap();
 	}
 
 	internal unsafe static nv* NvConstruct(nv* h)
@@ -239,7 +239,7 @@ internal unsafe partial class Module1
 			CAccountStatusData* ptr2;
 			if (ptr != null)
 			{
-				ptr2 = aapo(ptr);
+				ptr2 = CAccountStatusData_new(ptr);
 				flag = true;
 			}
 			else
@@ -261,7 +261,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static CRuntimeClass* AccountStatusDataGetBaseClass()
 	{
-		return aiik();
+		return CSDOFile_GetThisClass();
 	}
 
 	internal unsafe static void AccountStatusDataOnFinalRelease(CAccountStatusData* h)
@@ -271,7 +271,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static AFX_MSGMAP* AccountStatusDataGetMessageMap(CAccountStatusData* h)
 	{
-		return aapt();
+		return CAccountStatusData_GetThisMessageMap();
 	}
 
 	internal unsafe static CObject* CreateAgedBalances()
@@ -284,7 +284,7 @@ internal unsafe partial class Module1
 			CAgedBalances* ptr2;
 			if (ptr != null)
 			{
-				ptr2 = aaqf(ptr);
+				ptr2 = CAgedBalances_new(ptr);
 				flag = true;
 			}
 			else
@@ -316,82 +316,82 @@ internal unsafe partial class Module1
 
 	internal unsafe static AFX_MSGMAP* AgedBalancesGetMessageMap(CAgedBalances* h)
 	{
-		return aaqk();
+		return CAgedBalances_GetThisMessageMap();
 	}
 
 	internal unsafe static void AgedBalancesSetAgedBalanceDate(CAgedBalances* h, double dAgedBalance)
 	{
 		// The aged balance engine object is reached through the member 52 bytes into the object;
 		// every aged balance accessor below goes through the same offset.
-		akkt(akja((pp*)((byte*)h + 52)), VariantDateToLine50Date(dAgedBalance));
+		AgedBalancesRecord_SetAgedBalanceDate(AgedBalancesPointer_Get((AgedBalancesPointer*)((byte*)h + 52)), VariantDateToLine50Date(dAgedBalance));
 	}
 
 	internal unsafe static void AgedBalancesSetIncludePaymentsDate(CAgedBalances* h, double dIncludePayments)
 	{
-		akks(akja((pp*)((byte*)h + 52)), VariantDateToLine50Date(dIncludePayments));
+		AgedBalancesRecord_SetIncludePaymentsDate(AgedBalancesPointer_Get((AgedBalancesPointer*)((byte*)h + 52)), VariantDateToLine50Date(dIncludePayments));
 	}
 
 	internal unsafe static void AgedBalancesSetIncludeFlag(CAgedBalances* h, [MarshalAs(UnmanagedType.U1)] bool bInclude)
 	{
-		akkr(akja((pp*)((byte*)h + 52)), bInclude);
+		AgedBalancesRecord_SetIncludeFlag(AgedBalancesPointer_Get((AgedBalancesPointer*)((byte*)h + 52)), bInclude);
 	}
 
 	internal unsafe static void AgedBalancesSetPeriod(CAgedBalances* h, int iIndex, int iPeriod)
 	{
 		// Callers pass a one-based period index; the engine takes a zero-based one, so index 1
 		// addresses the first period. Passing 0 gives -1.
-		akkq(akja((pp*)((byte*)h + 52)), iIndex - 1, iPeriod);
+		AgedBalancesRecord_SetPeriod(AgedBalancesPointer_Get((AgedBalancesPointer*)((byte*)h + 52)), iIndex - 1, iPeriod);
 	}
 
 	internal unsafe static int AgedBalancesGetPeriod(CAgedBalances* h, int iIndex)
 	{
 		// The same one-based to zero-based shift as the setter.
-		return akkp(akja((pp*)((byte*)h + 52)), iIndex - 1);
+		return AgedBalancesRecord_GetPeriod(AgedBalancesPointer_Get((AgedBalancesPointer*)((byte*)h + 52)), iIndex - 1);
 	}
 
 	internal unsafe static void AgedBalancesSetPeriodType(CAgedBalances* h, int iPeriod)
 	{
-		akko(akja((pp*)((byte*)h + 52)), iPeriod);
+		AgedBalancesRecord_SetPeriodType(AgedBalancesPointer_Get((AgedBalancesPointer*)((byte*)h + 52)), iPeriod);
 	}
 
 	internal unsafe static int AgedBalancesGetPeriodType(CAgedBalances* h)
 	{
-		return akkn(akja((pp*)((byte*)h + 52)));
+		return AgedBalancesRecord_GetPeriodType(AgedBalancesPointer_Get((AgedBalancesPointer*)((byte*)h + 52)));
 	}
 
 	internal unsafe static double AgedBalancesGetFirstTotal(CAgedBalances* h)
 	{
-		return akkm(akja((pp*)((byte*)h + 52)));
+		return AgedBalancesRecord_GetFirstTotal(AgedBalancesPointer_Get((AgedBalancesPointer*)((byte*)h + 52)));
 	}
 
 	internal unsafe static double AgedBalancesGetSecondTotal(CAgedBalances* h)
 	{
-		return akkl(akja((pp*)((byte*)h + 52)));
+		return AgedBalancesRecord_GetSecondTotal(AgedBalancesPointer_Get((AgedBalancesPointer*)((byte*)h + 52)));
 	}
 
 	internal unsafe static double AgedBalancesGetThirdTotal(CAgedBalances* h)
 	{
-		return akkk(akja((pp*)((byte*)h + 52)));
+		return AgedBalancesRecord_GetThirdTotal(AgedBalancesPointer_Get((AgedBalancesPointer*)((byte*)h + 52)));
 	}
 
 	internal unsafe static double AgedBalancesGetFourthTotal(CAgedBalances* h)
 	{
-		return akkj(akja((pp*)((byte*)h + 52)));
+		return AgedBalancesRecord_GetFourthTotal(AgedBalancesPointer_Get((AgedBalancesPointer*)((byte*)h + 52)));
 	}
 
 	internal unsafe static void AgedBalancesRefresh(CAgedBalances* h)
 	{
-		akki(akja((pp*)((byte*)h + 52)));
+		AgedBalancesRecord_Refresh(AgedBalancesPointer_Get((AgedBalancesPointer*)((byte*)h + 52)));
 	}
 
-	internal unsafe static void PqDestruct(pq* h)
+	internal unsafe static void PqDestruct(AgedBalancePeriodVector* h)
 	{
-		akix((pr*)h);
+		AgedBalancePeriodVectorBase_Destruct((AgedBalancePeriodVectorBase*)h);
 	}
 
-	internal unsafe static pq* PqConstructCopy(pq* h, pq* A_0)
+	internal unsafe static AgedBalancePeriodVector* PqConstructCopy(AgedBalancePeriodVector* h, AgedBalancePeriodVector* A_0)
 	{
-		akiy((pr*)h, (pr*)A_0);
+		AgedBalancePeriodVectorBase_newCopy((AgedBalancePeriodVectorBase*)h, (AgedBalancePeriodVectorBase*)A_0);
 		return h;
 	}
 
@@ -399,7 +399,7 @@ internal unsafe partial class Module1
 	{
 		// One less than the engine's count is reported, so callers see the periods they can
 		// address by one-based index.
-		return akjt(akja((pp*)((byte*)h + 52))) - 1;
+		return AgedBalancesRecord_GetPeriodCount(AgedBalancesPointer_Get((AgedBalancesPointer*)((byte*)h + 52))) - 1;
 	}
 
 	internal unsafe static void QnDestruct(qn* h)
@@ -420,54 +420,54 @@ internal unsafe partial class Module1
 		return h;
 	}
 
-	internal unsafe static void VectorRelease(rf* h)
+	internal unsafe static void VectorRelease(AgedBalancePeriodVectorBuffer* h)
 	{
 		// An empty vector holds no buffer, so there is nothing to release.
 		if (h->_Myfirst != 0)
 		{
-			aaro(h->_Myfirst);
+			AgedBalancePeriodBuffer_Free(h->_Myfirst);
 		}
 	}
 
-	internal unsafe static rg* VectorGetAllocator(ps* h)
+	internal unsafe static AgedBalancePeriodAllocator* VectorGetAllocator(AgedBalancePeriodVectorImpl* h)
 	{
-		return (rg*)h;
+		return (AgedBalancePeriodAllocator*)h;
 	}
 
-	internal unsafe static void VectorAllocate(ps* h, uint _Newcapacity)
+	internal unsafe static void VectorAllocate(AgedBalancePeriodVectorImpl* h, uint _Newcapacity)
 	{
 		// The new buffer starts empty: first and last both sit at its start and end marks its
 		// capacity, so the element count is zero while the capacity equals the request.
-		tagAGEDBALANCEPERIOD* ptr = AllocatorAllocate((rg*)h, _Newcapacity);
+		tagAGEDBALANCEPERIOD* ptr = AllocatorAllocate((AgedBalancePeriodAllocator*)h, _Newcapacity);
 		h->_Myfirst = ptr;
 		h->_Mylast = ptr;
 		h->_Myend = ptr + _Newcapacity;
 	}
 
-	internal unsafe static rg* AllocatorCopy(rg* h, rg* _Al)
+	internal unsafe static AgedBalancePeriodAllocator* AllocatorCopy(AgedBalancePeriodAllocator* h, AgedBalancePeriodAllocator* _Al)
 	{
 		return h;
 	}
 
-	internal unsafe static rg* PairGetAllocator(rl* h)
+	internal unsafe static AgedBalancePeriodAllocator* PairGetAllocator(AgedBalancePeriodCompressedPair* h)
 	{
-		return (rg*)h;
+		return (AgedBalancePeriodAllocator*)h;
 	}
 
-	internal unsafe static rg* VectorGetAllocatorCopy(ps* h)
+	internal unsafe static AgedBalancePeriodAllocator* VectorGetAllocatorCopy(AgedBalancePeriodVectorImpl* h)
 	{
-		return (rg*)h;
+		return (AgedBalancePeriodAllocator*)h;
 	}
 
 	/// <summary>
 	/// Periods are plain 16-byte values with no destructor, so there is nothing to destroy per
 	/// element.
 	/// </summary>
-	internal unsafe static void VectorDestroyRange(ps* h, tagAGEDBALANCEPERIOD* _First, tagAGEDBALANCEPERIOD* _Last)
+	internal unsafe static void VectorDestroyRange(AgedBalancePeriodVectorImpl* h, tagAGEDBALANCEPERIOD* _First, tagAGEDBALANCEPERIOD* _Last)
 	{
 	}
 
-	internal unsafe static tagAGEDBALANCEPERIOD* AllocatorAllocate(rg* h, uint _Count)
+	internal unsafe static tagAGEDBALANCEPERIOD* AllocatorAllocate(AgedBalancePeriodAllocator* h, uint _Count)
 	{
 		// 268435455 is the largest count whose byte size, at 16 bytes per period, still fits in 32
 		// bits; one more would wrap the multiply below to a small size.
@@ -499,16 +499,16 @@ internal unsafe partial class Module1
 		return (tagAGEDBALANCEPERIOD*)result;
 	}
 
-	internal unsafe static rg* PairGetAllocatorCopy(rl* h)
+	internal unsafe static AgedBalancePeriodAllocator* PairGetAllocatorCopy(AgedBalancePeriodCompressedPair* h)
 	{
-		return (rg*)h;
+		return (AgedBalancePeriodAllocator*)h;
 	}
 
 	/// <summary>
 	/// The pair is zeroed as three 4-byte words, which the empty vector state needs: null first,
 	/// last and end.
 	/// </summary>
-	internal unsafe static rl* PairConstruct(rl* h, _One_then_variadic_args_t __unnamed000, rg* _Val1)
+	internal unsafe static AgedBalancePeriodCompressedPair* PairConstruct(AgedBalancePeriodCompressedPair* h, _One_then_variadic_args_t __unnamed000, AgedBalancePeriodAllocator* _Val1)
 	{
 		*(int*)h = 0;
 		*(int*)((byte*)h + 4) = 0;
@@ -516,12 +516,12 @@ internal unsafe partial class Module1
 		return h;
 	}
 
-	internal unsafe static tagAGEDBALANCEPERIOD* VectorMoveRange(ps* h, tagAGEDBALANCEPERIOD* _First, tagAGEDBALANCEPERIOD* _Last, tagAGEDBALANCEPERIOD* _Dest)
+	internal unsafe static tagAGEDBALANCEPERIOD* VectorMoveRange(AgedBalancePeriodVectorImpl* h, tagAGEDBALANCEPERIOD* _First, tagAGEDBALANCEPERIOD* _Last, tagAGEDBALANCEPERIOD* _Dest)
 	{
-		return UninitializedMove(_First, _Last, _Dest, (rg*)h);
+		return UninitializedMove(_First, _Last, _Dest, (AgedBalancePeriodAllocator*)h);
 	}
 
-	internal unsafe static void DestroyRange(tagAGEDBALANCEPERIOD* _First, tagAGEDBALANCEPERIOD* _Last, rg* _Al)
+	internal unsafe static void DestroyRange(tagAGEDBALANCEPERIOD* _First, tagAGEDBALANCEPERIOD* _Last, AgedBalancePeriodAllocator* _Al)
 	{
 	}
 
@@ -537,7 +537,7 @@ internal unsafe partial class Module1
 	/// <summary>
 	/// Zeroes the three pointer slots so the vector starts empty.
 	/// </summary>
-	internal unsafe static rq* VectorValuesConstruct(rq* h)
+	internal unsafe static AgedBalancePeriodVectorValue* VectorValuesConstruct(AgedBalancePeriodVectorValue* h)
 	{
 		*(int*)h = 0;
 		*(int*)((byte*)h + 4) = 0;
@@ -545,12 +545,12 @@ internal unsafe partial class Module1
 		return h;
 	}
 
-	internal unsafe static rg* PassAllocator(rg* _Arg)
+	internal unsafe static AgedBalancePeriodAllocator* PassAllocator(AgedBalancePeriodAllocator* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static tagAGEDBALANCEPERIOD* UninitializedMove(tagAGEDBALANCEPERIOD* _First, tagAGEDBALANCEPERIOD* _Last, tagAGEDBALANCEPERIOD* _Dest, rg* _Al)
+	internal unsafe static tagAGEDBALANCEPERIOD* UninitializedMove(tagAGEDBALANCEPERIOD* _First, tagAGEDBALANCEPERIOD* _Last, tagAGEDBALANCEPERIOD* _Dest, AgedBalancePeriodAllocator* _Al)
 	{
 		CopyMemory(_First, _Last, _Dest);
 		// The shift by 4 divides the byte distance by the 16-byte element size to give the element
@@ -565,7 +565,7 @@ internal unsafe partial class Module1
 		return *_It;
 	}
 
-	internal unsafe static tagAGEDBALANCEPERIOD* BackoutRelease(rs* h)
+	internal unsafe static tagAGEDBALANCEPERIOD* BackoutRelease(AgedBalancePeriodBackout* h)
 	{
 		// Marks everything written so far as kept, so releasing the guard destroys nothing.
 		tagAGEDBALANCEPERIOD* result = h->_Mylast;
@@ -573,11 +573,11 @@ internal unsafe partial class Module1
 		return result;
 	}
 
-	internal unsafe static void BackoutDestruct(rs* h)
+	internal unsafe static void BackoutDestruct(AgedBalancePeriodBackout* h)
 	{
 	}
 
-	internal unsafe static rs* BackoutConstruct(rs* h, tagAGEDBALANCEPERIOD* _Dest, rg* _Al_)
+	internal unsafe static AgedBalancePeriodBackout* BackoutConstruct(AgedBalancePeriodBackout* h, tagAGEDBALANCEPERIOD* _Dest, AgedBalancePeriodAllocator* _Al_)
 	{
 		h->_Result = _Dest;
 		h->_Mylast = _Dest;
@@ -718,7 +718,7 @@ internal unsafe partial class Module1
 			CAssetCategory* ptr2;
 			if (ptr != null)
 			{
-				ptr2 = aatq(ptr);
+				ptr2 = CAssetCategory_new(ptr);
 				flag = true;
 			}
 			else
@@ -740,7 +740,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static CRuntimeClass* AssetCategoryGetBaseClass()
 	{
-		return aiik();
+		return CSDOFile_GetThisClass();
 	}
 
 	internal unsafe static void AssetCategoryOnFinalRelease(CAssetCategory* h)
@@ -750,7 +750,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static AFX_MSGMAP* AssetCategoryGetMessageMap(CAssetCategory* h)
 	{
-		return aatv();
+		return CAssetCategory_GetThisMessageMap();
 	}
 
 	internal unsafe static void delete(void* A_0, void* A_1, e.__clr_placement_new_t A_2)
@@ -772,7 +772,7 @@ internal unsafe partial class Module1
 			CAssetData* ptr2;
 			if (ptr != null)
 			{
-				ptr2 = aauh(ptr);
+				ptr2 = CAssetData_new(ptr);
 				flag = true;
 			}
 			else
@@ -794,7 +794,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static CRuntimeClass* AssetDataGetBaseClass()
 	{
-		return aiik();
+		return CSDOFile_GetThisClass();
 	}
 
 	internal unsafe static void AssetDataOnFinalRelease(CAssetData* h)
@@ -804,7 +804,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static AFX_MSGMAP* AssetDataGetMessageMap(CAssetData* h)
 	{
-		return aaum();
+		return CAssetData_GetThisMessageMap();
 	}
 
 	internal unsafe static CObject* CreateAssetIndex()
@@ -817,7 +817,7 @@ internal unsafe partial class Module1
 			CAssetIndex* ptr2;
 			if (ptr != null)
 			{
-				ptr2 = aauy(ptr);
+				ptr2 = CAssetIndex_new(ptr);
 				flag = true;
 			}
 			else
@@ -839,7 +839,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static CRuntimeClass* AssetIndexGetBaseClass()
 	{
-		return aewl();
+		return CSDOIndexFile_GetThisClass();
 	}
 
 	internal unsafe static void AssetIndexOnFinalRelease(CAssetIndex* h)
@@ -849,7 +849,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static AFX_MSGMAP* AssetIndexGetMessageMap(CAssetIndex* h)
 	{
-		return aavd();
+		return CAssetIndex_GetThisMessageMap();
 	}
 
 	internal unsafe static void SdoRecordReserved1(CSDORecord* h)
@@ -882,7 +882,7 @@ internal unsafe partial class Module1
 			CAssetRecord* ptr2;
 			if (ptr != null)
 			{
-				ptr2 = aavu(ptr);
+				ptr2 = CAssetRecord_new(ptr);
 				flag = true;
 			}
 			else
@@ -904,7 +904,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static CRuntimeClass* AssetRecordGetBaseClass()
 	{
-		return ahnh();
+		return CSDORecord_GetThisClass();
 	}
 
 	internal unsafe static void AssetRecordOnFinalRelease(CAssetRecord* h)
@@ -914,7 +914,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static AFX_MSGMAP* AssetRecordGetMessageMap(CAssetRecord* h)
 	{
-		return aavz();
+		return CAssetRecord_GetThisMessageMap();
 	}
 
 	internal unsafe static void delete(void* A_0, void* A_1, cn.__clr_placement_new_t A_2)
@@ -936,7 +936,7 @@ internal unsafe partial class Module1
 			CBankHeaderData* ptr2;
 			if (ptr != null)
 			{
-				ptr2 = aawl(ptr);
+				ptr2 = CBankHeaderData_new(ptr);
 				flag = true;
 			}
 			else
@@ -958,7 +958,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static CRuntimeClass* BankHeaderDataGetBaseClass()
 	{
-		return ajjs();
+		return CSDOLinkedSubFile_GetThisClass();
 	}
 
 	internal unsafe static void BankHeaderDataOnFinalRelease(CBankHeaderData* h)
@@ -968,7 +968,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static AFX_MSGMAP* BankHeaderDataGetMessageMap(CBankHeaderData* h)
 	{
-		return aawq();
+		return CBankHeaderData_GetThisMessageMap();
 	}
 
 	internal unsafe static CObject* CreateBankReconciliationData()
@@ -981,7 +981,7 @@ internal unsafe partial class Module1
 			CBankReconciliationData* ptr2;
 			if (ptr != null)
 			{
-				ptr2 = aaxd(ptr);
+				ptr2 = CBankReconciliationData_new(ptr);
 				flag = true;
 			}
 			else
@@ -1013,7 +1013,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static AFX_MSGMAP* BankReconciliationDataGetMessageMap(CBankReconciliationData* h)
 	{
-		return aaxj();
+		return CBankReconciliationData_GetThisMessageMap();
 	}
 
 	internal unsafe static int BankReconciliationDataGetNumber(CBankReconciliationData* h)
@@ -1023,9 +1023,9 @@ internal unsafe partial class Module1
 		// 0, balance 0.0 and date 0.
 		CBankReconciliationData* ptr = (CBankReconciliationData*)((byte*)h + 52);
 		uint result;
-		if (akku((ts*)ptr))
+		if (BankReconciliationPointer_IsLoaded((BankReconciliationPointer*)ptr))
 		{
-			result = akln((CDPersistentBankReconciliation*)akkx((ts*)ptr));
+			result = CDPersistentBankReconciliation_GetNumber((CDPersistentBankReconciliation*)BankReconciliationPointer_Get((BankReconciliationPointer*)ptr));
 		}
 		else
 		{
@@ -1038,9 +1038,9 @@ internal unsafe partial class Module1
 	{
 		CBankReconciliationData* ptr = (CBankReconciliationData*)((byte*)h + 52);
 		int num;
-		if (akku((ts*)ptr))
+		if (BankReconciliationPointer_IsLoaded((BankReconciliationPointer*)ptr))
 		{
-			num = (int)aklj((CDPersistentBankReconciliation*)akkx((ts*)ptr));
+			num = (int)CDPersistentBankReconciliation_GetStatementDate((CDPersistentBankReconciliation*)BankReconciliationPointer_Get((BankReconciliationPointer*)ptr));
 		}
 		else
 		{
@@ -1056,9 +1056,9 @@ internal unsafe partial class Module1
 	{
 		CBankReconciliationData* ptr = (CBankReconciliationData*)((byte*)h + 52);
 		int num;
-		if (akku((ts*)ptr))
+		if (BankReconciliationPointer_IsLoaded((BankReconciliationPointer*)ptr))
 		{
-			num = (int)akli((CDPersistentBankReconciliation*)akkx((ts*)ptr));
+			num = (int)CDPersistentBankReconciliation_GetReconcileDate((CDPersistentBankReconciliation*)BankReconciliationPointer_Get((BankReconciliationPointer*)ptr));
 		}
 		else
 		{
@@ -1072,9 +1072,9 @@ internal unsafe partial class Module1
 	{
 		CBankReconciliationData* ptr = (CBankReconciliationData*)((byte*)h + 52);
 		double result;
-		if (akku((ts*)ptr))
+		if (BankReconciliationPointer_IsLoaded((BankReconciliationPointer*)ptr))
 		{
-			result = aklh((CDPersistentBankReconciliation*)akkx((ts*)ptr));
+			result = CDPersistentBankReconciliation_GetStatementBalance((CDPersistentBankReconciliation*)BankReconciliationPointer_Get((BankReconciliationPointer*)ptr));
 		}
 		else
 		{
@@ -1087,9 +1087,9 @@ internal unsafe partial class Module1
 	{
 		CBankReconciliationData* ptr = (CBankReconciliationData*)((byte*)h + 52);
 		double result;
-		if (akku((ts*)ptr))
+		if (BankReconciliationPointer_IsLoaded((BankReconciliationPointer*)ptr))
 		{
-			result = aklg((CDPersistentBankReconciliation*)akkx((ts*)ptr));
+			result = CDPersistentBankReconciliation_GetReconciledBalance((CDPersistentBankReconciliation*)BankReconciliationPointer_Get((BankReconciliationPointer*)ptr));
 		}
 		else
 		{
@@ -1102,7 +1102,7 @@ internal unsafe partial class Module1
 	{
 		int result;
 		// Maps the lookup result to 1 for found and 0 for not found, for COM clients.
-		if (!aaxy(h, varUniqueID))
+		if (!CBankReconciliationData_Find(h, varUniqueID))
 		{
 			result = 0;
 		}
@@ -1137,7 +1137,7 @@ internal unsafe partial class Module1
 			CBankReconciliations* ptr2;
 			if (ptr != null)
 			{
-				ptr2 = aayg(ptr);
+				ptr2 = CBankReconciliations_new(ptr);
 				flag = true;
 			}
 			else
@@ -1169,12 +1169,12 @@ internal unsafe partial class Module1
 
 	internal unsafe static AFX_MSGMAP* BankReconciliationsGetMessageMap(CBankReconciliations* h)
 	{
-		return aaym();
+		return CBankReconciliations_GetThisMessageMap();
 	}
 
 	internal unsafe static IDispatch* BankReconciliationsGetItem(CBankReconciliations* h, tagVARIANT* varItem)
 	{
-		CBankReconciliationData* ptr = aayx(h, varItem);
+		CBankReconciliationData* ptr = CBankReconciliations_FindItem(h, varItem);
 		if (ptr == null)
 		{
 			// An unknown item raises the not found error; the dispatch lookup after it is reached
@@ -1186,31 +1186,31 @@ internal unsafe partial class Module1
 		return CCmdTarget_GetIDispatch((CCmdTarget*)ptr, 1);
 	}
 
-	internal unsafe static void CollectionDestruct(uh* h)
+	internal unsafe static void CollectionDestruct(BankReconciliationList* h)
 	{
-		aklt((uj*)h);
+		BankReconciliationListBase_Destroy((BankReconciliationListBase*)h);
 	}
 
-	internal unsafe static uh* CollectionConstructCopy(uh* h, uh* A_0)
+	internal unsafe static BankReconciliationList* CollectionConstructCopy(BankReconciliationList* h, BankReconciliationList* A_0)
 	{
-		aklu((uj*)h, (uj*)A_0);
+		BankReconciliationListBase_newCopy((BankReconciliationListBase*)h, (BankReconciliationListBase*)A_0);
 		return h;
 	}
 
-	internal unsafe static void EnumeratorSetWorkSpace(uk* h, CWorkSpace* pWorkSpace)
+	internal unsafe static void EnumeratorSetWorkSpace(BankReconciliationReader* h, CWorkSpace* pWorkSpace)
 	{
 		*(int*)((byte*)h + 24) = (int)pWorkSpace;
 	}
 
 	internal unsafe static void TypelessEnumeratorRelease(ITypelessEnumerator* h)
 	{
-		akml((CRefCountObject*)h);
+		CRefCountObject_Release((CRefCountObject*)h);
 	}
 
 	[SpecialName]
-	internal unsafe static uh* CollectionConstruct(uh* h, uh* A_0)
+	internal unsafe static BankReconciliationList* CollectionConstruct(BankReconciliationList* h, BankReconciliationList* A_0)
 	{
-		aklu((uj*)h, (uj*)A_0);
+		BankReconciliationListBase_newCopy((BankReconciliationListBase*)h, (BankReconciliationListBase*)A_0);
 		return h;
 	}
 
@@ -1233,7 +1233,7 @@ internal unsafe partial class Module1
 			CBankRemittanceData* ptr2;
 			if (ptr != null)
 			{
-				ptr2 = aazs(ptr);
+				ptr2 = CBankRemittanceData_new(ptr);
 				flag = true;
 			}
 			else
@@ -1255,7 +1255,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static CRuntimeClass* BankRemittanceDataGetBaseClass()
 	{
-		return aiik();
+		return CSDOFile_GetThisClass();
 	}
 
 	internal unsafe static void BankRemittanceDataOnFinalRelease(CBankRemittanceData* h)
@@ -1265,7 +1265,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static AFX_MSGMAP* BankRemittanceDataGetMessageMap(CBankRemittanceData* h)
 	{
-		return aazx();
+		return CBankRemittanceData_GetThisMessageMap();
 	}
 
 	internal unsafe static CObject* CreateBankRemittanceIndex()
@@ -1278,7 +1278,7 @@ internal unsafe partial class Module1
 			CBankRemittanceIndex* ptr2;
 			if (ptr != null)
 			{
-				ptr2 = abaj(ptr);
+				ptr2 = CBankRemittanceIndex_new(ptr);
 				flag = true;
 			}
 			else
@@ -1300,7 +1300,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static CRuntimeClass* BankRemittanceIndexGetBaseClass()
 	{
-		return aewl();
+		return CSDOIndexFile_GetThisClass();
 	}
 
 	internal unsafe static void BankRemittanceIndexOnFinalRelease(CBankRemittanceIndex* h)
@@ -1310,7 +1310,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static AFX_MSGMAP* BankRemittanceIndexGetMessageMap(CBankRemittanceIndex* h)
 	{
-		return abao();
+		return CBankRemittanceIndex_GetThisMessageMap();
 	}
 
 	internal unsafe static CObject* CreateBankRemittanceRecord()
@@ -1323,7 +1323,7 @@ internal unsafe partial class Module1
 			CBankRemittanceRecord* ptr2;
 			if (ptr != null)
 			{
-				ptr2 = abba(ptr);
+				ptr2 = CBankRemittanceRecord_new(ptr);
 				flag = true;
 			}
 			else
@@ -1345,7 +1345,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static CRuntimeClass* BankRemittanceRecordGetBaseClass()
 	{
-		return ahnh();
+		return CSDORecord_GetThisClass();
 	}
 
 	internal unsafe static void BankRemittanceRecordOnFinalRelease(CBankRemittanceRecord* h)
@@ -1355,7 +1355,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static AFX_MSGMAP* BankRemittanceRecordGetMessageMap(CBankRemittanceRecord* h)
 	{
-		return abbf();
+		return CBankRemittanceRecord_GetThisMessageMap();
 	}
 
 	internal unsafe static void delete(void* A_0, void* A_1, da.__clr_placement_new_t A_2)
@@ -1377,7 +1377,7 @@ internal unsafe partial class Module1
 			CBankData* ptr2;
 			if (ptr != null)
 			{
-				ptr2 = abbr(ptr);
+				ptr2 = CBankData_new(ptr);
 				flag = true;
 			}
 			else
@@ -1399,7 +1399,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static CRuntimeClass* BankDataGetBaseClass()
 	{
-		return aiik();
+		return CSDOFile_GetThisClass();
 	}
 
 	internal unsafe static void BankDataOnFinalRelease(CBankData* h)
@@ -1409,7 +1409,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static AFX_MSGMAP* BankDataGetMessageMap(CBankData* h)
 	{
-		return abbw();
+		return CBankData_GetThisMessageMap();
 	}
 
 	internal unsafe static CObject* CreateBankIndex()
@@ -1422,7 +1422,7 @@ internal unsafe partial class Module1
 			CBankIndex* ptr2;
 			if (ptr != null)
 			{
-				ptr2 = abci(ptr);
+				ptr2 = CBankIndex_new(ptr);
 				flag = true;
 			}
 			else
@@ -1444,7 +1444,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static CRuntimeClass* BankIndexGetBaseClass()
 	{
-		return aewl();
+		return CSDOIndexFile_GetThisClass();
 	}
 
 	internal unsafe static void BankIndexOnFinalRelease(CBankIndex* h)
@@ -1454,7 +1454,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static AFX_MSGMAP* BankIndexGetMessageMap(CBankIndex* h)
 	{
-		return abcn();
+		return CBankIndex_GetThisMessageMap();
 	}
 
 	internal unsafe static CObject* CreateBankRecord()
@@ -1467,7 +1467,7 @@ internal unsafe partial class Module1
 			CBankRecord* ptr2;
 			if (ptr != null)
 			{
-				ptr2 = abcz(ptr);
+				ptr2 = CBankRecord_new(ptr);
 				flag = true;
 			}
 			else
@@ -1489,7 +1489,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static CRuntimeClass* BankRecordGetBaseClass()
 	{
-		return ahmp();
+		return CSDORecordLinked_GetThisClass();
 	}
 
 	internal unsafe static void BankRecordOnFinalRelease(CBankRecord* h)
@@ -1499,7 +1499,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static AFX_MSGMAP* BankRecordGetMessageMap(CBankRecord* h)
 	{
-		return abde();
+		return CBankRecord_GetThisMessageMap();
 	}
 
 	internal unsafe static void delete(void* A_0, void* A_1, cv.__clr_placement_new_t A_2)
@@ -1513,7 +1513,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static CRuntimeClass* BusObjFactoryGetBaseClass()
 	{
-		return afyk();
+		return CSDOFactory_GetThisClass();
 	}
 
 	internal unsafe static void BusObjFactoryOnFinalRelease(CBusObjFactory* h)
@@ -1523,7 +1523,7 @@ internal unsafe partial class Module1
 
 	internal unsafe static AFX_MSGMAP* BusObjFactoryGetMessageMap(CBusObjFactory* h)
 	{
-		return abds();
+		return CBusObjFactory_GetThisMessageMap();
 	}
 
 	internal unsafe static CObject* CreateCalendarEvent()
@@ -1536,7 +1536,7 @@ internal unsafe partial class Module1
 			CCalendarEvent* ptr2;
 			if (ptr != null)
 			{
-				ptr2 = abef(ptr);
+				ptr2 = CCalendarEvent_new(ptr);
 				flag = true;
 			}
 			else
@@ -1568,18 +1568,18 @@ internal unsafe partial class Module1
 
 	internal unsafe static AFX_MSGMAP* CalendarEventGetMessageMap(CCalendarEvent* h)
 	{
-		return abek();
+		return CCalendarEvent_GetThisMessageMap();
 	}
 
 	internal unsafe static int CalendarEventFind(CCalendarEvent* h, tagVARIANT* varUniqueID)
 	{
-		return abes(h, varUniqueID) ? 1 : 0;
+		return CCalendarEvent_Find(h, varUniqueID) ? 1 : 0;
 	}
 
 	internal unsafe static int CalendarEventGetEventType(CCalendarEvent* h)
 	{
 		// Unlike the reconciliation getters, this one has no loaded record check before reading
 		// the event type.
-		return (int)akpb((CDPersistentCalendarEvent*)akmp((va*)((byte*)h + 52)));
+		return (int)CDPersistentCalendarEvent_GetEventType((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((byte*)h + 52)));
 	}
 }

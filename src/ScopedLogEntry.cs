@@ -71,7 +71,7 @@ namespace Sage.Managed.Utils
             scopedLogger = this.m_scopedLogger;
             if (scopedLogger != null)
             {
-                Module1.anf(scopedLogger);
+                Module1.CAppScopedLogger_Destruct(scopedLogger);
                 Module1.delete((void*)scopedLogger, 0x34U);
             }
             // Clearing the pointer makes later calls skip the native close and free, so repeated

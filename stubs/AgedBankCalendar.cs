@@ -30,99 +30,99 @@ internal unsafe static class HostAgedBankCalendar
 internal unsafe partial class Module1
 {
 	/// <summary>The bank reconciliation record holder: whether a record is loaded.</summary>
-	internal unsafe static bool akku(ts* h)
+	internal unsafe static bool BankReconciliationPointer_IsLoaded(BankReconciliationPointer* h)
 	{
 		return *(int*)h != 0;
 	}
 
 	/// <summary>The bank reconciliation record holder: the loaded record.</summary>
-	internal unsafe static void* akkx(ts* h)
+	internal unsafe static void* BankReconciliationPointer_Get(BankReconciliationPointer* h)
 	{
 		return (void*)*(int*)h;
 	}
 
 	/// <summary>CDPersistentBankReconciliation::GetNumber.</summary>
-	internal unsafe static uint akln(CDPersistentBankReconciliation* h)
+	internal unsafe static uint CDPersistentBankReconciliation_GetNumber(CDPersistentBankReconciliation* h)
 	{
-		return HostRecords.Get<uint>(h, nameof(akln));
+		return HostRecords.Get<uint>(h, nameof(CDPersistentBankReconciliation_GetNumber));
 	}
 
 	/// <summary>CDPersistentBankReconciliation::GetStatementDate (engine date).</summary>
-	internal unsafe static ushort aklj(CDPersistentBankReconciliation* h)
+	internal unsafe static ushort CDPersistentBankReconciliation_GetStatementDate(CDPersistentBankReconciliation* h)
 	{
-		return HostRecords.Get<ushort>(h, nameof(aklj));
+		return HostRecords.Get<ushort>(h, nameof(CDPersistentBankReconciliation_GetStatementDate));
 	}
 
 	/// <summary>CDPersistentBankReconciliation::GetReconcileDate (engine date).</summary>
-	internal unsafe static ushort akli(CDPersistentBankReconciliation* h)
+	internal unsafe static ushort CDPersistentBankReconciliation_GetReconcileDate(CDPersistentBankReconciliation* h)
 	{
-		return HostRecords.Get<ushort>(h, nameof(akli));
+		return HostRecords.Get<ushort>(h, nameof(CDPersistentBankReconciliation_GetReconcileDate));
 	}
 
 	/// <summary>CDPersistentBankReconciliation::GetStatementBalance.</summary>
-	internal unsafe static double aklh(CDPersistentBankReconciliation* h)
+	internal unsafe static double CDPersistentBankReconciliation_GetStatementBalance(CDPersistentBankReconciliation* h)
 	{
-		return HostRecords.Get<double>(h, nameof(aklh));
+		return HostRecords.Get<double>(h, nameof(CDPersistentBankReconciliation_GetStatementBalance));
 	}
 
 	/// <summary>CDPersistentBankReconciliation::GetReconciledBalance.</summary>
-	internal unsafe static double aklg(CDPersistentBankReconciliation* h)
+	internal unsafe static double CDPersistentBankReconciliation_GetReconciledBalance(CDPersistentBankReconciliation* h)
 	{
-		return HostRecords.Get<double>(h, nameof(aklg));
+		return HostRecords.Get<double>(h, nameof(CDPersistentBankReconciliation_GetReconciledBalance));
 	}
 
 	/// <summary>CBankReconciliationData::Find: loads the reconciliation whose number is the variant.</summary>
-	internal unsafe static bool aaxy(CBankReconciliationData* h, tagVARIANT* varUniqueID)
+	internal unsafe static bool CBankReconciliationData_Find(CBankReconciliationData* h, tagVARIANT* varUniqueID)
 	{
-		return HostCollections.Load(h, "CBankReconciliationData", varUniqueID, r => (int)akln((CDPersistentBankReconciliation*)r));
+		return HostCollections.Load(h, "CBankReconciliationData", varUniqueID, r => (int)CDPersistentBankReconciliation_GetNumber((CDPersistentBankReconciliation*)r));
 	}
 
 	/// <summary>CCalendarEvent::Find: loads the event whose record number is the variant.</summary>
-	internal unsafe static bool abes(CCalendarEvent* h, tagVARIANT* varUniqueID)
+	internal unsafe static bool CCalendarEvent_Find(CCalendarEvent* h, tagVARIANT* varUniqueID)
 	{
 		return HostCollections.Load(h, "CCalendarEvent", varUniqueID, null);
 	}
 
 	/// <summary>CCalendarEventLabel::Find: loads the label whose unique id is the variant.</summary>
-	internal unsafe static bool abhe(CCalendarEventLabel* h, tagVARIANT* varUniqueID)
+	internal unsafe static bool CCalendarEventLabel_FindByUniqueId(CCalendarEventLabel* h, tagVARIANT* varUniqueID)
 	{
-		return HostCollections.Load(h, "CCalendarEventLabel", varUniqueID, r => (int)akpq((CDPersistentCalendarEventLabel*)r));
+		return HostCollections.Load(h, "CCalendarEventLabel", varUniqueID, r => (int)CDPersistentCalendarEventLabel_GetUniqueId((CDPersistentCalendarEventLabel*)r));
 	}
 
 	/// <summary>CCalendarRecurrencePattern::Find: loads the pattern whose unique id is the variant.</summary>
-	internal unsafe static bool abkt(CCalendarRecurrencePattern* h, tagVARIANT* varUniqueID)
+	internal unsafe static bool CCalendarRecurrencePattern_FindByUniqueId(CCalendarRecurrencePattern* h, tagVARIANT* varUniqueID)
 	{
-		return HostCollections.Load(h, "CCalendarRecurrencePattern", varUniqueID, r => aksl((CDPersistentCalendarRecurrencePattern*)r));
+		return HostCollections.Load(h, "CCalendarRecurrencePattern", varUniqueID, r => CDPersistentCalendarRecurrencePattern_GetUniqueId((CDPersistentCalendarRecurrencePattern*)r));
 	}
 
 	/// <summary>CBankReconciliations item lookup (1-based position or key); null when there is none.</summary>
-	internal unsafe static CBankReconciliationData* aayx(CBankReconciliations* h, tagVARIANT* varItem)
+	internal unsafe static CBankReconciliationData* CBankReconciliations_FindItem(CBankReconciliations* h, tagVARIANT* varItem)
 	{
 		return (CBankReconciliationData*)HostCollections.Item(h, varItem);
 	}
 
 	/// <summary>CCalendarEventLabels item lookup.</summary>
-	internal unsafe static CCalendarEventLabel* abik(CCalendarEventLabels* h, tagVARIANT* varItem)
+	internal unsafe static CCalendarEventLabel* CCalendarEventLabels_FindItem(CCalendarEventLabels* h, tagVARIANT* varItem)
 	{
 		return (CCalendarEventLabel*)HostCollections.Item(h, varItem);
 	}
 
 	/// <summary>CCalendarEvents item lookup.</summary>
-	internal unsafe static CCalendarEvent* abjs(CCalendarEvents* h, tagVARIANT* varItem)
+	internal unsafe static CCalendarEvent* CCalendarEvents_FindItem(CCalendarEvents* h, tagVARIANT* varItem)
 	{
 		return (CCalendarEvent*)HostCollections.Item(h, varItem);
 	}
 
 	/// <summary>CCalendarRecurrencePatterns item lookup.</summary>
-	internal unsafe static CCalendarRecurrencePattern* abnn(CCalendarRecurrencePatterns* h, tagVARIANT* varItem)
+	internal unsafe static CCalendarRecurrencePattern* CCalendarRecurrencePatterns_FindItem(CCalendarRecurrencePatterns* h, tagVARIANT* varItem)
 	{
 		return (CCalendarRecurrencePattern*)HostCollections.Item(h, varItem);
 	}
 
 	/// <summary>CCategory::ReadCategory: positions the file on the category's record (its caller passes the number kept at +88).</summary>
-	internal unsafe static void aboc(CCategory* h, int A_0)
+	internal unsafe static void CCategory_ReadCategory(CCategory* h, int A_0)
 	{
-		aijc((CSDOFile*)h, A_0);
+		CSDOFile_GoToRecord((CSDOFile*)h, A_0);
 	}
 
 	// Pointer holders (smart pointers and the calendar and bank collections' list holders): one 4-byte slot each.
@@ -187,51 +187,51 @@ internal unsafe partial class Module1
 		*(int*)h = 0;
 	}
 
-	internal unsafe static void aklu(uj* h, uj* A_0)
+	internal unsafe static void BankReconciliationListBase_newCopy(BankReconciliationListBase* h, BankReconciliationListBase* A_0)
 	{
 		*(int*)h = *(int*)A_0;
 	}
 
-	internal unsafe static void aklt(uj* h)
+	internal unsafe static void BankReconciliationListBase_Destroy(BankReconciliationListBase* h)
 	{
 		*(int*)h = 0;
 	}
 
-	internal unsafe static void akpx(wu* h, wu* A_0)
+	internal unsafe static void CalendarEventLabelListBase_Assign(CalendarEventLabelListBase* h, CalendarEventLabelListBase* A_0)
 	{
 		*(int*)h = *(int*)A_0;
 	}
 
-	internal unsafe static void akpw(wu* h)
+	internal unsafe static void CalendarEventLabelListBase_Destroy(CalendarEventLabelListBase* h)
 	{
 		*(int*)h = 0;
 	}
 
-	internal unsafe static void akqh(vl* h, vl* A_0)
+	internal unsafe static void CalendarEventListBase_Assign(CalendarEventListBase* h, CalendarEventListBase* A_0)
 	{
 		*(int*)h = *(int*)A_0;
 	}
 
-	internal unsafe static void akqg(vl* h)
+	internal unsafe static void CalendarEventListBase_Destroy(CalendarEventListBase* h)
 	{
 		*(int*)h = 0;
 	}
 
-	internal unsafe static void aksq(yj* h, yj* A_0)
+	internal unsafe static void CalendarRecurrencePatternListBase_Assign(CalendarRecurrencePatternListBase* h, CalendarRecurrencePatternListBase* A_0)
 	{
 		*(int*)h = *(int*)A_0;
 	}
 
-	internal unsafe static void aksp(yj* h)
+	internal unsafe static void CalendarRecurrencePatternListBase_Destroy(CalendarRecurrencePatternListBase* h)
 	{
 		*(int*)h = 0;
 	}
 
 	/// <summary>std::vector&lt;tagAGEDBALANCEPERIOD&gt; copy constructor: a buffer of the source's size holding its periods.</summary>
-	internal unsafe static void akiy(pr* h, pr* A_0)
+	internal unsafe static void AgedBalancePeriodVectorBase_newCopy(AgedBalancePeriodVectorBase* h, AgedBalancePeriodVectorBase* A_0)
 	{
-		ps* self = (ps*)h;
-		ps* src = (ps*)A_0;
+		AgedBalancePeriodVectorImpl* self = (AgedBalancePeriodVectorImpl*)h;
+		AgedBalancePeriodVectorImpl* src = (AgedBalancePeriodVectorImpl*)A_0;
 		self->_Myfirst = self->_Mylast = self->_Myend = null;
 		uint count = (uint)(src->_Mylast - src->_Myfirst);
 		if (count != 0u)
@@ -242,16 +242,16 @@ internal unsafe partial class Module1
 	}
 
 	/// <summary>std::vector&lt;tagAGEDBALANCEPERIOD&gt; destructor: frees the buffer; the vector is left empty.</summary>
-	internal unsafe static void akix(pr* h)
+	internal unsafe static void AgedBalancePeriodVectorBase_Destruct(AgedBalancePeriodVectorBase* h)
 	{
-		ps* self = (ps*)h;
+		AgedBalancePeriodVectorImpl* self = (AgedBalancePeriodVectorImpl*)h;
 		LowHeap.Deallocate(self->_Myfirst, (uint)((byte*)self->_Myend - (byte*)self->_Myfirst));
 		self->_Myfirst = self->_Mylast = self->_Myend = null;
 	}
 
 	/// <summary>Frees a period vector's buffer, given only its first element: with no size to go by, it guesses from
 	/// the word below the block (a raw block address at most 35 bytes below: aligned by hand, so 4096 bytes or more).</summary>
-	internal unsafe static void aaro(int _Myfirst)
+	internal unsafe static void AgedBalancePeriodBuffer_Free(int _Myfirst)
 	{
 		uint raw = _Myfirst == 0 ? 0u : *(uint*)(nint)(_Myfirst - 4);
 		LowHeap.Deallocate((void*)(nint)_Myfirst, raw != 0u && raw < (uint)_Myfirst && (uint)_Myfirst - raw <= 35u ? 4096u : 0u);
@@ -272,7 +272,7 @@ internal unsafe partial class Module1
 	}
 
 	/// <summary>CRefCountObject::Release: the count (+4) drops by one; the last reference (count 0 or 1) frees the object.</summary>
-	internal unsafe static void akml(CRefCountObject* h)
+	internal unsafe static void CRefCountObject_Release(CRefCountObject* h)
 	{
 		int* count = (int*)((byte*)h + 4);
 		if (*count <= 1)

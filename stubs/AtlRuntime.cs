@@ -52,25 +52,25 @@ internal unsafe static class HostRuntime
 internal unsafe partial class Module1
 {
 	/// <summary>CSDOLinkedFile::OnFinalRelease.</summary>
-	internal unsafe static void afsk(CSDOLinkedFile* h)
+	internal unsafe static void CSDOLinkedFile_OnFinalRelease(CSDOLinkedFile* h)
 	{
 		DestroySdoFile((CSDOFile*)h);
 	}
 
 	/// <summary>CSDOLinkedSubFile::OnFinalRelease.</summary>
-	internal unsafe static void ajjx(CSDOLinkedSubFile* h)
+	internal unsafe static void CSDOLinkedSubFile_OnFinalRelease(CSDOLinkedSubFile* h)
 	{
-		afsk((CSDOLinkedFile*)h);
+		CSDOLinkedFile_OnFinalRelease((CSDOLinkedFile*)h);
 	}
 
 	/// <summary>CSDOIspPost::OnFinalRelease.</summary>
-	internal unsafe static void afqg(CSDOIspPost* h)
+	internal unsafe static void CSDOIspPost_OnFinalRelease(CSDOIspPost* h)
 	{
 		CCmdTarget_OnFinalRelease((CCmdTarget*)h);
 	}
 
 	/// <summary>CSDOIspPost::Update: TRUE for a live posting object.</summary>
-	internal unsafe static int afqo(CSDOIspPost* h, int type)
+	internal unsafe static int CSDOIspPost_Update(CSDOIspPost* h, int type)
 	{
 		return h == null || HostObjects.ClassName(h) == null ? 0 : 1;
 	}
@@ -92,7 +92,7 @@ internal unsafe partial class Module1
 	}
 
 	/// <summary>CAtlStringMgr::StaticInitialize: makes the static string manager once, its nil data owned by it.</summary>
-	internal unsafe static void aitz()
+	internal unsafe static void CAtlStringMgr_StaticInitialize()
 	{
 		lock (HostRuntime.StringMgrGate)
 		{
@@ -109,7 +109,7 @@ internal unsafe partial class Module1
 	}
 
 	/// <summary>CServerTime::Clear: the time is marked not valid and zeroed; the data path buffer (MAX_PATH, malloc'd) is made if missing.</summary>
-	internal unsafe static void aikk(CServerTime* h)
+	internal unsafe static void CServerTime_Clear(CServerTime* h)
 	{
 		*(byte*)h = 0;
 		*(double*)((nint)h + 8) = 0.0;
@@ -120,7 +120,7 @@ internal unsafe partial class Module1
 	}
 
 	/// <summary>InitializeCriticalSectionEx: fills the section and keeps a stand-in record for it; 0 with the last error set on failure.</summary>
-	internal unsafe static int amqz(_RTL_CRITICAL_SECTION* lpCriticalSection, uint dwSpinCount, uint Flags)
+	internal unsafe static int InitializeCriticalSectionEx(_RTL_CRITICAL_SECTION* lpCriticalSection, uint dwSpinCount, uint Flags)
 	{
 		if (lpCriticalSection == null)
 		{
@@ -179,44 +179,44 @@ internal unsafe partial class Module1
 	}
 
 	/// <summary>CComPtrBase&lt;IEnum...&gt;::~CComPtrBase: lets go of the held pointer.</summary>
-	internal unsafe static void amps(apf* h)
+	internal unsafe static void EnumeratorComPtrBase_Destruct(EnumeratorComPtrBase* h)
 	{
 		*(int*)h = 0;
 	}
 
 	/// <summary>CComPtrBase&lt;IEnum...&gt;::CComPtrBase(T*): holds the pointer.</summary>
-	internal unsafe static void ampv(apf* h, ape* lp)
+	internal unsafe static void EnumeratorComPtrBase_new(EnumeratorComPtrBase* h, EnumeratorInterface* lp)
 	{
 		*(int*)h = (int)lp;
 	}
 
 	/// <summary>The collection smart pointer's destructor: lets go of the held pointer.</summary>
-	internal unsafe static void amql(bwa* h)
+	internal unsafe static void CollectionPtrBase_Destruct(CollectionPtrBase* h)
 	{
 		*(int*)h = 0;
 	}
 
 	/// <summary>The collection smart pointer's assignment: holds the source's pointer.</summary>
-	internal unsafe static void amqn(bwa* h, bwa* source)
+	internal unsafe static void CollectionPtrBase_Assign(CollectionPtrBase* h, CollectionPtrBase* source)
 	{
 		*(int*)h = *(int*)source;
 	}
 
 	/// <summary>CString::LoadString: the stand-in module has no string table, so no resource is found
 	/// and the string keeps its text.</summary>
-	internal unsafe static int algx(ATL.tp* h, uint nID)
+	internal unsafe static int CString_LoadString(ATL.CStringA* h, uint nID)
 	{
 		return 0;
 	}
 
 	/// <summary>CString::CString(): an empty string.</summary>
-	internal unsafe static void aklm(ATL.tp* h)
+	internal unsafe static void CString_new(ATL.CStringA* h)
 	{
 		*(int*)h = 0;
 	}
 
 	/// <summary>Destructor of CAtlReleaseManagedClassFactoriesObject, run at exit: the stand-in module has no class factories to release.</summary>
-	internal static void aits()
+	internal static void CAtlReleaseManagedClassFactories_Destruct()
 	{
 	}
 
@@ -230,7 +230,7 @@ internal unsafe partial class Module1
 	}
 
 	/// <summary>COleDateTime::operator=(const FILETIME&amp;): local time to the second; status invalid (1) when out of range.</summary>
-	internal unsafe static ATL.COleDateTime* aeke(ATL.COleDateTime* h, _FILETIME* filetimeSrc)
+	internal unsafe static ATL.COleDateTime* COleDateTime_AssignFileTime(ATL.COleDateTime* h, _FILETIME* filetimeSrc)
 	{
 		try
 		{

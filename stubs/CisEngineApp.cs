@@ -43,10 +43,10 @@ internal unsafe static class HostEngine
 internal unsafe partial class Module1
 {
 	/// <summary>CATID_SafeForScripting.</summary>
-	internal static readonly _GUID evx = HostEngine.MakeGuid("7DD95801-9882-11CF-9FA9-00AA006C42C4");
+	internal static readonly _GUID CATID_SafeForScripting = HostEngine.MakeGuid("7DD95801-9882-11CF-9FA9-00AA006C42C4");
 
 	/// <summary>CATID_SafeForInitializing.</summary>
-	internal static readonly _GUID evw = HostEngine.MakeGuid("7DD95802-9882-11CF-9FA9-00AA006C42C4");
+	internal static readonly _GUID CATID_SafeForInitializing = HostEngine.MakeGuid("7DD95802-9882-11CF-9FA9-00AA006C42C4");
 
 	internal unsafe static double Line50DateToVariantDate(ushort date)
 	{
@@ -72,44 +72,44 @@ internal unsafe partial class Module1
 	}
 
 	/// <summary>ATL::AtlThrow: raises the HRESULT.</summary>
-	internal unsafe static void aekj(int hr)
+	internal unsafe static void AtlThrow(int hr)
 	{
 		throw new COMException("ATL error 0x" + hr.ToString("X8"), hr);
 	}
 
 	/// <summary>std::_Throw_tree_length_error.</summary>
-	internal unsafe static void aigl()
+	internal unsafe static void ThrowTreeLengthError()
 	{
 		throw new InvalidOperationException("map/set too long");
 	}
 
 	/// <summary>CField::~CField: the object no longer answers as any class.</summary>
-	internal unsafe static void aeja(CField* h)
+	internal unsafe static void CField_Destruct(CField* h)
 	{
 		HostObjects.Construct(h, (string)null);
 	}
 
 	/// <summary>CSDOBusObj::Initialise: the stand-in keeps no workspace per business object.</summary>
-	internal unsafe static void ahxx(CSDOBusObj* h, CWorkSpace* pWorkSpace)
+	internal unsafe static void CSDOBusObj_Initialise(CSDOBusObj* h, CWorkSpace* pWorkSpace)
 	{
 	}
 
 	/// <summary>The engine's start-up, run when the application object is not yet set up.</summary>
-	internal unsafe static void ampl()
+	internal unsafe static void StartUpEngine()
 	{
 		HostEngine.Starts++;
 	}
 
 	/// <summary>CSDOEngApp::SetLastError: the application record keeps the SDO error code.</summary>
-	internal unsafe static void ahzr(CSDOEngApp* h, __MIDL___MIDL_itf_SdoEng_0001_0000_0009 code)
+	internal unsafe static void CSDOEngApp_SetLastError(CSDOEngApp* h, __MIDL___MIDL_itf_SdoEng_0001_0000_0009 code)
 	{
-		HostRecords.Set(h, nameof(ahzr), (int)code);
+		HostRecords.Set(h, nameof(CSDOEngApp_SetLastError), (int)code);
 	}
 
 	/// <summary>CSDOEngApp: the application record keeps the engine's own error number.</summary>
-	internal unsafe static void aibf(CSDOEngApp* h, int error)
+	internal unsafe static void CSDOEngApp_SetEngineErrorNumber(CSDOEngApp* h, int error)
 	{
-		HostRecords.Set(h, nameof(aibf), error);
+		HostRecords.Set(h, nameof(CSDOEngApp_SetEngineErrorNumber), error);
 	}
 
 	/// <summary>RegisterCLSIDInCategory: records the category for the CLSID in the stand-in registry.</summary>
@@ -155,32 +155,32 @@ internal unsafe partial class Module1
 	}
 
 	/// <summary>CComBSTR::operator==(LPCOLESTR): true when both are null, or both are non-null with the same text (a null string does not equal an empty one).</summary>
-	internal unsafe static bool ahza(ATL.CComBSTR* h, char* pszSrc)
+	internal unsafe static bool CComBSTR_EqualsOleStr(ATL.CComBSTR* h, char* pszSrc)
 	{
 		char* mine = (char*)*(int*)h;
 		return mine == null || pszSrc == null ? mine == pszSrc : new string(mine) == new string(pszSrc);
 	}
 
 	/// <summary>CSimpleStringT::operator PCXSTR.</summary>
-	internal unsafe static sbyte* aknr(ATL.tw* h)
+	internal unsafe static sbyte* CSimpleStringA_GetString(ATL.CSimpleStringA* h)
 	{
 		return CSimpleString_GetString((ATL.CSimpleStringT*)h);
 	}
 
 	/// <summary>std::_Tree_val::_Erase_head: frees every node and the head.</summary>
-	internal unsafe static void aics(std.brc* self, std.bre* al)
+	internal unsafe static void ErrorMapTreeValue_EraseHead(std.ErrorMapTreeValue* self, std.ErrorMapNodeAllocator* al)
 	{
-		std.brb* head = (std.brb*)*(int*)self;
+		std.ErrorMapNode* head = (std.ErrorMapNode*)*(int*)self;
 		if (head == null)
 		{
 			return;
 		}
-		TreeEraseSubtree(self, al, (std.brb*)*(int*)((nint)head + 4));
+		TreeEraseSubtree(self, al, (std.ErrorMapNode*)*(int*)((nint)head + 4));
 		NodeFree(al, head);
 	}
 
 	/// <summary>std::_Tree::_Find: the node with the key, or the head when there is none.</summary>
-	internal unsafe static std.brb* aicr(std.bqz* self, __MIDL___MIDL_itf_SdoEng_0001_0000_0009* key)
+	internal unsafe static std.ErrorMapNode* ErrorMapTree_Find(std.ErrorMapTree* self, __MIDL___MIDL_itf_SdoEng_0001_0000_0009* key)
 	{
 		byte* head = (byte*)*(int*)self;
 		byte* bound = head;
@@ -197,11 +197,11 @@ internal unsafe partial class Module1
 				node = (byte*)*(int*)node;
 			}
 		}
-		return TreeIsDuplicate(self, (std.brb*)bound, key) ? (std.brb*)bound : (std.brb*)head;
+		return TreeIsDuplicate(self, (std.ErrorMapNode*)bound, key) ? (std.ErrorMapNode*)bound : (std.ErrorMapNode*)head;
 	}
 
 	/// <summary>std::_Tree::_Emplace_hint for a unique key (the hint is not needed; no rebalancing).</summary>
-	internal unsafe static std.brb* aied(std.bqz* self, std.brb* hint, std.bqy* val)
+	internal unsafe static std.ErrorMapNode* ErrorMapTree_EmplaceHint(std.ErrorMapTree* self, std.ErrorMapNode* hint, std.ErrorMapPair* val)
 	{
 		byte* head = (byte*)*(int*)self;
 		int key = *(int*)val;
@@ -212,14 +212,14 @@ internal unsafe partial class Module1
 		{
 			if (key == *(int*)(node + 16))
 			{
-				return (std.brb*)node;
+				return (std.ErrorMapNode*)node;
 			}
 			parent = node;
 			left = key < *(int*)(node + 16);
 			node = (byte*)*(int*)(node + (left ? 0 : 8));
 		}
 		TreeCheckGrowth(self);
-		byte* fresh = (byte*)NodeAllocate((std.bre*)self, 1u);
+		byte* fresh = (byte*)NodeAllocate((std.ErrorMapNodeAllocator*)self, 1u);
 		*(int*)fresh = (int)head;
 		*(int*)(fresh + 4) = (int)parent;
 		*(int*)(fresh + 8) = (int)head;
@@ -250,11 +250,11 @@ internal unsafe partial class Module1
 			}
 		}
 		*(int*)((byte*)self + 4) += 1;
-		return (std.brb*)fresh;
+		return (std.ErrorMapNode*)fresh;
 	}
 
 	/// <summary>CObArray::SetSize (data at +4, size +8, capacity +12), as its callers use it: a size of 0 or more, the default growth.</summary>
-	internal unsafe static void akzo(CObArray* h, int nNewSize, int nGrowBy)
+	internal unsafe static void CObArray_SetSize(CObArray* h, int nNewSize, int nGrowBy)
 	{
 		int* a = (int*)h;
 		if (nNewSize == 0)
@@ -288,38 +288,38 @@ internal unsafe partial class Module1
 	}
 
 	/// <summary>CObArray::InsertAt(nIndex, newElement), as its callers use it: at the end, so the array grows by one.</summary>
-	internal unsafe static void akzm(CObArray* h, int nIndex, CObject* newElement)
+	internal unsafe static void CObArray_InsertAt(CObArray* h, int nIndex, CObject* newElement)
 	{
-		akzo(h, nIndex + 1, -1);
+		CObArray_SetSize(h, nIndex + 1, -1);
 		((int*)((int*)h)[1])[nIndex] = (int)newElement;
 	}
 
 	/// <summary>Creates an engine object by class name through that class's project factory; its IDispatch, or null for a class with no factory.</summary>
-	internal unsafe static IDispatch* akdx(int owner, sbyte* className)
+	internal unsafe static IDispatch* SdoObject_CreateDispatchByClassName(int owner, sbyte* className)
 	{
 		return HostObjects.Dispatch(CreateSdoObject(HostStrings.FromAnsi(className)));
 	}
 
 	/// <summary>CCisSetting::Read: loads the settings record, the first of its table.</summary>
-	internal unsafe static bool abua(CCisSetting* h)
+	internal unsafe static bool CCisSetting_ReadRecord(CCisSetting* h)
 	{
 		return HostCollections.Load(h, "CCisSetting", (r, i) => true);
 	}
 
 	/// <summary>CCisSubcontractor::Read(account reference).</summary>
-	internal unsafe static bool abws(CCisSubcontractor* h, tagVARIANT* var)
+	internal unsafe static bool CCisSubcontractor_ReadRecord(CCisSubcontractor* h, tagVARIANT* var)
 	{
 		return HostEngine.Read(h, "CCisSubcontractor", var);
 	}
 
 	/// <summary>CCisSubcontractorLegacy::Read(account reference).</summary>
-	internal unsafe static bool abyc(CCisSubcontractorLegacy* h, tagVARIANT* var)
+	internal unsafe static bool CCisSubcontractorLegacy_ReadRecord(CCisSubcontractorLegacy* h, tagVARIANT* var)
 	{
 		return HostEngine.Read(h, "CCisSubcontractorLegacy", var);
 	}
 
 	/// <summary>CCisSubcontractorTaxHistory::Read(account reference, date): the record of that supplier and date.</summary>
-	internal unsafe static bool acbs(CCisSubcontractorTaxHistory* h, tagVARIANT* varSupp, tagVARIANT* varDate)
+	internal unsafe static bool CCisSubcontractorTaxHistory_ReadRecord(CCisSubcontractorTaxHistory* h, tagVARIANT* varSupp, tagVARIANT* varDate)
 	{
 		string supplier = HostCollections.Value(varSupp) as string ?? "";
 		object date = HostCollections.Value(varDate);
@@ -329,23 +329,23 @@ internal unsafe partial class Module1
 		}
 		ushort day = VariantDateToLine50Date(Convert.ToDouble(date));
 		return HostCollections.Load(h, "CCisSubcontractorTaxHistory", (r, i) =>
-			HostEngine.IsAccount(r, supplier) && akys((CDPersistentCISSubcontractorTaxHistory*)r) == day);
+			HostEngine.IsAccount(r, supplier) && CDPersistentCISSubcontractorTaxHistory_GetDate((CDPersistentCISSubcontractorTaxHistory*)r) == day);
 	}
 
 	/// <summary>CCisSubcontractors item lookup by 1-based position or key among the items it holds; null when there is none.</summary>
-	internal unsafe static CCisSubcontractor* acai(CCisSubcontractors* h, tagVARIANT* varItem)
+	internal unsafe static CCisSubcontractor* CCisSubcontractors_FindItem(CCisSubcontractors* h, tagVARIANT* varItem)
 	{
 		return (CCisSubcontractor*)HostCollections.Item(h, varItem);
 	}
 
 	/// <summary>CCisSubcontractorLegacys item lookup by 1-based position or key; null when there is none.</summary>
-	internal unsafe static CCisSubcontractorLegacy* abzd(CCisSubcontractorLegacys* h, tagVARIANT* varItem)
+	internal unsafe static CCisSubcontractorLegacy* CCisSubcontractorLegacys_FindItem(CCisSubcontractorLegacys* h, tagVARIANT* varItem)
 	{
 		return (CCisSubcontractorLegacy*)HostCollections.Item(h, varItem);
 	}
 
 	/// <summary>CCisSubcontractorTaxHistorys item lookup by 1-based position or key; null when there is none.</summary>
-	internal unsafe static CCisSubcontractorTaxHistory* acct(CCisSubcontractorTaxHistorys* h, tagVARIANT* var)
+	internal unsafe static CCisSubcontractorTaxHistory* CCisSubcontractorTaxHistorys_FindItem(CCisSubcontractorTaxHistorys* h, tagVARIANT* var)
 	{
 		return (CCisSubcontractorTaxHistory*)HostCollections.Item(h, var);
 	}
@@ -354,37 +354,37 @@ internal unsafe partial class Module1
 	// and contact history lists.
 
 	/// <summary>Legacy subcontractor list holder: releases its share.</summary>
-	internal unsafe static void akxm(acu* h)
+	internal unsafe static void CisSubcontractorLegacyListBase_Destroy(CisSubcontractorLegacyListBase* h)
 	{
 		HostSharedHolders.Release(h);
 	}
 
 	/// <summary>Legacy subcontractor list holder assignment: shares the other's list.</summary>
-	internal unsafe static void akxn(acu* h, acu* A_0)
+	internal unsafe static void CisSubcontractorLegacyListBase_Assign(CisSubcontractorLegacyListBase* h, CisSubcontractorLegacyListBase* A_0)
 	{
 		HostSharedHolders.Assign(h, A_0);
 	}
 
 	/// <summary>Subcontractor list holder: releases its share.</summary>
-	internal unsafe static void akxx(qv* h)
+	internal unsafe static void CisSubcontractorListBase_Destroy(CisSubcontractorListBase* h)
 	{
 		HostSharedHolders.Release(h);
 	}
 
 	/// <summary>Subcontractor list holder assignment: shares the other's list.</summary>
-	internal unsafe static void akxy(qv* h, qv* A_0)
+	internal unsafe static void CisSubcontractorListBase_Assign(CisSubcontractorListBase* h, CisSubcontractorListBase* A_0)
 	{
 		HostSharedHolders.Assign(h, A_0);
 	}
 
 	/// <summary>Tax history list holder: releases its share.</summary>
-	internal unsafe static void akyy(aeo* h)
+	internal unsafe static void CisSubcontractorTaxHistoryListBase_Destroy(CisSubcontractorTaxHistoryListBase* h)
 	{
 		HostSharedHolders.Release(h);
 	}
 
 	/// <summary>Tax history list holder assignment: shares the other's list.</summary>
-	internal unsafe static void akyz(aeo* h, aeo* A_0)
+	internal unsafe static void CisSubcontractorTaxHistoryListBase_Assign(CisSubcontractorTaxHistoryListBase* h, CisSubcontractorTaxHistoryListBase* A_0)
 	{
 		HostSharedHolders.Assign(h, A_0);
 	}

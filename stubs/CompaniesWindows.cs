@@ -209,7 +209,7 @@ internal unsafe partial class Module1
 	internal unsafe static int CDialog_Create(CDialog* self, sbyte* lpszTemplateName, CWnd* pParentWnd)
 	{
 		*(int*)((byte*)self + 32) = (int)HostWindows.Create();
-		return HostObjects.ClassName(self) == "CRegAppDlg" ? RegAppDlgOnInitDialog((CRegAppDlg*)self) : alcx(self);
+		return HostObjects.ClassName(self) == "CRegAppDlg" ? RegAppDlgOnInitDialog((CRegAppDlg*)self) : CDialog_OnInitDialog(self);
 	}
 
 	/// <summary>CListCtrl::InsertItem with its fields: an LVITEMA in the low heap, sent as LVM_INSERTITEMA.</summary>
@@ -254,7 +254,7 @@ internal unsafe partial class Module1
 	}
 
 	/// <summary>DDX_Text (CString): control text to the string when saving (pDX+0 nonzero), else the string to the control.</summary>
-	internal unsafe static void DDX_Text(CDataExchange* pDX, int nIDC, ATL.tp* value)
+	internal unsafe static void DDX_Text(CDataExchange* pDX, int nIDC, ATL.CStringA* value)
 	{
 		HWND__* hwnd = HostWindows.PrepareCtrl(pDX, nIDC, true);
 		if (*(int*)pDX != 0)

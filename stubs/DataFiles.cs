@@ -2,7 +2,7 @@
 // engine's file-handle calls) and for the Win32 file calls, plus the few MFC/std calls the record code
 // makes. A file object keeps its stand-in file handle (Files.cs) at +44 and its current record number
 // at +60; an index is a file object whose entries are records of its own file, each naming the data
-// record it points at in the field nameof(aewy); position 0 of an index is "before the first entry".
+// record it points at in the field nameof(CSDOIndexFile_GetRecordNumber); position 0 of an index is "before the first entry".
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -10,7 +10,7 @@ using System.IO;
 
 internal unsafe static class HostFileObjects
 {
-	/// <summary>The persistent record whose fields a CSDORecord last read (see ahor).</summary>
+	/// <summary>The persistent record whose fields a CSDORecord last read (see CSDORecord_ReadFields).</summary>
 	internal static readonly Dictionary<nint, nint> Loaded = new Dictionary<nint, nint>();
 
 	internal static HostFiles.DataFile File(void* fileObject)
@@ -65,53 +65,53 @@ internal unsafe static class HostFileObjects
 internal unsafe partial class Module1
 {
 	/// <summary>CSDOFile::GoToRecord: positions on record n (1..count), else 0 and no move.</summary>
-	internal unsafe static int aijc(CSDOFile* self, int lRecNo)
+	internal unsafe static int CSDOFile_GoToRecord(CSDOFile* self, int lRecNo)
 	{
 		return HostFileObjects.Go(self, lRecNo);
 	}
 
-	internal unsafe static int aijc(int self, int lRecNo)
+	internal unsafe static int CSDOFile_GoToRecord(int self, int lRecNo)
 	{
 		return HostFileObjects.Go((void*)(nint)self, lRecNo);
 	}
 
 	/// <summary>CSDOFile::ReadRecord: repositions on a saved record number.</summary>
-	internal unsafe static int aijr(CSDOFile* self, uint lRecNo)
+	internal unsafe static int CSDOFile_ReadRecord(CSDOFile* self, uint lRecNo)
 	{
 		return HostFileObjects.Go(self, lRecNo);
 	}
 
 	/// <summary>CSDOFile::GetRecordCount of a file object.</summary>
-	internal unsafe static int aijg(int file)
+	internal unsafe static int CSDOFile_GetRecordCount(int file)
 	{
 		return HostFileObjects.Count((void*)(nint)file);
 	}
 
 	/// <summary>CSDOFile::Edit: locks the current record (mode 33 = edit lock).</summary>
-	internal unsafe static int aijj(uint file, int mode)
+	internal unsafe static int CSDOFile_Edit(uint file, int mode)
 	{
 		return HostFileObjects.LockCurrent((void*)(nint)file, true);
 	}
 
 	/// <summary>CSDOFile::CancelUpdate: releases the lock on the current record.</summary>
-	internal unsafe static int aijk(uint file)
+	internal unsafe static int CSDOFile_CancelUpdate(uint file)
 	{
 		return HostFileObjects.LockCurrent((void*)(nint)file, false);
 	}
 
-	internal unsafe static int aijk(int file)
+	internal unsafe static int CSDOFile_CancelUpdate(int file)
 	{
 		return HostFileObjects.LockCurrent((void*)(nint)file, false);
 	}
 
 	/// <summary>CSDOFile::GetFields: the IDispatch of the file's fields object at +48.</summary>
-	internal unsafe static IDispatch* aijm(int file)
+	internal unsafe static IDispatch* CSDOFile_GetFields(int file)
 	{
 		return CCmdTarget_GetIDispatch((CCmdTarget*)(nint)(*(int*)((nint)file + 48)), 1);
 	}
 
 	/// <summary>CSDOFile::Init: work space at +72, file id at +76, file type at +80; the file is open.</summary>
-	internal unsafe static void aiix(CSDOFile* self, CWorkSpace* pWorkSpace, tagStgColumn* lpFields, short sID, __MIDL___MIDL_itf_SdoEng_0001_0000_0013 FileType)
+	internal unsafe static void CSDOFile_Init(CSDOFile* self, CWorkSpace* pWorkSpace, tagStgColumn* lpFields, short sID, __MIDL___MIDL_itf_SdoEng_0001_0000_0013 FileType)
 	{
 		if (*(int*)((byte*)self + 44) == 0)
 		{
@@ -125,7 +125,7 @@ internal unsafe partial class Module1
 
 	/// <summary>CSDOFile::Find: from record 1 in first-match mode (+84), else after the current record,
 	/// positions on the first record whose field (named by a BSTR) equals the search value.</summary>
-	internal unsafe static int aijq(CSDOFile* self, tagVARIANT* varField, tagVARIANT* varSearch)
+	internal unsafe static int CSDOFile_Find(CSDOFile* self, tagVARIANT* varField, tagVARIANT* varSearch)
 	{
 		int first = *(int*)((byte*)self + 84);
 		*(int*)((byte*)self + 84) = 0;
@@ -176,7 +176,7 @@ internal unsafe partial class Module1
 	}
 
 	/// <summary>CSDORecord::ReadFields: takes the fields of the record the data file (+44) is on.</summary>
-	internal unsafe static void ahor(CSDORecord* record)
+	internal unsafe static void CSDORecord_ReadFields(CSDORecord* record)
 	{
 		void* current = HostFileObjects.Current((void*)(nint)(*(int*)((byte*)record + 44)));
 		lock (HostFileObjects.Loaded)
@@ -186,31 +186,31 @@ internal unsafe partial class Module1
 	}
 
 	/// <summary>CSDOIndexFile::GetRecordNumber: the data record the current index entry points at.</summary>
-	internal unsafe static int aewy(int index)
+	internal unsafe static int CSDOIndexFile_GetRecordNumber(int index)
 	{
 		void* entry = HostFileObjects.Current((void*)(nint)index);
-		return entry == null ? 0 : HostRecords.Get<int>(entry, nameof(aewy));
+		return entry == null ? 0 : HostRecords.Get<int>(entry, nameof(CSDOIndexFile_GetRecordNumber));
 	}
 
 	/// <summary>CSDOIndexFile::GetPosition: the current entry number (0 before the first).</summary>
-	internal unsafe static int aexa(uint index)
+	internal unsafe static int CSDOIndexFile_GetPosition(uint index)
 	{
 		return HostFileObjects.Position((void*)(nint)index);
 	}
 
-	internal unsafe static int aexa(int index)
+	internal unsafe static int CSDOIndexFile_GetPosition(int index)
 	{
 		return HostFileObjects.Position((void*)(nint)index);
 	}
 
 	/// <summary>CSDOIndexFile::MoveLast.</summary>
-	internal unsafe static int aexj(uint index)
+	internal unsafe static int CSDOIndexFile_MoveLast(uint index)
 	{
 		return HostFileObjects.Go((void*)(nint)index, HostFileObjects.Count((void*)(nint)index));
 	}
 
 	/// <summary>CSDOIndexFile::MovePrevious: from the first entry it goes before the first and fails.</summary>
-	internal unsafe static int aexl(uint index)
+	internal unsafe static int CSDOIndexFile_MovePrevious(uint index)
 	{
 		int position = HostFileObjects.Position((void*)(nint)index);
 		if (position > 1 && HostFileObjects.Go((void*)(nint)index, position - 1) != 0)
@@ -222,21 +222,21 @@ internal unsafe partial class Module1
 	}
 
 	/// <summary>CSDOIndexFile::IsEOF: past the last entry, or no entries.</summary>
-	internal unsafe static int aexo(uint index)
+	internal unsafe static int CSDOIndexFile_IsEOF(uint index)
 	{
 		int count = HostFileObjects.Count((void*)(nint)index);
 		return count == 0 || HostFileObjects.Position((void*)(nint)index) > count ? 1 : 0;
 	}
 
 	/// <summary>CSDOIndexFile::IsBOF: before the first entry, or no entries.</summary>
-	internal unsafe static int aexp(uint index)
+	internal unsafe static int CSDOIndexFile_IsBOF(uint index)
 	{
 		int count = HostFileObjects.Count((void*)(nint)index);
 		return count == 0 || HostFileObjects.Position((void*)(nint)index) < 1 ? 1 : 0;
 	}
 
 	/// <summary>CSDOIndexFile::Move: to entry n (absolute), else 0 and no move.</summary>
-	internal unsafe static int aexq(uint index, int lRows)
+	internal unsafe static int CSDOIndexFile_Move(uint index, int lRows)
 	{
 		return HostFileObjects.Go((void*)(nint)index, lRows);
 	}
@@ -377,7 +377,7 @@ internal unsafe partial class Module1
 	}
 
 	/// <summary>std::_Ref_count_base::_Decref: the block (uses at +4, weaks at +8) is freed when both reach 0.</summary>
-	internal unsafe static void ahka(uint refCount)
+	internal unsafe static void RefCountBase_Decref(uint refCount)
 	{
 		int* counts = (int*)(nint)refCount;
 		if (--counts[1] == 0 && --counts[2] == 0)
@@ -387,13 +387,13 @@ internal unsafe partial class Module1
 	}
 
 	/// <summary>CStringT::Compare: strcmp of the CString's text with an ANSI string (-1, 0, 1).</summary>
-	internal unsafe static int alsg(ATL.tp* str, sbyte* psz)
+	internal unsafe static int CString_Compare(ATL.CStringA* str, sbyte* psz)
 	{
 		return Math.Sign(string.CompareOrdinal(HostStrings.GetCString(str), HostStrings.FromAnsi(psz)));
 	}
 
 	/// <summary>CDialog::OnInitDialog: UpdateData(FALSE), i.e. the dialog class's DoDataExchange; TRUE.</summary>
-	internal unsafe static int alcx(CDialog* dialog)
+	internal unsafe static int CDialog_OnInitDialog(CDialog* dialog)
 	{
 		CDataExchange* dx = (CDataExchange*)LowHeap.Alloc(16u);
 		*(int*)((byte*)dx + 4) = (int)dialog;
@@ -411,7 +411,7 @@ internal unsafe partial class Module1
 	}
 
 	/// <summary>CSDObject::OnFinalRelease: forgets and frees the object.</summary>
-	internal unsafe static void afyp(CSDObject* obj)
+	internal unsafe static void CSDObject_OnFinalRelease(CSDObject* obj)
 	{
 		CCmdTarget_OnFinalRelease((CCmdTarget*)obj);
 	}

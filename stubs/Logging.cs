@@ -30,7 +30,7 @@ internal unsafe partial class Module1
 	}
 
 	/// <summary>CAppScopedLogger's destructor.</summary>
-	internal unsafe static void anf(CAppScopedLogger* h)
+	internal unsafe static void CAppScopedLogger_Destruct(CAppScopedLogger* h)
 	{
 		HostLog.Write("close: " + HostStrings.FromAnsi((sbyte*)*(int*)h));
 		LowHeap.Free((void*)*(int*)h);

@@ -167,13 +167,13 @@ internal unsafe partial class Module1
 	}
 
 	/// <summary>CCmdTarget::FromIDispatch, as the 4-byte address the callers keep.</summary>
-	internal unsafe static int ahsi(IDispatch* A_0)
+	internal unsafe static int CCmdTarget_FromIDispatch(IDispatch* A_0)
 	{
 		return (int)HostObjects.FromDispatch(A_0);
 	}
 
 	/// <summary>CObject::IsKindOf.</summary>
-	internal unsafe static int akkf(CObject* h, CRuntimeClass* A_0)
+	internal unsafe static int CObject_IsKindOf(CObject* h, CRuntimeClass* A_0)
 	{
 		return HostObjects.IsKindOf(h, A_0) ? 1 : 0;
 	}

@@ -246,26 +246,26 @@ internal unsafe partial class Module1
 		{ "CBankRemittanceData", (nint)(delegate*<CObject*>)&CreateBankRemittanceData },
 		{ "CBankRemittanceIndex", (nint)(delegate*<CObject*>)&CreateBankRemittanceIndex },
 		{ "CBankRemittanceRecord", (nint)(delegate*<CObject*>)&CreateBankRemittanceRecord },
-		{ "CCOAS", (nint)(delegate*<CObject*>)&abre },
+		{ "CCOAS", (nint)(delegate*<CObject*>)&CCOAS_CreateObject },
 		{ "CCalendarEvent", (nint)(delegate*<CObject*>)&CreateCalendarEvent },
-		{ "CCalendarEventLabel", (nint)(delegate*<CObject*>)&abgl },
-		{ "CCalendarEventLabels", (nint)(delegate*<CObject*>)&abhn },
-		{ "CCalendarEvents", (nint)(delegate*<CObject*>)&abiv },
-		{ "CCalendarRecurrencePattern", (nint)(delegate*<CObject*>)&abka },
-		{ "CCalendarRecurrencePatterns", (nint)(delegate*<CObject*>)&abmq },
-		{ "CCategory", (nint)(delegate*<CObject*>)&abnv },
+		{ "CCalendarEventLabel", (nint)(delegate*<CObject*>)&CCalendarEventLabel_CreateObject },
+		{ "CCalendarEventLabels", (nint)(delegate*<CObject*>)&CCalendarEventLabels_CreateObject },
+		{ "CCalendarEvents", (nint)(delegate*<CObject*>)&CCalendarEvents_CreateObject },
+		{ "CCalendarRecurrencePattern", (nint)(delegate*<CObject*>)&CCalendarRecurrencePattern_CreateObject },
+		{ "CCalendarRecurrencePatterns", (nint)(delegate*<CObject*>)&CCalendarRecurrencePatterns_CreateObject },
+		{ "CCategory", (nint)(delegate*<CObject*>)&CCategory_CreateObject },
 		{ "CCharityFundType", (nint)(delegate*<CObject*>)&CharityFundType_CreateObject },
-		{ "CChartData", (nint)(delegate*<CObject*>)&abqm },
-		{ "CCisSetting", (nint)(delegate*<CObject*>)&absa },
-		{ "CCisSubcontractor", (nint)(delegate*<CObject*>)&abui },
-		{ "CCisSubcontractorLegacy", (nint)(delegate*<CObject*>)&abww },
-		{ "CCisSubcontractorLegacys", (nint)(delegate*<CObject*>)&abyg },
-		{ "CCisSubcontractorTaxHistory", (nint)(delegate*<CObject*>)&acaq },
-		{ "CCisSubcontractorTaxHistorys", (nint)(delegate*<CObject*>)&acbw },
-		{ "CCisSubcontractors", (nint)(delegate*<CObject*>)&abzl },
-		{ "CComDelData", (nint)(delegate*<CObject*>)&acea },
-		{ "CComDelIndex", (nint)(delegate*<CObject*>)&acer },
-		{ "CComDelRec", (nint)(delegate*<CObject*>)&acfi },
+		{ "CChartData", (nint)(delegate*<CObject*>)&CChartData_CreateObject },
+		{ "CCisSetting", (nint)(delegate*<CObject*>)&CCisSetting_CreateObject },
+		{ "CCisSubcontractor", (nint)(delegate*<CObject*>)&CCisSubcontractor_CreateObject },
+		{ "CCisSubcontractorLegacy", (nint)(delegate*<CObject*>)&CCisSubcontractorLegacy_CreateObject },
+		{ "CCisSubcontractorLegacys", (nint)(delegate*<CObject*>)&CCisSubcontractorLegacys_CreateObject },
+		{ "CCisSubcontractorTaxHistory", (nint)(delegate*<CObject*>)&CCisSubcontractorTaxHistory_CreateObject },
+		{ "CCisSubcontractorTaxHistorys", (nint)(delegate*<CObject*>)&CCisSubcontractorTaxHistorys_CreateObject },
+		{ "CCisSubcontractors", (nint)(delegate*<CObject*>)&CCisSubcontractors_CreateObject },
+		{ "CComDelData", (nint)(delegate*<CObject*>)&CComDelData_CreateObject },
+		{ "CComDelIndex", (nint)(delegate*<CObject*>)&CComDelIndex_CreateObject },
+		{ "CComDelRec", (nint)(delegate*<CObject*>)&CComDelRec_CreateObject },
 		{ "CComPurRec", (nint)(delegate*<CObject*>)&CComPurRec_CreateObject },
 		{ "CCompanies", (nint)(delegate*<CObject*>)&CCompanies_CreateObject },
 		{ "CCompany", (nint)(delegate*<CObject*>)&CCompany_CreateObject },
@@ -277,14 +277,14 @@ internal unsafe partial class Module1
 		{ "CContactDateIdxRecord", (nint)(delegate*<CObject*>)&CContactDateIdxRecord_CreateObject },
 		{ "CContactDateIndex", (nint)(delegate*<CObject*>)&CContactDateIndex_CreateObject },
 		{ "CContactHistorys", (nint)(delegate*<CObject*>)&CContactHistorys_CreateObject },
-		{ "CDepartment", (nint)(delegate*<CObject*>)&adra },
-		{ "CDepartmentData", (nint)(delegate*<CObject*>)&adrx },
-		{ "CDisputedReason", (nint)(delegate*<CObject*>)&adsq },
-		{ "CDocLinkContactHistory", (nint)(delegate*<CObject*>)&adtm },
-		{ "CDocLinkInvOrder", (nint)(delegate*<CObject*>)&aduu },
-		{ "CDocumentAddress", (nint)(delegate*<CObject*>)&adwa },
-		{ "CDocumentAddresses", (nint)(delegate*<CObject*>)&adxr },
-		{ "CDocumentLink", (nint)(delegate*<CObject*>)&adyw },
+		{ "CDepartment", (nint)(delegate*<CObject*>)&CDepartment_CreateObject },
+		{ "CDepartmentData", (nint)(delegate*<CObject*>)&CDepartmentData_CreateObject },
+		{ "CDisputedReason", (nint)(delegate*<CObject*>)&CDisputedReason_CreateObject },
+		{ "CDocLinkContactHistory", (nint)(delegate*<CObject*>)&CDocLinkContactHistory_CreateObject },
+		{ "CDocLinkInvOrder", (nint)(delegate*<CObject*>)&CDocLinkInvOrder_CreateObject },
+		{ "CDocumentAddress", (nint)(delegate*<CObject*>)&CDocumentAddress_CreateObject },
+		{ "CDocumentAddresses", (nint)(delegate*<CObject*>)&CDocumentAddresses_CreateObject },
+		{ "CDocumentLink", (nint)(delegate*<CObject*>)&CDocumentLink_CreateObject },
 		{ "CGDNData", (nint)(delegate*<CObject*>)&GdnData_CreateObject },
 		{ "CGDNIndex", (nint)(delegate*<CObject*>)&GdnIndex_CreateObject },
 		{ "CGDNRecord", (nint)(delegate*<CObject*>)&GdnRecord_CreateObject },
@@ -319,16 +319,16 @@ internal unsafe partial class Module1
 		{ "CPricing", (nint)(delegate*<CObject*>)&CreatePricing },
 		{ "CProduct", (nint)(delegate*<CObject*>)&CreateProduct },
 		{ "CProject", (nint)(delegate*<CObject*>)&CreateProject },
-		{ "CProjectCostCode", (nint)(delegate*<CObject*>)&agpz },
-		{ "CProjectCostCodes", (nint)(delegate*<CObject*>)&agre },
-		{ "CProjectOnlyTransaction", (nint)(delegate*<CObject*>)&agsj },
-		{ "CProjectResource", (nint)(delegate*<CObject*>)&agua },
-		{ "CProjectResources", (nint)(delegate*<CObject*>)&agvk },
-		{ "CProjectStatus", (nint)(delegate*<CObject*>)&agxu },
-		{ "CProjectStatuses", (nint)(delegate*<CObject*>)&agzc },
-		{ "CProjectTransaction", (nint)(delegate*<CObject*>)&ahah },
-		{ "CProjectTransactions", (nint)(delegate*<CObject*>)&ahbu },
-		{ "CProjects", (nint)(delegate*<CObject*>)&agwp },
+		{ "CProjectCostCode", (nint)(delegate*<CObject*>)&CProjectCostCode_CreateObject },
+		{ "CProjectCostCodes", (nint)(delegate*<CObject*>)&CProjectCostCodes_CreateObject },
+		{ "CProjectOnlyTransaction", (nint)(delegate*<CObject*>)&CProjectOnlyTransaction_CreateObject },
+		{ "CProjectResource", (nint)(delegate*<CObject*>)&CProjectResource_CreateObject },
+		{ "CProjectResources", (nint)(delegate*<CObject*>)&CProjectResources_CreateObject },
+		{ "CProjectStatus", (nint)(delegate*<CObject*>)&CProjectStatus_CreateObject },
+		{ "CProjectStatuses", (nint)(delegate*<CObject*>)&CProjectStatuses_CreateObject },
+		{ "CProjectTransaction", (nint)(delegate*<CObject*>)&CProjectTransaction_CreateObject },
+		{ "CProjectTransactions", (nint)(delegate*<CObject*>)&CProjectTransactions_CreateObject },
+		{ "CProjects", (nint)(delegate*<CObject*>)&CProjects_CreateObject },
 		{ "CPurDelData", (nint)(delegate*<CObject*>)&CreatePurDelData },
 		{ "CPurDelIndex", (nint)(delegate*<CObject*>)&CreatePurDelIndex },
 		{ "CPurDelRec", (nint)(delegate*<CObject*>)&CreatePurDelRec },
@@ -369,7 +369,7 @@ internal unsafe partial class Module1
 	};
 
 	/// <summary>CRuntimeClass::CreateObject on the runtime class kept (as a 4-byte slot) at CSDObject+44; null if the class has no factory.</summary>
-	internal unsafe static CObject* amco(int classId)
+	internal unsafe static CObject* CRuntimeClass_CreateObject(int classId)
 	{
 		return CreateSdoObject(HostObjects.RuntimeClassName((CRuntimeClass*)classId));
 	}
@@ -381,32 +381,32 @@ internal unsafe partial class Module1
 	}
 
 	/// <summary>CMapStringToOb::operator[]: the value slot of the key, added (null) if new.</summary>
-	internal unsafe static CObject** amcq(CMapStringToOb* map, sbyte* key)
+	internal unsafe static CObject** CMapStringToOb_At(CMapStringToOb* map, sbyte* key)
 	{
 		return (CObject**)HostCollections.Slot(map, HostStrings.FromAnsi(key));
 	}
 
 	/// <summary>CSDObjects item lookup by position or name.</summary>
-	internal unsafe static CSDObject* afzt(CSDObjects* h, tagVARIANT* varItem)
+	internal unsafe static CSDObject* CSDObjects_FindItem(CSDObjects* h, tagVARIANT* varItem)
 	{
 		return (CSDObject*)HostCollections.Item(h, varItem);
 	}
 
 	/// <summary>CString destructor.</summary>
-	internal unsafe static void amcw(bgn* h)
+	internal unsafe static void AtlStringBase_Destroy(AtlStringBase* h)
 	{
 		HostStrings.SetCString(h, "");
 	}
 
 	/// <summary>CString assignment.</summary>
-	internal unsafe static bgn* amcy(bgn* h, bgn* src)
+	internal unsafe static AtlStringBase* AtlStringBase_Assign(AtlStringBase* h, AtlStringBase* src)
 	{
 		HostStrings.SetCString(h, HostStrings.GetCString(src));
 		return h;
 	}
 
 	/// <summary>RemoteFileSdkControl destructor: the 12-byte control is torn down (its storage is freed by the caller).</summary>
-	internal unsafe static void amdi(RemoteFileSdkControl* h)
+	internal unsafe static void RemoteFileSdkControl_Destruct(RemoteFileSdkControl* h)
 	{
 		new Span<byte>(h, 12).Clear();
 	}
@@ -442,7 +442,7 @@ internal unsafe partial class Module1
 	}
 
 	/// <summary>std::string::assign(ptr, count): copies into the buffer, growing it (by half, at least count | 15) when too small.</summary>
-	internal unsafe static std.pe* aggh(std.pe* h, sbyte* ptr, uint count)
+	internal unsafe static std.CharString* CharString_Assign(std.CharString* h, sbyte* ptr, uint count)
 	{
 		uint* size = (uint*)((byte*)h + 16);
 		uint* capacity = (uint*)((byte*)h + 20);
@@ -468,7 +468,7 @@ internal unsafe partial class Module1
 		{
 			newCapacity = oldCapacity + oldCapacity / 2u;
 		}
-		sbyte* fresh = AllocateChars((std.ph*)h, newCapacity + 1u);
+		sbyte* fresh = AllocateChars((std.CharAllocator*)h, newCapacity + 1u);
 		Buffer.MemoryCopy(ptr, fresh, count, count);
 		fresh[count] = 0;
 		if (oldCapacity >= 16u)
@@ -482,7 +482,7 @@ internal unsafe partial class Module1
 	}
 
 	/// <summary>CCmdTarget release of the tax code handed out earlier: the stand-in keeps no reference count, so the release frees the object.</summary>
-	internal unsafe static void akmi(uint obj)
+	internal unsafe static void CCmdTarget_Release(uint obj)
 	{
 		if (obj != 0)
 		{
@@ -491,149 +491,149 @@ internal unsafe partial class Module1
 	}
 
 	/// <summary>CTaxCode::CTaxCode(int code): a tax-code object whose record holds the code.</summary>
-	internal unsafe static CTaxCode* ajpe(CTaxCode* h, int code)
+	internal unsafe static CTaxCode* CTaxCode_new(CTaxCode* h, int code)
 	{
 		HostObjects.Construct(h, "CTaxCode", 52);
-		HostRecords.Set((void*)*(int*)((byte*)h + 52), nameof(ajpe), code);
+		HostRecords.Set((void*)*(int*)((byte*)h + 52), nameof(CTaxCode_new), code);
 		return h;
 	}
 
-	/// <summary>CNominalRecord::GetType: the type field (keyed "afyf") of the record it last read (see ahor); 0 if none.</summary>
-	internal unsafe static int afyf(CNominalRecord* h)
+	/// <summary>CNominalRecord::GetType: the type field (keyed "CNominalRecord_GetType") of the record it last read (see CSDORecord_ReadFields); 0 if none.</summary>
+	internal unsafe static int CNominalRecord_GetType(CNominalRecord* h)
 	{
 		nint record;
 		lock (HostFileObjects.Loaded)
 		{
 			HostFileObjects.Loaded.TryGetValue((nint)h, out record);
 		}
-		return record == 0 ? 0 : HostRecords.Get<int>((void*)record, nameof(afyf));
+		return record == 0 ? 0 : HostRecords.Get<int>((void*)record, nameof(CNominalRecord_GetType));
 	}
 
 	/// <summary>CMetaData::Find(varUniqueID), by the table metadata's first value.</summary>
-	internal unsafe static bool afvh(CMetaData* h, tagVARIANT* var)
+	internal unsafe static bool CMetaData_Find(CMetaData* h, tagVARIANT* var)
 	{
 		return HostCollections.Load(h, "CMetaData", var, r => (int)amcf((CDPersistentTableMetadata*)r));
 	}
 
 	/// <summary>CNominal::Find(varUniqueID), by position (the code reads no id of a nominal record).</summary>
-	internal unsafe static bool afxl(CNominal* h, tagVARIANT* var)
+	internal unsafe static bool CNominal_Find(CNominal* h, tagVARIANT* var)
 	{
 		return HostCollections.Load(h, "CNominal", var, null);
 	}
 
 	/// <summary>CProduct::Find(varUniqueID), by position (the code reads no id of a product record).</summary>
-	internal unsafe static bool agms(CProduct* h, tagVARIANT* var)
+	internal unsafe static bool CProduct_Find(CProduct* h, tagVARIANT* var)
 	{
 		return HostCollections.Load(h, "CProduct", var, null);
 	}
 
 	/// <summary>CProject::Find(varUniqueID), by project id.</summary>
-	internal unsafe static bool agpv(CProject* h, tagVARIANT* var)
+	internal unsafe static bool CProject_FindByUniqueID(CProject* h, tagVARIANT* var)
 	{
-		return HostCollections.Load(h, "CProject", var, r => (int)amfw((CDPersistentProjectRecord*)r));
+		return HostCollections.Load(h, "CProject", var, r => (int)CDPersistentProjectRecord_GetProjectID((CDPersistentProjectRecord*)r));
 	}
 
 	/// <summary>CProjectCostCode::Find(varUniqueID), by cost-code id.</summary>
-	internal unsafe static bool agra(CProjectCostCode* h, tagVARIANT* var)
+	internal unsafe static bool CProjectCostCode_FindByUniqueID(CProjectCostCode* h, tagVARIANT* var)
 	{
-		return HostCollections.Load(h, "CProjectCostCode", var, r => (int)amgm((CDPersistentProjectCostCode*)r));
+		return HostCollections.Load(h, "CProjectCostCode", var, r => (int)CDPersistentProjectCostCode_GetCostCodeID((CDPersistentProjectCostCode*)r));
 	}
 
 	/// <summary>CProjectResource::Find(varUniqueID), by resource id.</summary>
-	internal unsafe static bool agvg(CProjectResource* h, tagVARIANT* var)
+	internal unsafe static bool CProjectResource_FindRecord(CProjectResource* h, tagVARIANT* var)
 	{
-		return HostCollections.Load(h, "CProjectResource", var, r => (int)amiw((CDPersistentProjectResource*)r));
+		return HostCollections.Load(h, "CProjectResource", var, r => (int)CDPersistentProjectResource_GetResourceId((CDPersistentProjectResource*)r));
 	}
 
 	/// <summary>CProjectStatus::Find(varUniqueID), by status id.</summary>
-	internal unsafe static bool agza(CProjectStatus* h, tagVARIANT* var)
+	internal unsafe static bool CProjectStatus_FindRecord(CProjectStatus* h, tagVARIANT* var)
 	{
-		return HostCollections.Load(h, "CProjectStatus", var, r => (int)amkg((CDPersistentProjectStatus*)r));
+		return HostCollections.Load(h, "CProjectStatus", var, r => (int)CDPersistentProjectStatus_GetStatusId((CDPersistentProjectStatus*)r));
 	}
 
 	/// <summary>CProjectTransaction::Find(varUniqueID), by transaction id.</summary>
-	internal unsafe static bool ahbt(CProjectTransaction* h, tagVARIANT* var)
+	internal unsafe static bool CProjectTransaction_FindRecord(CProjectTransaction* h, tagVARIANT* var)
 	{
-		return HostCollections.Load(h, "CProjectTransaction", var, r => (int)amls((CDPersistentProjectTransaction*)r));
+		return HostCollections.Load(h, "CProjectTransaction", var, r => (int)CDPersistentProjectTransaction_GetTransactionId((CDPersistentProjectTransaction*)r));
 	}
 
-	internal unsafe static CProjectCostCode* agsb(CProjectCostCodes* h, tagVARIANT* varItem)
+	internal unsafe static CProjectCostCode* CProjectCostCodes_FindItem(CProjectCostCodes* h, tagVARIANT* varItem)
 	{
 		return (CProjectCostCode*)HostCollections.Item(h, varItem);
 	}
 
-	internal unsafe static CProjectResource* agwh(CProjectResources* h, tagVARIANT* varItem)
+	internal unsafe static CProjectResource* CProjectResources_FindItem(CProjectResources* h, tagVARIANT* varItem)
 	{
 		return (CProjectResource*)HostCollections.Item(h, varItem);
 	}
 
-	internal unsafe static CProject* agxm(CProjects* h, tagVARIANT* varItem)
+	internal unsafe static CProject* CProjects_FindItem(CProjects* h, tagVARIANT* varItem)
 	{
 		return (CProject*)HostCollections.Item(h, varItem);
 	}
 
-	internal unsafe static CProjectStatus* agzz(CProjectStatuses* h, tagVARIANT* varItem)
+	internal unsafe static CProjectStatus* CProjectStatuses_FindItem(CProjectStatuses* h, tagVARIANT* varItem)
 	{
 		return (CProjectStatus*)HostCollections.Item(h, varItem);
 	}
 
-	internal unsafe static CProjectTransaction* ahcr(CProjectTransactions* h, tagVARIANT* varItem)
+	internal unsafe static CProjectTransaction* CProjectTransactions_FindItem(CProjectTransactions* h, tagVARIANT* varItem)
 	{
 		return (CProjectTransaction*)HostCollections.Item(h, varItem);
 	}
 
 	/// <summary>Destructor of a collection's list holder: it lets go of the list it points at.</summary>
-	internal unsafe static void amgu(biw* h)
+	internal unsafe static void ProjectCostCodeListBase_Destroy(ProjectCostCodeListBase* h)
 	{
 		*(int*)h = 0;
 	}
 
 	/// <summary>Assignment of a collection's list holder: both point at the same list.</summary>
-	internal unsafe static biw* amgv(biw* h, biw* src)
+	internal unsafe static ProjectCostCodeListBase* ProjectCostCodeListBase_Assign(ProjectCostCodeListBase* h, ProjectCostCodeListBase* src)
 	{
 		*(int*)h = *(int*)src;
 		return h;
 	}
 
-	internal unsafe static void amja(bkm* h)
+	internal unsafe static void ProjectResourceListBase_Destroy(ProjectResourceListBase* h)
 	{
 		*(int*)h = 0;
 	}
 
-	internal unsafe static bkm* amjb(bkm* h, bkm* src)
+	internal unsafe static ProjectResourceListBase* ProjectResourceListBase_Assign(ProjectResourceListBase* h, ProjectResourceListBase* src)
 	{
 		*(int*)h = *(int*)src;
 		return h;
 	}
 
-	internal unsafe static void amjl(bld* h)
+	internal unsafe static void ProjectListBase_Destroy(ProjectListBase* h)
 	{
 		*(int*)h = 0;
 	}
 
-	internal unsafe static bld* amjm(bld* h, bld* src)
+	internal unsafe static ProjectListBase* ProjectListBase_Assign(ProjectListBase* h, ProjectListBase* src)
 	{
 		*(int*)h = *(int*)src;
 		return h;
 	}
 
-	internal unsafe static void amkk(bmc* h)
+	internal unsafe static void ProjectStatusListBase_Destroy(ProjectStatusListBase* h)
 	{
 		*(int*)h = 0;
 	}
 
-	internal unsafe static bmc* amkl(bmc* h, bmc* src)
+	internal unsafe static ProjectStatusListBase* ProjectStatusListBase_Assign(ProjectStatusListBase* h, ProjectStatusListBase* src)
 	{
 		*(int*)h = *(int*)src;
 		return h;
 	}
 
-	internal unsafe static void amlt(qy* h)
+	internal unsafe static void ProjectTransactionListBase_Destroy(ProjectTransactionListBase* h)
 	{
 		*(int*)h = 0;
 	}
 
-	internal unsafe static qy* amlu(qy* h, qy* src)
+	internal unsafe static ProjectTransactionListBase* ProjectTransactionListBase_Assign(ProjectTransactionListBase* h, ProjectTransactionListBase* src)
 	{
 		*(int*)h = *(int*)src;
 		return h;

@@ -11,122 +11,122 @@ internal unsafe partial class Module1
 		return (CDPersistentDeliveryAddressBase*)*(int*)h;
 	}
 
-	internal unsafe static void* akja(pp* h)
+	internal unsafe static void* AgedBalancesPointer_Get(AgedBalancesPointer* h)
 	{
 		return (void*)*(int*)h;
 	}
 
-	internal unsafe static CDPersistentCalendarEvent* akmp(va* h)
+	internal unsafe static CDPersistentCalendarEvent* CalendarEventPointer_Get(CalendarEventPointer* h)
 	{
 		return (CDPersistentCalendarEvent*)*(int*)h;
 	}
 
-	internal unsafe static CDPersistentCalendarEventLabel* akpk(vd* h)
+	internal unsafe static CDPersistentCalendarEventLabel* CalendarEventLabelPointer_Get(CalendarEventLabelPointer* h)
 	{
 		return (CDPersistentCalendarEventLabel*)*(int*)h;
 	}
 
-	internal unsafe static CDPersistentCalendarRecurrencePattern* akqs(vb* h)
+	internal unsafe static CDPersistentCalendarRecurrencePattern* CalendarRecurrencePatternPointer_Get(CalendarRecurrencePatternPointer* h)
 	{
 		return (CDPersistentCalendarRecurrencePattern*)*(int*)h;
 	}
 
-	internal unsafe static CDPersistentCISSettings* aktd(aas* h)
+	internal unsafe static CDPersistentCISSettings* CisSettingsPointer_Get(CisSettingsPointer* h)
 	{
 		return (CDPersistentCISSettings*)*(int*)h;
 	}
 
-	internal unsafe static CDPersistentCISSubcontractor* akva(qf* h)
+	internal unsafe static CDPersistentCISSubcontractor* CisSubcontractorPointer_Get(CisSubcontractorPointer* h)
 	{
 		return (CDPersistentCISSubcontractor*)*(int*)h;
 	}
 
-	internal unsafe static CDPersistentCISSubcontractorLegacy* akww(abi* h)
+	internal unsafe static CDPersistentCISSubcontractorLegacy* CisSubcontractorLegacyPointer_Get(CisSubcontractorLegacyPointer* h)
 	{
 		return (CDPersistentCISSubcontractorLegacy*)*(int*)h;
 	}
 
-	internal unsafe static CDPersistentCISSubcontractorTaxHistory* akyk(aea* h)
+	internal unsafe static CDPersistentCISSubcontractorTaxHistory* CisSubcontractorTaxHistoryPointer_Get(CisSubcontractorTaxHistoryPointer* h)
 	{
 		return (CDPersistentCISSubcontractorTaxHistory*)*(int*)h;
 	}
 
-	internal unsafe static CDPersistentContactHistory* alio(ajv* h)
+	internal unsafe static CDPersistentContactHistory* ContactHistoryPointer_Get(ContactHistoryPointer* h)
 	{
 		return (CDPersistentContactHistory*)*(int*)h;
 	}
 
-	internal unsafe static CDPersistentObject* allw(aqu* h)
+	internal unsafe static CDPersistentObject* DepartmentPointer_Get(DepartmentPointer* h)
 	{
 		return (CDPersistentObject*)*(int*)h;
 	}
 
-	internal unsafe static CDPersistentDocLinkContactHistory* almm(arl* h)
+	internal unsafe static CDPersistentDocLinkContactHistory* DocLinkContactHistoryPointer_Get(DocLinkContactHistoryPointer* h)
 	{
 		return (CDPersistentDocLinkContactHistory*)*(int*)h;
 	}
 
-	internal unsafe static CDPersistentDocLinkInvOrder* alnb(arx* h)
+	internal unsafe static CDPersistentDocLinkInvOrder* DocLinkInvOrderPointer_Get(DocLinkInvOrderPointer* h)
 	{
 		return (CDPersistentDocLinkInvOrder*)*(int*)h;
 	}
 
-	internal unsafe static CDPersistentCommunicationAddress* alnu(ash* h)
+	internal unsafe static CDPersistentCommunicationAddress* CommunicationAddressPointer_Get(CommunicationAddressPointer* h)
 	{
 		return (CDPersistentCommunicationAddress*)*(int*)h;
 	}
 
-	internal unsafe static CDPersistentDocumentLink* alpd(atr* h)
+	internal unsafe static CDPersistentDocumentLink* DocumentLinkPointer_Get(DocumentLinkPointer* h)
 	{
 		return (CDPersistentDocumentLink*)*(int*)h;
 	}
 
-	internal unsafe static CDPersistentFundType* aluq(axp* h)
+	internal unsafe static CDPersistentFundType* FundTypePointer_Get(FundTypePointer* h)
 	{
 		return (CDPersistentFundType*)*(int*)h;
 	}
 
-	internal unsafe static CDPersistentInvitemBase* alvd(azb* h)
+	internal unsafe static CDPersistentInvitemBase* InvitemPointer_Get(InvitemPointer* h)
 	{
 		return (CDPersistentInvitemBase*)*(int*)h;
 	}
 
-	internal unsafe static CDPersistentProjectRecord* alvj(ayz* h)
+	internal unsafe static CDPersistentProjectRecord* ProjectRecordPointer_Get(ProjectRecordPointer* h)
 	{
 		return (CDPersistentProjectRecord*)*(int*)h;
 	}
 
-	internal unsafe static CDPersistentInvoiceBase* alvm(ahy* h)
+	internal unsafe static CDPersistentInvoiceBase* InvoicePointer_Get(InvoicePointer* h)
 	{
 		return (CDPersistentInvoiceBase*)*(int*)h;
 	}
 
-	internal unsafe static CDPersistentProjectStatus* alzz(bee* h)
+	internal unsafe static CDPersistentProjectStatus* ProjectStatusPointer_Get(ProjectStatusPointer* h)
 	{
 		return (CDPersistentProjectStatus*)*(int*)h;
 	}
 
-	internal unsafe static CDPersistentTableMetadata* amca(bfe* h)
+	internal unsafe static CDPersistentTableMetadata* TableMetadataPointer_Get(TableMetadataPointer* h)
 	{
 		return (CDPersistentTableMetadata*)*(int*)h;
 	}
 
-	internal unsafe static CDPersistentProjectCostCode* amgd(bil* h)
+	internal unsafe static CDPersistentProjectCostCode* ProjectCostCodePointer_Get(ProjectCostCodePointer* h)
 	{
 		return (CDPersistentProjectCostCode*)*(int*)h;
 	}
 
-	internal unsafe static CDPersistentProjectOnlyTransaction* amhh(bjm* h)
+	internal unsafe static CDPersistentProjectOnlyTransaction* ProjectOnlyTransactionPointer_Get(ProjectOnlyTransactionPointer* h)
 	{
 		return (CDPersistentProjectOnlyTransaction*)*(int*)h;
 	}
 
-	internal unsafe static CDPersistentProjectResource* amij(bjn* h)
+	internal unsafe static CDPersistentProjectResource* ProjectResourcePointer_Get(ProjectResourcePointer* h)
 	{
 		return (CDPersistentProjectResource*)*(int*)h;
 	}
 
-	internal unsafe static CDPersistentProjectTransaction* amkx(qd* h)
+	internal unsafe static CDPersistentProjectTransaction* ProjectTransactionPointer_Get(ProjectTransactionPointer* h)
 	{
 		return (CDPersistentProjectTransaction*)*(int*)h;
 	}
@@ -231,14 +231,14 @@ internal unsafe partial class Module1
 		return HostRecords.Get<int>(h, nameof(akvj));
 	}
 
-	internal unsafe static void akvl(CDPersistentCISSubcontractor* h, eCISPaymentFrequency.eCISPaymentFrequency A_0)
+	internal unsafe static void CDPersistentCISSubcontractor_SetPaymentFrequency(CDPersistentCISSubcontractor* h, eCISPaymentFrequency.eCISPaymentFrequency A_0)
 	{
-		HostRecords.Set(h, nameof(akvl), A_0);
+		HostRecords.Set(h, nameof(CDPersistentCISSubcontractor_SetPaymentFrequency), A_0);
 	}
 
-	internal unsafe static eCISPaymentFrequency.eCISPaymentFrequency akvm(CDPersistentCISSubcontractor* h)
+	internal unsafe static eCISPaymentFrequency.eCISPaymentFrequency CDPersistentCISSubcontractor_GetPaymentFrequency(CDPersistentCISSubcontractor* h)
 	{
-		return HostRecords.Get<eCISPaymentFrequency.eCISPaymentFrequency>(h, nameof(akvl));
+		return HostRecords.Get<eCISPaymentFrequency.eCISPaymentFrequency>(h, nameof(CDPersistentCISSubcontractor_SetPaymentFrequency));
 	}
 
 	internal unsafe static void akvn(CDPersistentCISSubcontractor* h, ushort A_0)
@@ -251,14 +251,14 @@ internal unsafe partial class Module1
 		return HostRecords.Get<ushort>(h, nameof(akvn));
 	}
 
-	internal unsafe static void akvp(CDPersistentCISSubcontractor* h, eCISVerificationStatus.eCISVerificationStatus A_0)
+	internal unsafe static void CDPersistentCISSubcontractor_SetVerificationStatus(CDPersistentCISSubcontractor* h, eCISVerificationStatus.eCISVerificationStatus A_0)
 	{
-		HostRecords.Set(h, nameof(akvp), A_0);
+		HostRecords.Set(h, nameof(CDPersistentCISSubcontractor_SetVerificationStatus), A_0);
 	}
 
-	internal unsafe static eCISVerificationStatus.eCISVerificationStatus akvq(CDPersistentCISSubcontractor* h)
+	internal unsafe static eCISVerificationStatus.eCISVerificationStatus CDPersistentCISSubcontractor_GetVerificationStatus(CDPersistentCISSubcontractor* h)
 	{
-		return HostRecords.Get<eCISVerificationStatus.eCISVerificationStatus>(h, nameof(akvp));
+		return HostRecords.Get<eCISVerificationStatus.eCISVerificationStatus>(h, nameof(CDPersistentCISSubcontractor_SetVerificationStatus));
 	}
 
 	internal unsafe static void akvr(CDPersistentCISSubcontractor* h, sbyte* A_0)
@@ -326,14 +326,14 @@ internal unsafe partial class Module1
 		HostRecords.SetText(h, nameof(akwn), A_0);
 	}
 
-	internal unsafe static void akwp(CDPersistentCISSubcontractor* h, eCISCompanyType.eCISCompanyType A_0)
+	internal unsafe static void CDPersistentCISSubcontractor_SetCompanyType(CDPersistentCISSubcontractor* h, eCISCompanyType.eCISCompanyType A_0)
 	{
-		HostRecords.Set(h, nameof(akwp), A_0);
+		HostRecords.Set(h, nameof(CDPersistentCISSubcontractor_SetCompanyType), A_0);
 	}
 
-	internal unsafe static eCISCompanyType.eCISCompanyType akwq(CDPersistentCISSubcontractor* h)
+	internal unsafe static eCISCompanyType.eCISCompanyType CDPersistentCISSubcontractor_GetCompanyType(CDPersistentCISSubcontractor* h)
 	{
-		return HostRecords.Get<eCISCompanyType.eCISCompanyType>(h, nameof(akwp));
+		return HostRecords.Get<eCISCompanyType.eCISCompanyType>(h, nameof(CDPersistentCISSubcontractor_SetCompanyType));
 	}
 
 	internal unsafe static void akwz(CDPersistentCISSubcontractorLegacy* h, ushort A_0)
@@ -356,14 +356,14 @@ internal unsafe partial class Module1
 		return HostRecords.Get<ushort>(h, nameof(akxb));
 	}
 
-	internal unsafe static void akxd(CDPersistentCISSubcontractorLegacy* h, eCISPre2007CardType.eCISPre2007CardType A_0)
+	internal unsafe static void CDPersistentCISSubcontractorLegacy_SetCardType(CDPersistentCISSubcontractorLegacy* h, eCISPre2007CardType.eCISPre2007CardType A_0)
 	{
-		HostRecords.Set(h, nameof(akxd), A_0);
+		HostRecords.Set(h, nameof(CDPersistentCISSubcontractorLegacy_SetCardType), A_0);
 	}
 
-	internal unsafe static eCISPre2007CardType.eCISPre2007CardType akxe(CDPersistentCISSubcontractorLegacy* h)
+	internal unsafe static eCISPre2007CardType.eCISPre2007CardType CDPersistentCISSubcontractorLegacy_GetCardType(CDPersistentCISSubcontractorLegacy* h)
 	{
-		return HostRecords.Get<eCISPre2007CardType.eCISPre2007CardType>(h, nameof(akxd));
+		return HostRecords.Get<eCISPre2007CardType.eCISPre2007CardType>(h, nameof(CDPersistentCISSubcontractorLegacy_SetCardType));
 	}
 
 	internal unsafe static void akxf(CDPersistentCISSubcontractorLegacy* h, sbyte* A_0)
@@ -371,14 +371,14 @@ internal unsafe partial class Module1
 		HostRecords.SetText(h, nameof(akxf), A_0);
 	}
 
-	internal unsafe static void akxh(CDPersistentCISSubcontractorLegacy* h, eCISPre2007Type.eCISPre2007Type A_0)
+	internal unsafe static void CDPersistentCISSubcontractorLegacy_SetPre2007Type(CDPersistentCISSubcontractorLegacy* h, eCISPre2007Type.eCISPre2007Type A_0)
 	{
-		HostRecords.Set(h, nameof(akxh), A_0);
+		HostRecords.Set(h, nameof(CDPersistentCISSubcontractorLegacy_SetPre2007Type), A_0);
 	}
 
-	internal unsafe static eCISPre2007Type.eCISPre2007Type akxi(CDPersistentCISSubcontractorLegacy* h)
+	internal unsafe static eCISPre2007Type.eCISPre2007Type CDPersistentCISSubcontractorLegacy_GetPre2007Type(CDPersistentCISSubcontractorLegacy* h)
 	{
-		return HostRecords.Get<eCISPre2007Type.eCISPre2007Type>(h, nameof(akxh));
+		return HostRecords.Get<eCISPre2007Type.eCISPre2007Type>(h, nameof(CDPersistentCISSubcontractorLegacy_SetPre2007Type));
 	}
 
 	internal unsafe static ushort akyo(CDPersistentCISSubcontractorTaxHistory* h)
@@ -386,24 +386,24 @@ internal unsafe partial class Module1
 		return HostRecords.Get<ushort>(h, nameof(akyo));
 	}
 
-	internal unsafe static void akyp(CDPersistentCISSubcontractorTaxHistory* h, eCISTaxTreatment.eCISTaxTreatment A_0)
+	internal unsafe static void CDPersistentCISSubcontractorTaxHistory_SetTaxTreatment(CDPersistentCISSubcontractorTaxHistory* h, eCISTaxTreatment.eCISTaxTreatment A_0)
 	{
-		HostRecords.Set(h, nameof(akyp), A_0);
+		HostRecords.Set(h, nameof(CDPersistentCISSubcontractorTaxHistory_SetTaxTreatment), A_0);
 	}
 
-	internal unsafe static eCISTaxTreatment.eCISTaxTreatment akyq(CDPersistentCISSubcontractorTaxHistory* h)
+	internal unsafe static eCISTaxTreatment.eCISTaxTreatment CDPersistentCISSubcontractorTaxHistory_GetTaxTreatment(CDPersistentCISSubcontractorTaxHistory* h)
 	{
-		return HostRecords.Get<eCISTaxTreatment.eCISTaxTreatment>(h, nameof(akyp));
+		return HostRecords.Get<eCISTaxTreatment.eCISTaxTreatment>(h, nameof(CDPersistentCISSubcontractorTaxHistory_SetTaxTreatment));
 	}
 
-	internal unsafe static ushort akys(CDPersistentCISSubcontractorTaxHistory* h)
+	internal unsafe static ushort CDPersistentCISSubcontractorTaxHistory_GetDate(CDPersistentCISSubcontractorTaxHistory* h)
 	{
-		return HostRecords.Get<ushort>(h, nameof(akyt));
+		return HostRecords.Get<ushort>(h, nameof(CDPersistentCISSubcontractorTaxHistory_SetDate));
 	}
 
-	internal unsafe static void akyt(CDPersistentCISSubcontractorTaxHistory* h, ushort A_0)
+	internal unsafe static void CDPersistentCISSubcontractorTaxHistory_SetDate(CDPersistentCISSubcontractorTaxHistory* h, ushort A_0)
 	{
-		HostRecords.Set(h, nameof(akyt), A_0);
+		HostRecords.Set(h, nameof(CDPersistentCISSubcontractorTaxHistory_SetDate), A_0);
 	}
 
 	internal unsafe static void akno(CDPersistentCalendarEvent* h, sbyte* A_0)
@@ -411,14 +411,14 @@ internal unsafe partial class Module1
 		HostRecords.SetText(h, nameof(akno), A_0);
 	}
 
-	internal unsafe static void aknv(CDPersistentCalendarEvent* h, eCalendarAccountType.eCalendarAccountType A_0)
+	internal unsafe static void CDPersistentCalendarEvent_SetAccountType(CDPersistentCalendarEvent* h, eCalendarAccountType.eCalendarAccountType A_0)
 	{
-		HostRecords.Set(h, nameof(aknv), A_0);
+		HostRecords.Set(h, nameof(CDPersistentCalendarEvent_SetAccountType), A_0);
 	}
 
-	internal unsafe static eCalendarAccountType.eCalendarAccountType aknw(CDPersistentCalendarEvent* h)
+	internal unsafe static eCalendarAccountType.eCalendarAccountType CDPersistentCalendarEvent_GetAccountType(CDPersistentCalendarEvent* h)
 	{
-		return HostRecords.Get<eCalendarAccountType.eCalendarAccountType>(h, nameof(aknv));
+		return HostRecords.Get<eCalendarAccountType.eCalendarAccountType>(h, nameof(CDPersistentCalendarEvent_SetAccountType));
 	}
 
 	internal unsafe static void aknx(CDPersistentCalendarEvent* h, sbyte* A_0)
@@ -436,9 +436,9 @@ internal unsafe partial class Module1
 		HostRecords.SetText(h, nameof(akob), A_0);
 	}
 
-	internal unsafe static void akod(CDPersistentCalendarEvent* h, uint A_0)
+	internal unsafe static void CDPersistentCalendarEvent_SetLabelId(CDPersistentCalendarEvent* h, uint A_0)
 	{
-		HostRecords.Set(h, nameof(akod), A_0);
+		HostRecords.Set(h, nameof(CDPersistentCalendarEvent_SetLabelId), A_0);
 	}
 
 	internal unsafe static void akof(CDPersistentCalendarEvent* h, double A_0)
@@ -531,24 +531,24 @@ internal unsafe partial class Module1
 		return HostRecords.Get<int>(h, nameof(akov));
 	}
 
-	internal unsafe static void akox(CDPersistentCalendarEvent* h, uint A_0)
+	internal unsafe static void CDPersistentCalendarEvent_SetRecurrencePatternId(CDPersistentCalendarEvent* h, uint A_0)
 	{
-		HostRecords.Set(h, nameof(akox), A_0);
+		HostRecords.Set(h, nameof(CDPersistentCalendarEvent_SetRecurrencePatternId), A_0);
 	}
 
-	internal unsafe static void akoz(CDPersistentCalendarEvent* h, eCalendarEventOccurrenceType.eCalendarEventOccurrenceType A_0)
+	internal unsafe static void CDPersistentCalendarEvent_SetOccurrenceType(CDPersistentCalendarEvent* h, eCalendarEventOccurrenceType.eCalendarEventOccurrenceType A_0)
 	{
-		HostRecords.Set(h, nameof(akoz), A_0);
+		HostRecords.Set(h, nameof(CDPersistentCalendarEvent_SetOccurrenceType), A_0);
 	}
 
-	internal unsafe static eCalendarEventOccurrenceType.eCalendarEventOccurrenceType akpa(CDPersistentCalendarEvent* h)
+	internal unsafe static eCalendarEventOccurrenceType.eCalendarEventOccurrenceType CDPersistentCalendarEvent_GetOccurrenceType(CDPersistentCalendarEvent* h)
 	{
-		return HostRecords.Get<eCalendarEventOccurrenceType.eCalendarEventOccurrenceType>(h, nameof(akoz));
+		return HostRecords.Get<eCalendarEventOccurrenceType.eCalendarEventOccurrenceType>(h, nameof(CDPersistentCalendarEvent_SetOccurrenceType));
 	}
 
-	internal unsafe static int akpb(CDPersistentCalendarEvent* h)
+	internal unsafe static int CDPersistentCalendarEvent_GetEventType(CDPersistentCalendarEvent* h)
 	{
-		return HostRecords.Get<int>(h, nameof(akpb));
+		return HostRecords.Get<int>(h, nameof(CDPersistentCalendarEvent_GetEventType));
 	}
 
 	internal unsafe static void akpm(CDPersistentCalendarEventLabel* h, uint A_0)
@@ -566,9 +566,9 @@ internal unsafe partial class Module1
 		HostRecords.SetText(h, nameof(akpo), A_0);
 	}
 
-	internal unsafe static uint akpq(CDPersistentCalendarEventLabel* h)
+	internal unsafe static uint CDPersistentCalendarEventLabel_GetUniqueId(CDPersistentCalendarEventLabel* h)
 	{
-		return HostRecords.Get<uint>(h, nameof(akpq));
+		return HostRecords.Get<uint>(h, nameof(CDPersistentCalendarEventLabel_GetUniqueId));
 	}
 
 	internal unsafe static int akpr(CDPersistentCalendarEventLabel* h)
@@ -596,14 +596,14 @@ internal unsafe partial class Module1
 		return HostRecords.Get<ushort>(h, nameof(akqx));
 	}
 
-	internal unsafe static void akqz(CDPersistentCalendarRecurrencePattern* h, eCalendarRecurrenceEndType.eCalendarRecurrenceEndType A_0)
+	internal unsafe static void CDPersistentCalendarRecurrencePattern_SetEndType(CDPersistentCalendarRecurrencePattern* h, eCalendarRecurrenceEndType.eCalendarRecurrenceEndType A_0)
 	{
-		HostRecords.Set(h, nameof(akqz), A_0);
+		HostRecords.Set(h, nameof(CDPersistentCalendarRecurrencePattern_SetEndType), A_0);
 	}
 
-	internal unsafe static eCalendarRecurrenceEndType.eCalendarRecurrenceEndType akra(CDPersistentCalendarRecurrencePattern* h)
+	internal unsafe static eCalendarRecurrenceEndType.eCalendarRecurrenceEndType CDPersistentCalendarRecurrencePattern_GetEndType(CDPersistentCalendarRecurrencePattern* h)
 	{
-		return HostRecords.Get<eCalendarRecurrenceEndType.eCalendarRecurrenceEndType>(h, nameof(akqz));
+		return HostRecords.Get<eCalendarRecurrenceEndType.eCalendarRecurrenceEndType>(h, nameof(CDPersistentCalendarRecurrencePattern_SetEndType));
 	}
 
 	internal unsafe static void akrb(CDPersistentCalendarRecurrencePattern* h, ushort A_0)
@@ -756,14 +756,14 @@ internal unsafe partial class Module1
 		return HostRecords.Get<int>(h, nameof(aksd));
 	}
 
-	internal unsafe static void aksf(CDPersistentCalendarRecurrencePattern* h, eCalendarRecurrencePeriod.eCalendarRecurrencePeriod A_0)
+	internal unsafe static void CDPersistentCalendarRecurrencePattern_SetRecurrencePeriod(CDPersistentCalendarRecurrencePattern* h, eCalendarRecurrencePeriod.eCalendarRecurrencePeriod A_0)
 	{
-		HostRecords.Set(h, nameof(aksf), A_0);
+		HostRecords.Set(h, nameof(CDPersistentCalendarRecurrencePattern_SetRecurrencePeriod), A_0);
 	}
 
-	internal unsafe static eCalendarRecurrencePeriod.eCalendarRecurrencePeriod aksg(CDPersistentCalendarRecurrencePattern* h)
+	internal unsafe static eCalendarRecurrencePeriod.eCalendarRecurrencePeriod CDPersistentCalendarRecurrencePattern_GetRecurrencePeriod(CDPersistentCalendarRecurrencePattern* h)
 	{
-		return HostRecords.Get<eCalendarRecurrencePeriod.eCalendarRecurrencePeriod>(h, nameof(aksf));
+		return HostRecords.Get<eCalendarRecurrencePeriod.eCalendarRecurrencePeriod>(h, nameof(CDPersistentCalendarRecurrencePattern_SetRecurrencePeriod));
 	}
 
 	internal unsafe static void aksh(CDPersistentCalendarRecurrencePattern* h, int A_0)
@@ -786,44 +786,44 @@ internal unsafe partial class Module1
 		return HostRecords.Get<double>(h, nameof(aksj));
 	}
 
-	internal unsafe static int aksl(CDPersistentCalendarRecurrencePattern* h)
+	internal unsafe static int CDPersistentCalendarRecurrencePattern_GetUniqueId(CDPersistentCalendarRecurrencePattern* h)
 	{
-		return HostRecords.Get<int>(h, nameof(aksl));
+		return HostRecords.Get<int>(h, nameof(CDPersistentCalendarRecurrencePattern_GetUniqueId));
 	}
 
-	internal unsafe static void aloh(CDPersistentCommunicationAddress* h, int A_0)
+	internal unsafe static void CDPersistentCommunicationAddress_SetAddressNumber(CDPersistentCommunicationAddress* h, int A_0)
 	{
-		HostRecords.Set(h, nameof(aloh), A_0);
+		HostRecords.Set(h, nameof(CDPersistentCommunicationAddress_SetAddressNumber), A_0);
 	}
 
-	internal unsafe static int aloi(CDPersistentCommunicationAddress* h)
+	internal unsafe static int CDPersistentCommunicationAddress_GetAddressNumber(CDPersistentCommunicationAddress* h)
 	{
-		return HostRecords.Get<int>(h, nameof(aloh));
+		return HostRecords.Get<int>(h, nameof(CDPersistentCommunicationAddress_SetAddressNumber));
 	}
 
-	internal unsafe static uint aloj(CDPersistentCommunicationAddress* h)
+	internal unsafe static uint CDPersistentCommunicationAddress_GetDocumentTypeId(CDPersistentCommunicationAddress* h)
 	{
-		return HostRecords.Get<uint>(h, nameof(alom));
+		return HostRecords.Get<uint>(h, nameof(CDPersistentCommunicationAddress_SetDocumentTypeId));
 	}
 
-	internal unsafe static eTraderType.eTraderType alol(CDPersistentCommunicationAddress* h)
+	internal unsafe static eTraderType.eTraderType CDPersistentCommunicationAddress_GetTraderType(CDPersistentCommunicationAddress* h)
 	{
-		return HostRecords.Get<eTraderType.eTraderType>(h, nameof(aloo));
+		return HostRecords.Get<eTraderType.eTraderType>(h, nameof(CDPersistentCommunicationAddress_SetTraderType));
 	}
 
-	internal unsafe static void alom(CDPersistentCommunicationAddress* h, uint A_0)
+	internal unsafe static void CDPersistentCommunicationAddress_SetDocumentTypeId(CDPersistentCommunicationAddress* h, uint A_0)
 	{
-		HostRecords.Set(h, nameof(alom), A_0);
+		HostRecords.Set(h, nameof(CDPersistentCommunicationAddress_SetDocumentTypeId), A_0);
 	}
 
-	internal unsafe static void alon(CDPersistentCommunicationAddress* h, sbyte* A_0)
+	internal unsafe static void CDPersistentCommunicationAddress_SetAccountReference(CDPersistentCommunicationAddress* h, sbyte* A_0)
 	{
-		HostRecords.SetText(h, nameof(alon), A_0);
+		HostRecords.SetText(h, nameof(CDPersistentCommunicationAddress_SetAccountReference), A_0);
 	}
 
-	internal unsafe static void aloo(CDPersistentCommunicationAddress* h, eTraderType.eTraderType A_0)
+	internal unsafe static void CDPersistentCommunicationAddress_SetTraderType(CDPersistentCommunicationAddress* h, eTraderType.eTraderType A_0)
 	{
-		HostRecords.Set(h, nameof(aloo), A_0);
+		HostRecords.Set(h, nameof(CDPersistentCommunicationAddress_SetTraderType), A_0);
 	}
 
 	internal unsafe static void aliv(CDPersistentContactHistory* h, short A_0)
@@ -916,29 +916,29 @@ internal unsafe partial class Module1
 		HostRecords.SetText(h, nameof(almq), A_0);
 	}
 
-	internal unsafe static void almt(CDPersistentDocLinkContactHistory* h, sbyte* A_0)
+	internal unsafe static void CDPersistentDocLinkContactHistory_SetAccountReference(CDPersistentDocLinkContactHistory* h, sbyte* A_0)
 	{
-		HostRecords.SetText(h, nameof(almt), A_0);
+		HostRecords.SetText(h, nameof(CDPersistentDocLinkContactHistory_SetAccountReference), A_0);
 	}
 
-	internal unsafe static sbyte almu(CDPersistentDocLinkContactHistory* h)
+	internal unsafe static sbyte CDPersistentDocLinkContactHistory_GetLedger(CDPersistentDocLinkContactHistory* h)
 	{
-		return HostRecords.Get<sbyte>(h, nameof(almv));
+		return HostRecords.Get<sbyte>(h, nameof(CDPersistentDocLinkContactHistory_SetLedger));
 	}
 
-	internal unsafe static void almv(CDPersistentDocLinkContactHistory* h, sbyte A_0)
+	internal unsafe static void CDPersistentDocLinkContactHistory_SetLedger(CDPersistentDocLinkContactHistory* h, sbyte A_0)
 	{
-		HostRecords.Set(h, nameof(almv), A_0);
+		HostRecords.Set(h, nameof(CDPersistentDocLinkContactHistory_SetLedger), A_0);
 	}
 
-	internal unsafe static uint almw(CDPersistentDocLinkContactHistory* h)
+	internal unsafe static uint CDPersistentDocLinkContactHistory_GetContactHistoryId(CDPersistentDocLinkContactHistory* h)
 	{
-		return HostRecords.Get<uint>(h, nameof(almx));
+		return HostRecords.Get<uint>(h, nameof(CDPersistentDocLinkContactHistory_SetContactHistoryId));
 	}
 
-	internal unsafe static void almx(CDPersistentDocLinkContactHistory* h, uint A_0)
+	internal unsafe static void CDPersistentDocLinkContactHistory_SetContactHistoryId(CDPersistentDocLinkContactHistory* h, uint A_0)
 	{
-		HostRecords.Set(h, nameof(almx), A_0);
+		HostRecords.Set(h, nameof(CDPersistentDocLinkContactHistory_SetContactHistoryId), A_0);
 	}
 
 	internal unsafe static void alnf(CDPersistentDocLinkInvOrder* h, sbyte* A_0)
@@ -946,24 +946,24 @@ internal unsafe partial class Module1
 		HostRecords.SetText(h, nameof(alnf), A_0);
 	}
 
-	internal unsafe static uint alnh(CDPersistentDocLinkInvOrder* h)
+	internal unsafe static uint CDPersistentDocLinkInvOrder_GetLedgerId(CDPersistentDocLinkInvOrder* h)
 	{
-		return HostRecords.Get<uint>(h, nameof(alni));
+		return HostRecords.Get<uint>(h, nameof(CDPersistentDocLinkInvOrder_SetLedgerId));
 	}
 
-	internal unsafe static void alni(CDPersistentDocLinkInvOrder* h, uint A_0)
+	internal unsafe static void CDPersistentDocLinkInvOrder_SetLedgerId(CDPersistentDocLinkInvOrder* h, uint A_0)
 	{
-		HostRecords.Set(h, nameof(alni), A_0);
+		HostRecords.Set(h, nameof(CDPersistentDocLinkInvOrder_SetLedgerId), A_0);
 	}
 
-	internal unsafe static uint alnj(CDPersistentDocLinkInvOrder* h)
+	internal unsafe static uint CDPersistentDocLinkInvOrder_GetDocumentNumber(CDPersistentDocLinkInvOrder* h)
 	{
-		return HostRecords.Get<uint>(h, nameof(alnk));
+		return HostRecords.Get<uint>(h, nameof(CDPersistentDocLinkInvOrder_SetDocumentNumber));
 	}
 
-	internal unsafe static void alnk(CDPersistentDocLinkInvOrder* h, uint A_0)
+	internal unsafe static void CDPersistentDocLinkInvOrder_SetDocumentNumber(CDPersistentDocLinkInvOrder* h, uint A_0)
 	{
-		HostRecords.Set(h, nameof(alnk), A_0);
+		HostRecords.Set(h, nameof(CDPersistentDocLinkInvOrder_SetDocumentNumber), A_0);
 	}
 
 	internal unsafe static void alph(CDPersistentDocumentLink* h, sbyte* A_0)
@@ -971,64 +971,64 @@ internal unsafe partial class Module1
 		HostRecords.SetText(h, nameof(alph), A_0);
 	}
 
-	internal unsafe static uint alpj(CDPersistentDocumentLink* h)
+	internal unsafe static uint CDPersistentDocumentLink_GetTransactionId(CDPersistentDocumentLink* h)
 	{
-		return HostRecords.Get<uint>(h, nameof(alpk));
+		return HostRecords.Get<uint>(h, nameof(CDPersistentDocumentLink_SetTransactionId));
 	}
 
-	internal unsafe static void alpk(CDPersistentDocumentLink* h, uint A_0)
+	internal unsafe static void CDPersistentDocumentLink_SetTransactionId(CDPersistentDocumentLink* h, uint A_0)
 	{
-		HostRecords.Set(h, nameof(alpk), A_0);
+		HostRecords.Set(h, nameof(CDPersistentDocumentLink_SetTransactionId), A_0);
 	}
 
-	internal unsafe static int aluu(CDPersistentFundType* h)
+	internal unsafe static int CDPersistentFundType_GetFundType(CDPersistentFundType* h)
 	{
-		return HostRecords.Get<int>(h, nameof(aluu));
+		return HostRecords.Get<int>(h, nameof(CDPersistentFundType_GetFundType));
 	}
 
-	internal unsafe static double alwp(CDPersistentInvitemBase* h)
+	internal unsafe static double CDPersistentInvitemBase_GetQuantity(CDPersistentInvitemBase* h)
 	{
-		return HostRecords.Get<double>(h, nameof(alwp));
+		return HostRecords.Get<double>(h, nameof(CDPersistentInvitemBase_GetQuantity));
 	}
 
-	internal unsafe static int alww(CDPersistentInvitemBase* h)
+	internal unsafe static int CDPersistentInvitemBase_GetLinkedItemIndex(CDPersistentInvitemBase* h)
 	{
-		return HostRecords.Get<int>(h, nameof(alww));
+		return HostRecords.Get<int>(h, nameof(CDPersistentInvitemBase_GetLinkedItemIndex));
 	}
 
-	internal unsafe static double alxu(CDPersistentInvitemBase* h)
+	internal unsafe static double CDPersistentInvitemBase_GetPriceEx(CDPersistentInvitemBase* h)
 	{
-		return HostRecords.Get<double>(h, nameof(alxu));
+		return HostRecords.Get<double>(h, nameof(CDPersistentInvitemBase_GetPriceEx));
 	}
 
-	internal unsafe static double alxv(CDPersistentInvitemBase* h)
+	internal unsafe static double CDPersistentInvitemBase_GetValueIncl(CDPersistentInvitemBase* h)
 	{
-		return HostRecords.Get<double>(h, nameof(alxv));
+		return HostRecords.Get<double>(h, nameof(CDPersistentInvitemBase_GetValueIncl));
 	}
 
-	internal unsafe static double alxw(CDPersistentInvitemBase* h)
+	internal unsafe static double CDPersistentInvitemBase_GetTaxAmount(CDPersistentInvitemBase* h)
 	{
-		return HostRecords.Get<double>(h, nameof(alxw));
+		return HostRecords.Get<double>(h, nameof(CDPersistentInvitemBase_GetTaxAmount));
 	}
 
-	internal unsafe static double alxx(CDPersistentInvitemBase* h)
+	internal unsafe static double CDPersistentInvitemBase_GetTotalIncomeValue(CDPersistentInvitemBase* h)
 	{
-		return HostRecords.Get<double>(h, nameof(alxx));
+		return HostRecords.Get<double>(h, nameof(CDPersistentInvitemBase_GetTotalIncomeValue));
 	}
 
-	internal unsafe static double alxy(CDPersistentInvitemBase* h)
+	internal unsafe static double CDPersistentInvitemBase_GetValueExcl(CDPersistentInvitemBase* h)
 	{
-		return HostRecords.Get<double>(h, nameof(alxy));
+		return HostRecords.Get<double>(h, nameof(CDPersistentInvitemBase_GetValueExcl));
 	}
 
-	internal unsafe static void alwn(CDPersistentInvoiceBase* h, sbyte A_0)
+	internal unsafe static void CDPersistentInvoiceBase_SetFinancePenaltyApplies(CDPersistentInvoiceBase* h, sbyte A_0)
 	{
-		HostRecords.Set(h, nameof(alwn), A_0);
+		HostRecords.Set(h, nameof(CDPersistentInvoiceBase_SetFinancePenaltyApplies), A_0);
 	}
 
-	internal unsafe static sbyte alwo(CDPersistentInvoiceBase* h)
+	internal unsafe static sbyte CDPersistentInvoiceBase_GetFinancePenaltyApplies(CDPersistentInvoiceBase* h)
 	{
-		return HostRecords.Get<sbyte>(h, nameof(alwn));
+		return HostRecords.Get<sbyte>(h, nameof(CDPersistentInvoiceBase_SetFinancePenaltyApplies));
 	}
 
 	internal unsafe static double alwr(CDPersistentInvoiceBase* h)
@@ -1036,49 +1036,49 @@ internal unsafe partial class Module1
 		return HostRecords.Get<double>(h, nameof(alwr));
 	}
 
-	internal unsafe static double alws(CDPersistentInvoiceBase* h)
+	internal unsafe static double CDPersistentInvoiceBase_GetBreakpointTax1(CDPersistentInvoiceBase* h)
 	{
-		return HostRecords.Get<double>(h, nameof(alwt));
+		return HostRecords.Get<double>(h, nameof(CDPersistentInvoiceBase_SetBreakpointTax1));
 	}
 
-	internal unsafe static void alwt(CDPersistentInvoiceBase* h, double A_0)
+	internal unsafe static void CDPersistentInvoiceBase_SetBreakpointTax1(CDPersistentInvoiceBase* h, double A_0)
 	{
-		HostRecords.Set(h, nameof(alwt), A_0);
+		HostRecords.Set(h, nameof(CDPersistentInvoiceBase_SetBreakpointTax1), A_0);
 	}
 
-	internal unsafe static void alwu(CDPersistentInvoiceBase* h, double A_0)
+	internal unsafe static void CDPersistentInvoiceBase_SetBreakpointTaxNett1(CDPersistentInvoiceBase* h, double A_0)
 	{
-		HostRecords.Set(h, nameof(alwu), A_0);
+		HostRecords.Set(h, nameof(CDPersistentInvoiceBase_SetBreakpointTaxNett1), A_0);
 	}
 
-	internal unsafe static void alwv(CDPersistentInvoiceBase* h, double A_0)
+	internal unsafe static void CDPersistentInvoiceBase_SetBreakpointTax2(CDPersistentInvoiceBase* h, double A_0)
 	{
-		HostRecords.Set(h, nameof(alwv), A_0);
+		HostRecords.Set(h, nameof(CDPersistentInvoiceBase_SetBreakpointTax2), A_0);
 	}
 
-	internal unsafe static double alwx(CDPersistentInvoiceBase* h)
+	internal unsafe static double CDPersistentInvoiceBase_GetBreakpointTaxTotal2(CDPersistentInvoiceBase* h)
 	{
-		return HostRecords.Get<double>(h, nameof(alwx));
+		return HostRecords.Get<double>(h, nameof(CDPersistentInvoiceBase_GetBreakpointTaxTotal2));
 	}
 
-	internal unsafe static void alwy(CDPersistentInvoiceBase* h, short A_0)
+	internal unsafe static void CDPersistentInvoiceBase_SetChargeTerms(CDPersistentInvoiceBase* h, short A_0)
 	{
-		HostRecords.Set(h, nameof(alwy), A_0);
+		HostRecords.Set(h, nameof(CDPersistentInvoiceBase_SetChargeTerms), A_0);
 	}
 
-	internal unsafe static short alwz(CDPersistentInvoiceBase* h)
+	internal unsafe static short CDPersistentInvoiceBase_GetChargeTerms(CDPersistentInvoiceBase* h)
 	{
-		return HostRecords.Get<short>(h, nameof(alwy));
+		return HostRecords.Get<short>(h, nameof(CDPersistentInvoiceBase_SetChargeTerms));
 	}
 
-	internal unsafe static void alxd(CDPersistentInvoiceBase* h, double A_0)
+	internal unsafe static void CDPersistentInvoiceBase_SetDischargedTaxTotal(CDPersistentInvoiceBase* h, double A_0)
 	{
-		HostRecords.Set(h, nameof(alxd), A_0);
+		HostRecords.Set(h, nameof(CDPersistentInvoiceBase_SetDischargedTaxTotal), A_0);
 	}
 
-	internal unsafe static double alxe(CDPersistentInvoiceBase* h)
+	internal unsafe static double CDPersistentInvoiceBase_GetDischargedTaxTotal(CDPersistentInvoiceBase* h)
 	{
-		return HostRecords.Get<double>(h, nameof(alxd));
+		return HostRecords.Get<double>(h, nameof(CDPersistentInvoiceBase_SetDischargedTaxTotal));
 	}
 
 	internal unsafe static void amgi(CDPersistentProjectCostCode* h, sbyte* A_0)
@@ -1086,24 +1086,24 @@ internal unsafe partial class Module1
 		HostRecords.SetText(h, nameof(amgi), A_0);
 	}
 
-	internal unsafe static void amgk(CDPersistentProjectCostCode* h, sbyte* A_0)
+	internal unsafe static void CDPersistentProjectCostCode_SetReference(CDPersistentProjectCostCode* h, sbyte* A_0)
 	{
-		HostRecords.SetText(h, nameof(amgk), A_0);
+		HostRecords.SetText(h, nameof(CDPersistentProjectCostCode_SetReference), A_0);
 	}
 
-	internal unsafe static void amgl(CDPersistentProjectCostCode* h, uint A_0)
+	internal unsafe static void CDPersistentProjectCostCode_SetCostCodeID(CDPersistentProjectCostCode* h, uint A_0)
 	{
-		HostRecords.Set(h, nameof(amgl), A_0);
+		HostRecords.Set(h, nameof(CDPersistentProjectCostCode_SetCostCodeID), A_0);
 	}
 
-	internal unsafe static uint amgm(CDPersistentProjectCostCode* h)
+	internal unsafe static uint CDPersistentProjectCostCode_GetCostCodeID(CDPersistentProjectCostCode* h)
 	{
-		return HostRecords.Get<uint>(h, nameof(amgl));
+		return HostRecords.Get<uint>(h, nameof(CDPersistentProjectCostCode_SetCostCodeID));
 	}
 
-	internal unsafe static void amhp(CDPersistentProjectOnlyTransaction* h, uint A_0)
+	internal unsafe static void CDPersistentProjectOnlyTransaction_SetResourceId(CDPersistentProjectOnlyTransaction* h, uint A_0)
 	{
-		HostRecords.Set(h, nameof(amhp), A_0);
+		HostRecords.Set(h, nameof(CDPersistentProjectOnlyTransaction_SetResourceId), A_0);
 	}
 
 	internal unsafe static void amhr(CDPersistentProjectOnlyTransaction* h, double A_0)
@@ -1146,24 +1146,24 @@ internal unsafe partial class Module1
 		HostRecords.SetText(h, nameof(amhz), A_0);
 	}
 
-	internal unsafe static void amib(CDPersistentProjectOnlyTransaction* h, int A_0)
+	internal unsafe static void CDPersistentProjectOnlyTransaction_SetCostCodeID(CDPersistentProjectOnlyTransaction* h, int A_0)
 	{
-		HostRecords.Set(h, nameof(amib), A_0);
+		HostRecords.Set(h, nameof(CDPersistentProjectOnlyTransaction_SetCostCodeID), A_0);
 	}
 
-	internal unsafe static void amid(CDPersistentProjectOnlyTransaction* h, int A_0)
+	internal unsafe static void CDPersistentProjectOnlyTransaction_SetProjectID(CDPersistentProjectOnlyTransaction* h, int A_0)
 	{
-		HostRecords.Set(h, nameof(amid), A_0);
+		HostRecords.Set(h, nameof(CDPersistentProjectOnlyTransaction_SetProjectID), A_0);
 	}
 
-	internal unsafe static void amif(CDPersistentProjectOnlyTransaction* h, sbyte A_0)
+	internal unsafe static void CDPersistentProjectOnlyTransaction_SetType(CDPersistentProjectOnlyTransaction* h, sbyte A_0)
 	{
-		HostRecords.Set(h, nameof(amif), A_0);
+		HostRecords.Set(h, nameof(CDPersistentProjectOnlyTransaction_SetType), A_0);
 	}
 
-	internal unsafe static sbyte amig(CDPersistentProjectOnlyTransaction* h)
+	internal unsafe static sbyte CDPersistentProjectOnlyTransaction_GetType(CDPersistentProjectOnlyTransaction* h)
 	{
-		return HostRecords.Get<sbyte>(h, nameof(amif));
+		return HostRecords.Get<sbyte>(h, nameof(CDPersistentProjectOnlyTransaction_SetType));
 	}
 
 	internal unsafe static int amih(CDPersistentProjectOnlyTransaction* h)
@@ -1331,9 +1331,9 @@ internal unsafe partial class Module1
 		return HostRecords.Get<ushort>(h, nameof(amfq));
 	}
 
-	internal unsafe static void amfs(CDPersistentProjectRecord* h, uint A_0)
+	internal unsafe static void CDPersistentProjectRecord_SetStatusID(CDPersistentProjectRecord* h, uint A_0)
 	{
-		HostRecords.Set(h, nameof(amfs), A_0);
+		HostRecords.Set(h, nameof(CDPersistentProjectRecord_SetStatusID), A_0);
 	}
 
 	internal unsafe static void amft(CDPersistentProjectRecord* h, sbyte* A_0)
@@ -1341,29 +1341,29 @@ internal unsafe partial class Module1
 		HostRecords.SetText(h, nameof(amft), A_0);
 	}
 
-	internal unsafe static void amfv(CDPersistentProjectRecord* h, sbyte* A_0)
+	internal unsafe static void CDPersistentProjectRecord_SetCode(CDPersistentProjectRecord* h, sbyte* A_0)
 	{
-		HostRecords.SetText(h, nameof(amfv), A_0);
+		HostRecords.SetText(h, nameof(CDPersistentProjectRecord_SetCode), A_0);
 	}
 
-	internal unsafe static int amfw(CDPersistentProjectRecord* h)
+	internal unsafe static int CDPersistentProjectRecord_GetProjectID(CDPersistentProjectRecord* h)
 	{
-		return HostRecords.Get<int>(h, nameof(amfw));
+		return HostRecords.Get<int>(h, nameof(CDPersistentProjectRecord_GetProjectID));
 	}
 
-	internal unsafe static void amin(CDPersistentProjectResource* h, uint A_0)
+	internal unsafe static void CDPersistentProjectResource_SetCostCodeId(CDPersistentProjectResource* h, uint A_0)
 	{
-		HostRecords.Set(h, nameof(amin), A_0);
+		HostRecords.Set(h, nameof(CDPersistentProjectResource_SetCostCodeId), A_0);
 	}
 
-	internal unsafe static void amip(CDPersistentProjectResource* h, double A_0)
+	internal unsafe static void CDPersistentProjectResource_SetRate(CDPersistentProjectResource* h, double A_0)
 	{
-		HostRecords.Set(h, nameof(amip), A_0);
+		HostRecords.Set(h, nameof(CDPersistentProjectResource_SetRate), A_0);
 	}
 
-	internal unsafe static double amiq(CDPersistentProjectResource* h)
+	internal unsafe static double CDPersistentProjectResource_GetRate(CDPersistentProjectResource* h)
 	{
-		return HostRecords.Get<double>(h, nameof(amip));
+		return HostRecords.Get<double>(h, nameof(CDPersistentProjectResource_SetRate));
 	}
 
 	internal unsafe static void amir(CDPersistentProjectResource* h, sbyte* A_0)
@@ -1376,14 +1376,14 @@ internal unsafe partial class Module1
 		HostRecords.SetText(h, nameof(amit), A_0);
 	}
 
-	internal unsafe static void amiv(CDPersistentProjectResource* h, sbyte* A_0)
+	internal unsafe static void CDPersistentProjectResource_SetReference(CDPersistentProjectResource* h, sbyte* A_0)
 	{
-		HostRecords.SetText(h, nameof(amiv), A_0);
+		HostRecords.SetText(h, nameof(CDPersistentProjectResource_SetReference), A_0);
 	}
 
-	internal unsafe static int amiw(CDPersistentProjectResource* h)
+	internal unsafe static int CDPersistentProjectResource_GetResourceId(CDPersistentProjectResource* h)
 	{
-		return HostRecords.Get<int>(h, nameof(amiw));
+		return HostRecords.Get<int>(h, nameof(CDPersistentProjectResource_GetResourceId));
 	}
 
 	internal unsafe static short amaj(CDPersistentProjectStatus* h)
@@ -1421,19 +1421,19 @@ internal unsafe partial class Module1
 		HostRecords.SetText(h, nameof(amkd), A_0);
 	}
 
-	internal unsafe static void amkf(CDPersistentProjectStatus* h, sbyte* A_0)
+	internal unsafe static void CDPersistentProjectStatus_SetReference(CDPersistentProjectStatus* h, sbyte* A_0)
 	{
-		HostRecords.SetText(h, nameof(amkf), A_0);
+		HostRecords.SetText(h, nameof(CDPersistentProjectStatus_SetReference), A_0);
 	}
 
-	internal unsafe static int amkg(CDPersistentProjectStatus* h)
+	internal unsafe static int CDPersistentProjectStatus_GetStatusId(CDPersistentProjectStatus* h)
 	{
-		return HostRecords.Get<int>(h, nameof(amkg));
+		return HostRecords.Get<int>(h, nameof(CDPersistentProjectStatus_GetStatusId));
 	}
 
-	internal unsafe static int amle(CDPersistentProjectTransaction* h)
+	internal unsafe static int CDPersistentProjectTransaction_GetTaxCode(CDPersistentProjectTransaction* h)
 	{
-		return HostRecords.Get<int>(h, nameof(amle));
+		return HostRecords.Get<int>(h, nameof(CDPersistentProjectTransaction_GetTaxCode));
 	}
 
 	internal unsafe static double amli(CDPersistentProjectTransaction* h)
@@ -1456,9 +1456,9 @@ internal unsafe partial class Module1
 		return HostRecords.Get<double>(h, nameof(amll));
 	}
 
-	internal unsafe static ushort amlm(CDPersistentProjectTransaction* h)
+	internal unsafe static ushort CDPersistentProjectTransaction_GetDate(CDPersistentProjectTransaction* h)
 	{
-		return HostRecords.Get<ushort>(h, nameof(amlm));
+		return HostRecords.Get<ushort>(h, nameof(CDPersistentProjectTransaction_GetDate));
 	}
 
 	internal unsafe static int amlq(CDPersistentProjectTransaction* h)
@@ -1471,9 +1471,9 @@ internal unsafe partial class Module1
 		return HostRecords.Get<int>(h, nameof(amlr));
 	}
 
-	internal unsafe static int amls(CDPersistentProjectTransaction* h)
+	internal unsafe static int CDPersistentProjectTransaction_GetTransactionId(CDPersistentProjectTransaction* h)
 	{
-		return HostRecords.Get<int>(h, nameof(amls));
+		return HostRecords.Get<int>(h, nameof(CDPersistentProjectTransaction_GetTransactionId));
 	}
 
 	internal unsafe static int amce(CDPersistentTableMetadata* h)
@@ -1487,70 +1487,70 @@ internal unsafe partial class Module1
 	}
 
 	/// <summary>The number of periods the record holds: one past the highest period index set.</summary>
-	internal unsafe static int akjt(void* h)
+	internal unsafe static int AgedBalancesRecord_GetPeriodCount(void* h)
 	{
-		return HostRecords.Get<int>(h, nameof(akjt));
+		return HostRecords.Get<int>(h, nameof(AgedBalancesRecord_GetPeriodCount));
 	}
 
 	/// <summary>The aged balances' refresh: the totals are the engine's sums over its ledger, which the
 	/// stand-in does not hold, so they keep what the record holds.</summary>
-	internal unsafe static void akki(void* h)
+	internal unsafe static void AgedBalancesRecord_Refresh(void* h)
 	{
 	}
 
-	internal unsafe static double akkj(void* h)
+	internal unsafe static double AgedBalancesRecord_GetFourthTotal(void* h)
 	{
-		return HostRecords.Get<double>(h, nameof(akkj));
+		return HostRecords.Get<double>(h, nameof(AgedBalancesRecord_GetFourthTotal));
 	}
 
-	internal unsafe static double akkk(void* h)
+	internal unsafe static double AgedBalancesRecord_GetThirdTotal(void* h)
 	{
-		return HostRecords.Get<double>(h, nameof(akkk));
+		return HostRecords.Get<double>(h, nameof(AgedBalancesRecord_GetThirdTotal));
 	}
 
-	internal unsafe static double akkl(void* h)
+	internal unsafe static double AgedBalancesRecord_GetSecondTotal(void* h)
 	{
-		return HostRecords.Get<double>(h, nameof(akkl));
+		return HostRecords.Get<double>(h, nameof(AgedBalancesRecord_GetSecondTotal));
 	}
 
-	internal unsafe static double akkm(void* h)
+	internal unsafe static double AgedBalancesRecord_GetFirstTotal(void* h)
 	{
-		return HostRecords.Get<double>(h, nameof(akkm));
+		return HostRecords.Get<double>(h, nameof(AgedBalancesRecord_GetFirstTotal));
 	}
 
-	internal unsafe static int akkn(void* h)
+	internal unsafe static int AgedBalancesRecord_GetPeriodType(void* h)
 	{
-		return HostRecords.Get<int>(h, nameof(akko));
+		return HostRecords.Get<int>(h, nameof(AgedBalancesRecord_SetPeriodType));
 	}
 
-	internal unsafe static void akko(void* h, int A_0)
+	internal unsafe static void AgedBalancesRecord_SetPeriodType(void* h, int A_0)
 	{
-		HostRecords.Set(h, nameof(akko), A_0);
+		HostRecords.Set(h, nameof(AgedBalancesRecord_SetPeriodType), A_0);
 	}
 
-	internal unsafe static int akkp(void* h, int A_0)
+	internal unsafe static int AgedBalancesRecord_GetPeriod(void* h, int A_0)
 	{
-		return HostRecords.Get<int>(h, nameof(akkq) + ":" + A_0);
+		return HostRecords.Get<int>(h, nameof(AgedBalancesRecord_SetPeriod) + ":" + A_0);
 	}
 
-	internal unsafe static void akkq(void* h, int A_0, int A_1)
+	internal unsafe static void AgedBalancesRecord_SetPeriod(void* h, int A_0, int A_1)
 	{
-		HostRecords.Set(h, nameof(akkq) + ":" + A_0, A_1);
-		HostRecords.Set(h, nameof(akjt), System.Math.Max(akjt(h), A_0 + 1));
+		HostRecords.Set(h, nameof(AgedBalancesRecord_SetPeriod) + ":" + A_0, A_1);
+		HostRecords.Set(h, nameof(AgedBalancesRecord_GetPeriodCount), System.Math.Max(AgedBalancesRecord_GetPeriodCount(h), A_0 + 1));
 	}
 
-	internal unsafe static void akkr(void* h, bool A_0)
+	internal unsafe static void AgedBalancesRecord_SetIncludeFlag(void* h, bool A_0)
 	{
-		HostRecords.Set(h, nameof(akkr), A_0);
+		HostRecords.Set(h, nameof(AgedBalancesRecord_SetIncludeFlag), A_0);
 	}
 
-	internal unsafe static void akks(void* h, ushort A_0)
+	internal unsafe static void AgedBalancesRecord_SetIncludePaymentsDate(void* h, ushort A_0)
 	{
-		HostRecords.Set(h, nameof(akks), A_0);
+		HostRecords.Set(h, nameof(AgedBalancesRecord_SetIncludePaymentsDate), A_0);
 	}
 
-	internal unsafe static void akkt(void* h, ushort A_0)
+	internal unsafe static void AgedBalancesRecord_SetAgedBalanceDate(void* h, ushort A_0)
 	{
-		HostRecords.Set(h, nameof(akkt), A_0);
+		HostRecords.Set(h, nameof(AgedBalancesRecord_SetAgedBalanceDate), A_0);
 	}
 }

@@ -90,12 +90,12 @@ internal unsafe partial class Module1
 		HostStrings.SetCString(h, HostStrings.GetCString(src));
 	}
 
-	internal unsafe static void CString_Assign(ATL.tp* h, sbyte* lpsz)
+	internal unsafe static void CString_Assign(ATL.CStringA* h, sbyte* lpsz)
 	{
 		HostStrings.SetCString(h, HostStrings.FromAnsi(lpsz));
 	}
 
-	internal unsafe static void CString_Assign(ATL.tp* h, ATL.tp* src)
+	internal unsafe static void CString_Assign(ATL.CStringA* h, ATL.CStringA* src)
 	{
 		HostStrings.SetCString(h, HostStrings.GetCString(src));
 	}
@@ -105,7 +105,7 @@ internal unsafe partial class Module1
 		return HostStrings.AllocBstr(HostStrings.GetCString(h));
 	}
 
-	internal unsafe static char* CString_AllocSysString(ATL.tp* h)
+	internal unsafe static char* CString_AllocSysString(ATL.CStringA* h)
 	{
 		return HostStrings.AllocBstr(HostStrings.GetCString(h));
 	}

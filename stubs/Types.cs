@@ -260,78 +260,78 @@ internal enum __MIDL___MIDL_itf_SdoEng_0001_0000_0050 { }
 internal enum __MIDL___MIDL_itf_SdoEng_0001_0000_0051 { }
 internal enum __MIDL___MIDL_itf_SdoEng_0001_0000_0053 { }
 internal struct __POSITION { }
-internal struct aas { }
-internal struct abi { }
-internal struct act { }
-internal struct acu { }
-internal struct acv { }
-internal struct ado { }
-internal struct aea { }
-internal struct aen { }
-internal struct aeo { }
-internal struct aep { }
-internal struct ahy { }
-internal struct ajv { }
-internal struct aoq { }
-internal struct ape { }
-internal struct apf { }
-internal struct aqu { }
-internal struct are { }
-internal struct arl { }
-internal struct arx { }
-internal struct ash { }
-internal struct asm { }
-internal struct asp { }
-internal struct atf { }
-internal struct atr { }
-internal struct axp { }
-internal struct ayz { }
-internal struct aza { }
-internal struct azb { }
-internal struct azc { }
-internal struct bba { }
-internal struct bbb { }
-internal struct bbc { }
-internal struct bbi { }
-internal struct bcn { }
-internal struct bco { }
-internal struct bcq { }
-internal struct bcr { }
-internal struct bcs { }
-internal struct bct { }
-internal struct bcu { }
-internal struct bcv { }
-internal struct bcw { }
-internal struct bcx { }
-internal struct bcy { }
-internal struct bcz { }
-internal struct bde { }
-internal struct bdf { }
-internal struct bdg { }
-internal struct bdh { }
-internal struct bee { }
-internal struct bfe { }
-internal struct bgl { }
-internal struct bgn { }
-internal struct bil { }
-internal struct biv { }
-internal struct biw { }
-internal struct bix { }
-internal struct bjm { }
-internal struct bjn { }
-internal struct bkl { }
-internal struct bkm { }
-internal struct bkn { }
-internal struct blc { }
-internal struct bld { }
-internal struct ble { }
-internal struct bmb { }
-internal struct bmc { }
-internal struct bmd { }
-internal struct bnb { }
-internal struct bqc { }
-internal struct bvy { }
-internal struct bwa { }
+internal struct CisSettingsPointer { }
+internal struct CisSubcontractorLegacyPointer { }
+internal struct CisSubcontractorLegacyList { }
+internal struct CisSubcontractorLegacyListBase { }
+internal struct CisSubcontractorLegacyReader { }
+internal struct CisSubcontractorReader { }
+internal struct CisSubcontractorTaxHistoryPointer { }
+internal struct CisSubcontractorTaxHistoryList { }
+internal struct CisSubcontractorTaxHistoryListBase { }
+internal struct CisSubcontractorTaxHistoryReader { }
+internal struct InvoicePointer { }
+internal struct ContactHistoryPointer { }
+internal struct EnumeratorComPtr { }
+internal struct EnumeratorInterface { }
+internal struct EnumeratorComPtrBase { }
+internal struct DepartmentPointer { }
+internal struct DisputedReasonPointer { }
+internal struct DocLinkContactHistoryPointer { }
+internal struct DocLinkInvOrderPointer { }
+internal struct CommunicationAddressPointer { }
+internal struct DocumentAddressList { }
+internal struct DocumentAddressListBase { }
+internal struct DocumentAddressReader { }
+internal struct DocumentLinkPointer { }
+internal struct FundTypePointer { }
+internal struct ProjectRecordPointer { }
+internal struct ErrorObject { }
+internal struct InvitemPointer { }
+internal struct ErrorObjectBase { }
+internal struct InvoiceVector { }
+internal struct InvoiceVectorBase { }
+internal struct InvoiceCollection { }
+internal struct InvoiceVectorEnumerator { }
+internal struct InvoiceIterator { }
+internal struct InvoiceConstIterator { }
+internal struct InvoiceStorageOwner { }
+internal struct InvoiceStorage { }
+internal struct InvoiceConstIteratorList { }
+internal struct InvoiceConstIteratorBase { }
+internal struct WorkSpaceTypes { }
+internal struct WorkSpaceStorage { }
+internal struct WorkSpaceVector { }
+internal struct CursorListElement { }
+internal struct InvoiceIteratorList { }
+internal struct InvoiceIteratorBase { }
+internal struct InvoicesEnumerator { }
+internal struct WorkSpaceVectorEnumerator { }
+internal struct WorkSpaceVectorBase { }
+internal struct InvoiceEnumerator { }
+internal struct ProjectStatusPointer { }
+internal struct TableMetadataPointer { }
+internal struct AtlString { }
+internal struct AtlStringBase { }
+internal struct ProjectCostCodePointer { }
+internal struct ProjectCostCodeList { }
+internal struct ProjectCostCodeListBase { }
+internal struct ProjectCostCodeReader { }
+internal struct ProjectOnlyTransactionPointer { }
+internal struct ProjectResourcePointer { }
+internal struct ProjectResourceList { }
+internal struct ProjectResourceListBase { }
+internal struct ProjectResourceReader { }
+internal struct ProjectList { }
+internal struct ProjectListBase { }
+internal struct ProjectReader { }
+internal struct ProjectStatusList { }
+internal struct ProjectStatusListBase { }
+internal struct ProjectStatusReader { }
+internal struct ProjectTransactionReader { }
+internal struct GcRoot { }
+internal struct CollectionPtr { }
+internal struct CollectionPtrBase { }
 namespace eAddressType
 {
 	internal enum eAddressType { }
@@ -390,35 +390,35 @@ internal struct nu { }
 internal struct nv { }
 internal struct nz { }
 internal struct oa { }
-internal struct pp { }
-internal struct pq { }
-internal struct pr { }
-internal unsafe struct ps
+internal struct AgedBalancesPointer { }
+internal struct AgedBalancePeriodVector { }
+internal struct AgedBalancePeriodVectorBase { }
+internal unsafe struct AgedBalancePeriodVectorImpl
 {
 	internal tagAGEDBALANCEPERIOD* _Myfirst;
 	internal tagAGEDBALANCEPERIOD* _Mylast;
 	internal tagAGEDBALANCEPERIOD* _Myend;
 }
-internal struct qd { }
-internal struct qf { }
+internal struct ProjectTransactionPointer { }
+internal struct CisSubcontractorPointer { }
 internal struct qn { }
-internal struct qq { }
-internal struct qr { }
-internal struct qv { }
-internal struct qy { }
-internal unsafe struct rf
+internal struct ProjectTransactionList { }
+internal struct CisSubcontractorList { }
+internal struct CisSubcontractorListBase { }
+internal struct ProjectTransactionListBase { }
+internal unsafe struct AgedBalancePeriodVectorBuffer
 {
 	internal int _Myfirst;
 }
-internal struct rg { }
+internal struct AgedBalancePeriodAllocator { }
 internal struct rj { }
-internal struct rl { }
-internal struct rq { }
-internal unsafe struct rs
+internal struct AgedBalancePeriodCompressedPair { }
+internal struct AgedBalancePeriodVectorValue { }
+internal unsafe struct AgedBalancePeriodBackout
 {
 	internal tagAGEDBALANCEPERIOD* _Result;
 	internal tagAGEDBALANCEPERIOD* _Mylast;
-	internal rg* _Alptr;
+	internal AgedBalancePeriodAllocator* _Alptr;
 }
 internal struct salpurmap { }
 internal struct setupmap { }
@@ -431,23 +431,23 @@ internal struct tagNMHDR { }
 internal struct tagPRICELISTSMAP { }
 internal struct tagStgColumn { }
 internal struct tagVARIANT { }
-internal struct ts { }
+internal struct BankReconciliationPointer { }
 internal struct type_info { }
-internal struct uh { }
-internal struct uj { }
-internal struct uk { }
-internal struct va { }
-internal struct vb { }
-internal struct vd { }
-internal struct vi { }
-internal struct vl { }
-internal struct wr { }
-internal struct wu { }
-internal struct xf { }
-internal struct xs { }
-internal struct yg { }
-internal struct yj { }
-internal struct ze { }
+internal struct BankReconciliationList { }
+internal struct BankReconciliationListBase { }
+internal struct BankReconciliationReader { }
+internal struct CalendarEventPointer { }
+internal struct CalendarRecurrencePatternPointer { }
+internal struct CalendarEventLabelPointer { }
+internal struct CalendarEventList { }
+internal struct CalendarEventListBase { }
+internal struct CalendarEventLabelList { }
+internal struct CalendarEventLabelListBase { }
+internal struct CalendarEventLabelReader { }
+internal struct CalendarEventReader { }
+internal struct CalendarRecurrencePatternList { }
+internal struct CalendarRecurrencePatternListBase { }
+internal struct CalendarRecurrencePatternReader { }
 
 namespace ATL
 {
@@ -468,7 +468,7 @@ namespace ATL
 	internal struct CWin32Heap { }
 	internal struct IAtlStringMgr { }
 	internal struct _ATL_WIN_MODULE70 { }
-	internal struct ccf { }
+	internal struct UShortSimpleArray { }
 	internal struct cej { }
 	internal struct cel { }
 	internal struct cen { }
@@ -492,8 +492,8 @@ namespace ATL
 	internal struct cfx { }
 	internal struct cfz { }
 	internal struct cgb { }
-	internal struct tp { }
-	internal struct tw { }
+	internal struct CStringA { }
+	internal struct CSimpleStringA { }
 }
 
 namespace ATL.ATLImplementationDetails
@@ -543,70 +543,70 @@ namespace std
 	internal struct _One_then_variadic_args_t { }
 	internal struct _Ref_count_base { }
 	internal struct _Zero_then_variadic_args_t { }
-	internal struct aoa { }
-	internal struct aob { }
-	internal struct aog { }
-	internal struct aoh { }
-	internal struct apg { }
-	internal struct aph { }
-	internal struct api { }
-	internal struct apk { }
+	internal struct ContactOutcomeInitializerList { }
+	internal struct ContactOutcomeIterator { }
+	internal struct ContactOutcomeConstIterator { }
+	internal struct ContactOutcomeVector { }
+	internal struct ContactOutcomeAllocator { }
+	internal struct ContactOutcomeCompressedPair { }
+	internal struct ContactOutcomeVectorValue { }
+	internal struct ContactOutcomeUninitializedBackout { }
 	// An iterator: one 4-byte slot address, passed and written by value.
 	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 4)]
-	internal struct bcj { }
+	internal struct InvoiceCursor { }
 	// An iterator: one 4-byte slot address, passed and written by value.
 	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 4)]
-	internal struct bck { }
+	internal struct InvoicePosition { }
 	// An iterator: one 4-byte slot address, passed and written by value.
 	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 4)]
-	internal struct bcl { }
+	internal struct InvoicesCursor { }
 	// An iterator: one 4-byte slot address, passed and written by value.
 	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 4)]
-	internal struct bcm { }
-	internal struct bdi { }
-	internal struct bdj { }
-	internal struct bhg { }
-	internal struct bhh { }
-	internal struct bhi { }
-	internal struct bnq { }
-	internal struct bnr { }
-	internal struct bns { }
-	internal struct bnt { }
+	internal struct InvoicesPosition { }
+	internal struct InvoiceList { }
+	internal struct CursorList { }
+	internal struct RemoteFileControlPtr { }
+	internal struct RemoteFileControlCompressedPair { }
+	internal struct RemoteFileControlDeleter { }
+	internal struct SalPurMapSharedPtr { }
+	internal struct SetupMapSharedPtr { }
+	internal struct SetupMapPtrBase { }
+	internal struct SalPurMapPtrBase { }
 	internal struct bnu { }
 	internal struct bnw { }
-	internal struct bpq { }
-	internal struct bqd { }
-	internal struct bqv { }
-	internal struct bqx { }
-	internal struct bqy { }
-	internal struct bqz { }
-	internal struct bra { }
-	internal struct brb { }
-	internal struct brc { }
-	internal struct brd { }
-	internal struct bre { }
-	internal struct brf { }
-	internal struct brg { }
-	internal struct brh { }
-	internal struct bri { }
-	internal struct brj { }
-	internal struct brk { }
-	internal struct brl { }
-	internal struct bro { }
-	internal struct brp { }
-	internal struct brt { }
+	internal struct ContextPointerRef { }
+	internal struct ErrorMapInitializerList { }
+	internal struct ErrorMap { }
+	internal struct ErrorMapConstIterator { }
+	internal struct ErrorMapPair { }
+	internal struct ErrorMapTree { }
+	internal struct ErrorMapIterator { }
+	internal struct ErrorMapNode { }
+	internal struct ErrorMapTreeValue { }
+	internal struct ErrorMapUncheckedIterator { }
+	internal struct ErrorMapNodeAllocator { }
+	internal struct ErrorMapKeyCompare { }
+	internal struct ErrorMapAllocatorCompressedPair { }
+	internal struct ErrorMapCompressedPair { }
+	internal struct ErrorMapInsertResult { }
+	internal struct ErrorMapNodeHolder { }
+	internal struct ErrorMapTempNode { }
+	internal struct ErrorMapHeadHolder { }
+	internal struct ErrorMapKeyTuple { }
+	internal struct EmptyTuple { }
+	internal struct ErrorMapKeyTupleValue { }
 	internal struct exception_ptr { }
 	internal struct forward_iterator_tag { }
-	internal struct kj { }
-	internal struct pe { }
-	internal struct pf
+	internal struct FalseType { }
+	internal struct CharString { }
+	internal struct CharStringValue
 	{
 		internal struct _Bxty { }
 	}
-	internal struct pg { }
-	internal struct ph { }
+	internal struct CharStringCompressedPair { }
+	internal struct CharAllocator { }
 	internal struct piecewise_construct_t { }
-	internal struct xi { }
+	internal struct ContextAutoPtr { }
 	internal struct zr { }
 	internal struct zs { }
 	internal struct zt { }

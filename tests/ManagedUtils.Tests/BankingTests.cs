@@ -13,11 +13,11 @@ public unsafe class BankingTests
 	private static void AddReconciliation(uint number, ushort statement, ushort reconciled, double balance)
 	{
 		void* rec = HostRecords.New();
-		HostRecords.Set(rec, "akln", number);
-		HostRecords.Set(rec, "aklj", statement);
-		HostRecords.Set(rec, "akli", reconciled);
-		HostRecords.Set(rec, "aklh", balance);
-		HostRecords.Set(rec, "aklg", balance - 0.75);
+		HostRecords.Set(rec, "CDPersistentBankReconciliation_GetNumber", number);
+		HostRecords.Set(rec, "CDPersistentBankReconciliation_GetStatementDate", statement);
+		HostRecords.Set(rec, "CDPersistentBankReconciliation_GetReconcileDate", reconciled);
+		HostRecords.Set(rec, "CDPersistentBankReconciliation_GetStatementBalance", balance);
+		HostRecords.Set(rec, "CDPersistentBankReconciliation_GetReconciledBalance", balance - 0.75);
 		HostCollections.AddRecord("CBankReconciliationData", rec);
 	}
 
@@ -31,10 +31,10 @@ public unsafe class BankingTests
 		Module1.AgedBalancesSetPeriod(aged, 1, 30);
 		Module1.AgedBalancesSetPeriod(aged, 2, 60);
 		Module1.AgedBalancesSetPeriod(aged, 3, 90);
-		Assert.Equal(Day(2023, 3, 31), HostRecords.Get<ushort>(rec, "akkt"));
+		Assert.Equal(Day(2023, 3, 31), HostRecords.Get<ushort>(rec, "AgedBalancesRecord_SetAgedBalanceDate"));
 		Assert.Equal(2, Module1.AgedBalancesGetPeriodType(aged));
 		Assert.Equal(60, Module1.AgedBalancesGetPeriod(aged, 2));
-		Assert.Equal(30, HostRecords.Get<int>(rec, "akkq:0"));
+		Assert.Equal(30, HostRecords.Get<int>(rec, "AgedBalancesRecord_SetPeriod:0"));
 		Assert.Equal(2, Module1.AgedBalancesGetPeriodCount(aged));
 
 		AddReconciliation(4101u, Day(2023, 3, 31), Day(2023, 4, 3), 1234.5);

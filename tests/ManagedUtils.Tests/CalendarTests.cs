@@ -7,20 +7,20 @@ public unsafe class CalendarTests
 	private static CCalendarEventLabel* Label(uint id)
 	{
 		void* rec = HostRecords.New();
-		HostRecords.Set(rec, "akpq", id);
+		HostRecords.Set(rec, "CDPersistentCalendarEventLabel_GetUniqueId", id);
 		HostCollections.AddRecord("CCalendarEventLabel", rec);
-		CCalendarEventLabel* label = (CCalendarEventLabel*)Module1.abgl();
-		Assert.Equal(1, Module1.abhd(label, TestData.Long((int)id)));
+		CCalendarEventLabel* label = (CCalendarEventLabel*)Module1.CCalendarEventLabel_CreateObject();
+		Assert.Equal(1, Module1.CCalendarEventLabel_Find(label, TestData.Long((int)id)));
 		return label;
 	}
 
 	private static CCalendarRecurrencePattern* Pattern(int id)
 	{
 		void* rec = HostRecords.New();
-		HostRecords.Set(rec, "aksl", id);
+		HostRecords.Set(rec, "CDPersistentCalendarRecurrencePattern_GetUniqueId", id);
 		HostCollections.AddRecord("CCalendarRecurrencePattern", rec);
-		CCalendarRecurrencePattern* pattern = (CCalendarRecurrencePattern*)Module1.abka();
-		Assert.Equal(1, Module1.abks(pattern, TestData.Long(id)));
+		CCalendarRecurrencePattern* pattern = (CCalendarRecurrencePattern*)Module1.CCalendarRecurrencePattern_CreateObject();
+		Assert.Equal(1, Module1.CCalendarRecurrencePattern_Find(pattern, TestData.Long(id)));
 		return pattern;
 	}
 
@@ -28,37 +28,37 @@ public unsafe class CalendarTests
 	public void EventLabelAndPatternPropertiesRoundTripThroughTheirRecords()
 	{
 		CCalendarEvent* ev = (CCalendarEvent*)Module1.CreateCalendarEvent();
-		Module1.abex(ev, (__MIDL___MIDL_itf_SdoEng_0001_0000_0046)2);
+		Module1.CCalendarEvent_SetOccurrenceType(ev, (__MIDL___MIDL_itf_SdoEng_0001_0000_0046)2);
 		Module1.abfb(ev, 15);
 		Module1.abfd(ev, 45016.375);
-		Module1.abgb(ev, (__MIDL___MIDL_itf_SdoEng_0001_0000_0053)3);
-		Assert.Equal(2, (int)Module1.abew(ev));
+		Module1.CCalendarEvent_SetAccountType(ev, (__MIDL___MIDL_itf_SdoEng_0001_0000_0053)3);
+		Assert.Equal(2, (int)Module1.CCalendarEvent_GetOccurrenceType(ev));
 		Assert.Equal(15, Module1.abfa(ev));
 		Assert.Equal(45016.375, Module1.abfc(ev));
-		Assert.Equal(3, (int)Module1.abga(ev));
+		Assert.Equal(3, (int)Module1.CCalendarEvent_GetAccountType(ev));
 
 		CCalendarEventLabel* label = Label(4101u);
 		Module1.abhl(label, 0x00FF8000u);
-		Assert.Equal(4101u, Module1.abhh(label));
+		Assert.Equal(4101u, Module1.CCalendarEventLabel_GetUniqueId(label));
 		Assert.Equal(0x00FF8000u, Module1.abhk(label));
 
 		CCalendarRecurrencePattern* pattern = Pattern(4102);
-		Module1.ablc(pattern, (__MIDL___MIDL_itf_SdoEng_0001_0000_0047)1);
+		Module1.CCalendarRecurrencePattern_SetRecurrencePeriod(pattern, (__MIDL___MIDL_itf_SdoEng_0001_0000_0047)1);
 		Module1.ablu(pattern, 40000);
 		Module1.abmg(pattern, 70000.9);
 		Module1.abmk(pattern, 65535.9);
-		Assert.Equal(1, (int)Module1.ablb(pattern));
+		Assert.Equal(1, (int)Module1.CCalendarRecurrencePattern_GetRecurrencePeriod(pattern));
 		Assert.Equal(-25536, Module1.ablt(pattern));
 		Assert.Equal(4464.0, Module1.abmf(pattern));
 		Assert.Equal(65535.0, Module1.abmj(pattern));
 
 		// Each link keeps the unique id of an object of its class and ignores one of the other class.
-		Module1.abft(ev, HostObjects.Dispatch(label));
-		Module1.abez(ev, HostObjects.Dispatch(pattern));
-		Module1.abft(ev, HostObjects.Dispatch(pattern));
-		Module1.abez(ev, HostObjects.Dispatch(label));
-		Assert.Equal(4101u, HostRecords.Get<uint>(TestData.Record(ev), "akod"));
-		Assert.Equal(4102u, HostRecords.Get<uint>(TestData.Record(ev), "akox"));
+		Module1.CCalendarEvent_SetLabel(ev, HostObjects.Dispatch(label));
+		Module1.CCalendarEvent_SetRecurrencePattern(ev, HostObjects.Dispatch(pattern));
+		Module1.CCalendarEvent_SetLabel(ev, HostObjects.Dispatch(pattern));
+		Module1.CCalendarEvent_SetRecurrencePattern(ev, HostObjects.Dispatch(label));
+		Assert.Equal(4101u, HostRecords.Get<uint>(TestData.Record(ev), "CDPersistentCalendarEvent_SetLabelId"));
+		Assert.Equal(4102u, HostRecords.Get<uint>(TestData.Record(ev), "CDPersistentCalendarEvent_SetRecurrencePatternId"));
 	}
 
 	[Fact]
@@ -66,9 +66,9 @@ public unsafe class CalendarTests
 	{
 		CCalendarEventLabel* label = Label(4121u);
 		CCalendarRecurrencePattern* pattern = Pattern(4122);
-		Assert.Equal(0, Module1.abhd(label, TestData.Long(4199)));
-		Assert.Equal(0, Module1.abks(pattern, TestData.Long(4199)));
-		Assert.Equal(4121u, Module1.abhh(label));
-		Assert.Equal(4122, Module1.abkw(pattern));
+		Assert.Equal(0, Module1.CCalendarEventLabel_Find(label, TestData.Long(4199)));
+		Assert.Equal(0, Module1.CCalendarRecurrencePattern_Find(pattern, TestData.Long(4199)));
+		Assert.Equal(4121u, Module1.CCalendarEventLabel_GetUniqueId(label));
+		Assert.Equal(4122, Module1.CCalendarRecurrencePattern_GetUniqueId(pattern));
 	}
 }

@@ -34,11 +34,11 @@ public unsafe class CallbacksTests
 		Assert.Equal(starts + 1, HostEngine.Starts);
 
 		Module1.EngAppLogError(app, HostStrings.ToAnsi("disk full"), Code);
-		Assert.Equal(77, HostRecords.Get<int>(app, "ahzr"));
+		Assert.Equal(77, HostRecords.Get<int>(app, "CSDOEngApp_SetLastError"));
 
 		Module1.EngAppOnOperationBlocked((CSDOEngApp*)((byte*)app + 204));
-		Assert.Equal(123, HostRecords.Get<int>(app, "ahzr"));
-		Assert.Equal(2008, HostRecords.Get<int>(app, "aibf"));
+		Assert.Equal(123, HostRecords.Get<int>(app, "CSDOEngApp_SetLastError"));
+		Assert.Equal(2008, HostRecords.Get<int>(app, "CSDOEngApp_SetEngineErrorNumber"));
 	}
 
 	[Fact]
@@ -81,7 +81,7 @@ public unsafe class CallbacksTests
 	[Fact]
 	public void RemoteFileHolderOwnsOneControlAndDestroysTheOneItReplaces()
 	{
-		std.bhg* holder = (std.bhg*)LowHeap.Alloc(8u);
+		std.RemoteFileControlPtr* holder = (std.RemoteFileControlPtr*)LowHeap.Alloc(8u);
 		RemoteFileSdkControl* first = Control();
 		RemoteFileSdkControl* second = Control();
 		Module1.InitRemoteFileControlPtr(holder, first);
@@ -96,8 +96,8 @@ public unsafe class CallbacksTests
 	[Fact]
 	public void MovesLeaveTheSourceEmptyAndOnlyBitZeroFreesTheControl()
 	{
-		std.bhg* a = (std.bhg*)LowHeap.Alloc(8u);
-		std.bhg* b = (std.bhg*)LowHeap.Alloc(8u);
+		std.RemoteFileControlPtr* a = (std.RemoteFileControlPtr*)LowHeap.Alloc(8u);
+		std.RemoteFileControlPtr* b = (std.RemoteFileControlPtr*)LowHeap.Alloc(8u);
 		RemoteFileSdkControl* control = Control();
 		Module1.InitRemoteFileControlPtr(a, control);
 		Module1.InitRemoteFileControlPtr(b, a);
@@ -120,8 +120,8 @@ public unsafe class CallbacksTests
 	public void GcRootsHoldSeparateHandlesToTheirTarget()
 	{
 		object target = new object();
-		bqc* first = (bqc*)LowHeap.Alloc(8u);
-		bqc* second = (bqc*)LowHeap.Alloc(8u);
+		GcRoot* first = (GcRoot*)LowHeap.Alloc(8u);
+		GcRoot* second = (GcRoot*)LowHeap.Alloc(8u);
 		Module1.GcRootAssign(first, target);
 		Module1.GcRootAssign(second, first);
 		Assert.NotEqual(*(nint*)first, *(nint*)second);
@@ -133,7 +133,7 @@ public unsafe class CallbacksTests
 
 	/// <summary>Assigns a new object to the root; the weak reference tells whether anything still holds it.</summary>
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-	private static WeakReference AssignNew(bqc* root)
+	private static WeakReference AssignNew(GcRoot* root)
 	{
 		object target = new object();
 		Module1.GcRootAssign(root, target);
@@ -150,8 +150,8 @@ public unsafe class CallbacksTests
 	[Fact]
 	public void ReassigningARootFreesItsOldHandle()
 	{
-		bqc* first = (bqc*)LowHeap.Alloc(8u);
-		bqc* second = (bqc*)LowHeap.Alloc(8u);
+		GcRoot* first = (GcRoot*)LowHeap.Alloc(8u);
+		GcRoot* second = (GcRoot*)LowHeap.Alloc(8u);
 		AssignNew(first);
 		WeakReference replaced = AssignNew(second);
 		WeakReference assigned = AssignNew(second);

@@ -17,8 +17,8 @@ public unsafe class CollectionsTests
 		Module1.SetMapValue((CMapStringToOb*)objects, HostStrings.ToAnsi("SDOFile"), file);
 		Module1.SetMapValue((CMapStringToOb*)objects, HostStrings.ToAnsi("SDORecord"), record);
 		Assert.Equal(2, Module1.GetSdoObjectsCount(objects));
-		Assert.Equal((int)record, Module1.ahsi(Module1.GetSdoObjectsItem(objects, TestData.Long(2))));
-		Assert.Equal((int)file, Module1.ahsi(Module1.GetSdoObjectsItem(objects, TestData.Text("SDOFile"))));
+		Assert.Equal((int)record, Module1.CCmdTarget_FromIDispatch(Module1.GetSdoObjectsItem(objects, TestData.Long(2))));
+		Assert.Equal((int)file, Module1.CCmdTarget_FromIDispatch(Module1.GetSdoObjectsItem(objects, TestData.Text("SDOFile"))));
 		TestData.NotFound(() => Module1.GetSdoObjectsItem(objects, TestData.Long(3)));
 		TestData.NotFound(() => Module1.GetSdoObjectsItem(objects, TestData.Text("SDOIndex")));
 	}
@@ -29,15 +29,15 @@ public unsafe class CollectionsTests
 		CCompanyAddresses* addresses = (CCompanyAddresses*)Module1.CCompanyAddresses_CreateObject();
 		CObject* address = Module1.CCompanyAddress_CreateObject();
 		HostCollections.Add(addresses, address, null);
-		Assert.Equal((int)address, Module1.ahsi(Module1.CCompanyAddresses_GetItem(addresses, TestData.Long(1))));
+		Assert.Equal((int)address, Module1.CCmdTarget_FromIDispatch(Module1.CCompanyAddresses_GetItem(addresses, TestData.Long(1))));
 		TestData.NotFound(() => Module1.CCompanyAddresses_GetItem(addresses, TestData.Long(2)));
 
-		CProjects* projects = (CProjects*)Module1.agwp();
+		CProjects* projects = (CProjects*)Module1.CProjects_CreateObject();
 		CObject* project = Module1.CreateProject();
 		HostCollections.Add(projects, project, "PRJ1");
-		Assert.Equal((int)project, Module1.ahsi(Module1.agxi(projects, TestData.Long(1))));
-		Assert.Equal((int)project, Module1.ahsi(Module1.agxi(projects, TestData.Text("PRJ1"))));
-		TestData.NotFound(() => Module1.agxi(projects, TestData.Text("PRJ2")));
+		Assert.Equal((int)project, Module1.CCmdTarget_FromIDispatch(Module1.CProjects_GetItem(projects, TestData.Long(1))));
+		Assert.Equal((int)project, Module1.CCmdTarget_FromIDispatch(Module1.CProjects_GetItem(projects, TestData.Text("PRJ1"))));
+		TestData.NotFound(() => Module1.CProjects_GetItem(projects, TestData.Text("PRJ2")));
 	}
 
 	[Fact]
@@ -51,8 +51,8 @@ public unsafe class CollectionsTests
 		Module1.SetMapValue((CMapStringToOb*)objects, HostStrings.ToAnsi("SDOFile"), first);
 		Module1.SetMapValue((CMapStringToOb*)objects, HostStrings.ToAnsi("SDOFILE"), second);
 		Assert.Equal(1, Module1.GetSdoObjectsCount(objects));
-		Assert.Equal((int)second, Module1.ahsi(Module1.GetSdoObjectsItem(objects, TestData.Long(1))));
-		Assert.Equal((int)second, Module1.ahsi(Module1.GetSdoObjectsItem(objects, TestData.Text("SDOFile"))));
+		Assert.Equal((int)second, Module1.CCmdTarget_FromIDispatch(Module1.GetSdoObjectsItem(objects, TestData.Long(1))));
+		Assert.Equal((int)second, Module1.CCmdTarget_FromIDispatch(Module1.GetSdoObjectsItem(objects, TestData.Text("SDOFile"))));
 		TestData.NotFound(() => Module1.GetSdoObjectsItem(objects, TestData.Long(0)));
 		TestData.NotFound(() => Module1.GetSdoObjectsItem(objects, TestData.Long(-1)));
 	}

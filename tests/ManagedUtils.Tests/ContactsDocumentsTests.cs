@@ -31,7 +31,7 @@ public unsafe class ContactsDocumentsTests
 		CContactHistorys* list = (CContactHistorys*)Module1.CContactHistorys_CreateObject();
 		void* item = HostObjects.Construct((byte*)Module1.@new(56u), "CContactHistory", 52);
 		HostCollections.Add(list, item, null);
-		CContactHistory* h = (CContactHistory*)Module1.ahsi(Module1.CContactHistorys_GetItem(list, TestData.Long(1)));
+		CContactHistory* h = (CContactHistory*)Module1.CCmdTarget_FromIDispatch(Module1.CContactHistorys_GetItem(list, TestData.Long(1)));
 		Assert.True(h == item);
 		Module1.adnu(h, -3);
 		Module1.adnw(h, 300);
@@ -42,74 +42,74 @@ public unsafe class ContactsDocumentsTests
 	[Fact]
 	public void DepartmentNumberIsItsRecordNumberLessOne()
 	{
-		CDepartment* d = (CDepartment*)Module1.adra();
-		Assert.Equal(-1, Module1.adrt(d));
-		Assert.Equal(1, Module1.adrv(d, TestData.Long(2)));
-		Assert.Equal(2, Module1.adrt(d));
-		Assert.Equal(1, Module1.adrv(d, TestData.Long(0)));
-		Assert.Equal(0, Module1.adrt(d));
+		CDepartment* d = (CDepartment*)Module1.CDepartment_CreateObject();
+		Assert.Equal(-1, Module1.CDepartment_GetNumber(d));
+		Assert.Equal(1, Module1.CDepartment_Find(d, TestData.Long(2)));
+		Assert.Equal(2, Module1.CDepartment_GetNumber(d));
+		Assert.Equal(1, Module1.CDepartment_Find(d, TestData.Long(0)));
+		Assert.Equal(0, Module1.CDepartment_GetNumber(d));
 	}
 
 	[Fact]
 	public void DisputedReasonIsMinusOneUntilFound()
 	{
-		CDisputedReason* r = (CDisputedReason*)Module1.adsq();
-		Assert.Equal(-1, Module1.adtj(r));
-		Assert.Equal(1, Module1.adtk(r, TestData.Long(2)));
-		Assert.Equal(2, Module1.adtj(r));
+		CDisputedReason* r = (CDisputedReason*)Module1.CDisputedReason_CreateObject();
+		Assert.Equal(-1, Module1.CDisputedReason_GetNumber(r));
+		Assert.Equal(1, Module1.CDisputedReason_Find(r, TestData.Long(2)));
+		Assert.Equal(2, Module1.CDisputedReason_GetNumber(r));
 	}
 
 	[Fact]
 	public void DocumentLinksKeepIdsLedgerAndAreFoundByThem()
 	{
-		CDocumentLink* link = (CDocumentLink*)Module1.adyw();
-		Module1.adzr(link, 7001);
-		Assert.Equal(7001, Module1.adzq(link));
+		CDocumentLink* link = (CDocumentLink*)Module1.CDocumentLink_CreateObject();
+		Module1.CDocumentLink_SetTransactionId(link, 7001);
+		Assert.Equal(7001, Module1.CDocumentLink_GetTransactionId(link));
 		HostCollections.AddRecord("CDocumentLink", TestData.Record(link));
-		CDocumentLink* found = (CDocumentLink*)Module1.adyw();
-		Assert.Equal(1, Module1.adzu(found, TestData.Long(7001)));
-		Assert.Equal(7001, Module1.adzq(found));
+		CDocumentLink* found = (CDocumentLink*)Module1.CDocumentLink_CreateObject();
+		Assert.Equal(1, Module1.CDocumentLink_Find(found, TestData.Long(7001)));
+		Assert.Equal(7001, Module1.CDocumentLink_GetTransactionId(found));
 
-		CDocLinkContactHistory* ch = (CDocLinkContactHistory*)Module1.adtm();
-		Module1.aduh(ch, -1);
-		Assert.Equal(-1, Module1.adug(ch));
-		Module1.aduh(ch, 7002);
-		Module1.aduj(ch, (sbyte)'S');
-		Module1.adul(ch, HostStrings.ToAnsi("ABC01"));
-		Assert.Equal(7002, Module1.adug(ch));
-		Assert.Equal((sbyte)'S', Module1.adui(ch));
+		CDocLinkContactHistory* ch = (CDocLinkContactHistory*)Module1.CDocLinkContactHistory_CreateObject();
+		Module1.CDocLinkContactHistory_SetContactHistoryId(ch, -1);
+		Assert.Equal(-1, Module1.CDocLinkContactHistory_GetContactHistoryId(ch));
+		Module1.CDocLinkContactHistory_SetContactHistoryId(ch, 7002);
+		Module1.CDocLinkContactHistory_SetLedger(ch, (sbyte)'S');
+		Module1.CDocLinkContactHistory_SetAccountReference(ch, HostStrings.ToAnsi("ABC01"));
+		Assert.Equal(7002, Module1.CDocLinkContactHistory_GetContactHistoryId(ch));
+		Assert.Equal((sbyte)'S', Module1.CDocLinkContactHistory_GetLedger(ch));
 		HostCollections.AddRecord("CDocLinkContactHistory", TestData.Record(ch));
-		CDocLinkContactHistory* chFound = (CDocLinkContactHistory*)Module1.adtm();
-		Assert.Equal(1, Module1.aduo(chFound, TestData.Long(7002), TestData.Text("s"), TestData.Text("abc01")));
-		Assert.Equal((sbyte)'S', Module1.adui(chFound));
+		CDocLinkContactHistory* chFound = (CDocLinkContactHistory*)Module1.CDocLinkContactHistory_CreateObject();
+		Assert.Equal(1, Module1.CDocLinkContactHistory_Find(chFound, TestData.Long(7002), TestData.Text("s"), TestData.Text("abc01")));
+		Assert.Equal((sbyte)'S', Module1.CDocLinkContactHistory_GetLedger(chFound));
 
-		CDocLinkInvOrder* io = (CDocLinkInvOrder*)Module1.aduu();
-		Module1.advp(io, 7003);
-		Module1.advr(io, 2);
-		Assert.Equal(7003, Module1.advo(io));
-		Assert.Equal(2, Module1.advq(io));
+		CDocLinkInvOrder* io = (CDocLinkInvOrder*)Module1.CDocLinkInvOrder_CreateObject();
+		Module1.CDocLinkInvOrder_SetDocumentNumber(io, 7003);
+		Module1.CDocLinkInvOrder_SetLedgerId(io, 2);
+		Assert.Equal(7003, Module1.CDocLinkInvOrder_GetDocumentNumber(io));
+		Assert.Equal(2, Module1.CDocLinkInvOrder_GetLedgerId(io));
 	}
 
 	[Fact]
 	public void DocumentAddressKeepsItsValuesAndTakesThemFromLinkedObjects()
 	{
-		CDocumentAddress* a = (CDocumentAddress*)Module1.adwa();
-		Module1.adwx(a, (__MIDL___MIDL_itf_SdoEng_0001_0000_0051)5);
-		Module1.adxb(a, 11);
-		Module1.adxd(a, 12);
-		Assert.Equal(5, (int)Module1.adww(a));
-		Assert.Equal(11, Module1.adxa(a));
-		Assert.Equal(12, Module1.adxc(a));
+		CDocumentAddress* a = (CDocumentAddress*)Module1.CDocumentAddress_CreateObject();
+		Module1.CDocumentAddress_SetAccountType(a, (__MIDL___MIDL_itf_SdoEng_0001_0000_0051)5);
+		Module1.CDocumentAddress_SetDocumentTypeId(a, 11);
+		Module1.CDocumentAddress_SetAddressNumber(a, 12);
+		Assert.Equal(5, (int)Module1.CDocumentAddress_GetAccountType(a));
+		Assert.Equal(11, Module1.CDocumentAddress_GetDocumentTypeId(a));
+		Assert.Equal(12, Module1.CDocumentAddress_GetAddressNumber(a));
 
-		Module1.adxf(a, HostObject("CDocumentType", ("aeax", 4)));
-		Assert.Equal(4, Module1.adxa(a));
-		Module1.adxj(a, HostObject("CCustomerAddress", ("adhl", "CUST01"), ("adhk", 3)));
-		Assert.Equal(1, (int)Module1.adww(a));
-		Assert.Equal(3, Module1.adxc(a));
-		Module1.adxn(a, HostObject("CSupplierAddress", ("ajlz", "SUPP01"), ("ajly", 8)));
-		Assert.Equal(2, (int)Module1.adww(a));
-		Assert.Equal(8, Module1.adxc(a));
-		Assert.Equal(4, Module1.adxa(a));
+		Module1.CDocumentAddress_SetDocumentType(a, HostObject("CDocumentType", ("CDocumentType_GetDocumentTypeId", 4)));
+		Assert.Equal(4, Module1.CDocumentAddress_GetDocumentTypeId(a));
+		Module1.CDocumentAddress_SetCustomerAddress(a, HostObject("CCustomerAddress", ("CCustomerAddress_GetAccountReference", "CUST01"), ("CCustomerAddress_GetAddressNumber", 3)));
+		Assert.Equal(1, (int)Module1.CDocumentAddress_GetAccountType(a));
+		Assert.Equal(3, Module1.CDocumentAddress_GetAddressNumber(a));
+		Module1.CDocumentAddress_SetSupplierAddress(a, HostObject("CSupplierAddress", ("CSupplierAddress_GetAccountReference", "SUPP01"), ("CSupplierAddress_GetAddressNumber", 8)));
+		Assert.Equal(2, (int)Module1.CDocumentAddress_GetAccountType(a));
+		Assert.Equal(8, Module1.CDocumentAddress_GetAddressNumber(a));
+		Assert.Equal(4, Module1.CDocumentAddress_GetDocumentTypeId(a));
 	}
 
 	[Fact]
@@ -137,23 +137,23 @@ public unsafe class ContactsDocumentsTests
 		CContactHistorys* list = (CContactHistorys*)Module1.CContactHistorys_CreateObject();
 		TestData.NotFound(() => Module1.CContactHistorys_GetItem(list, TestData.Long(1)));
 
-		CDepartment* d = (CDepartment*)Module1.adra();
-		Assert.Equal(1, Module1.adrv(d, TestData.Long(1)));
-		Assert.Equal(0, Module1.adrv(d, TestData.Long(3)));
-		Assert.Equal(1, Module1.adrt(d));
-		CDisputedReason* r = (CDisputedReason*)Module1.adsq();
-		Assert.Equal(0, Module1.adtk(r, TestData.Long(4)));
-		Assert.Equal(-1, Module1.adtj(r));
+		CDepartment* d = (CDepartment*)Module1.CDepartment_CreateObject();
+		Assert.Equal(1, Module1.CDepartment_Find(d, TestData.Long(1)));
+		Assert.Equal(0, Module1.CDepartment_Find(d, TestData.Long(3)));
+		Assert.Equal(1, Module1.CDepartment_GetNumber(d));
+		CDisputedReason* r = (CDisputedReason*)Module1.CDisputedReason_CreateObject();
+		Assert.Equal(0, Module1.CDisputedReason_Find(r, TestData.Long(4)));
+		Assert.Equal(-1, Module1.CDisputedReason_GetNumber(r));
 
-		CDocLinkContactHistory* ch = (CDocLinkContactHistory*)Module1.adtm();
-		Module1.aduh(ch, 7012);
-		Module1.aduj(ch, (sbyte)'S');
-		Module1.adul(ch, HostStrings.ToAnsi("ABC02"));
+		CDocLinkContactHistory* ch = (CDocLinkContactHistory*)Module1.CDocLinkContactHistory_CreateObject();
+		Module1.CDocLinkContactHistory_SetContactHistoryId(ch, 7012);
+		Module1.CDocLinkContactHistory_SetLedger(ch, (sbyte)'S');
+		Module1.CDocLinkContactHistory_SetAccountReference(ch, HostStrings.ToAnsi("ABC02"));
 		HostCollections.AddRecord("CDocLinkContactHistory", TestData.Record(ch));
-		CDocLinkContactHistory* other = (CDocLinkContactHistory*)Module1.adtm();
-		Assert.Equal(0, Module1.aduo(other, TestData.Long(7012), TestData.Text("P"), TestData.Text("ABC02")));
-		Assert.Equal(0, Module1.aduo(other, TestData.Long(7012), TestData.Text("S"), TestData.Text("XYZ")));
-		Assert.Equal(0, Module1.adug(other));
+		CDocLinkContactHistory* other = (CDocLinkContactHistory*)Module1.CDocLinkContactHistory_CreateObject();
+		Assert.Equal(0, Module1.CDocLinkContactHistory_Find(other, TestData.Long(7012), TestData.Text("P"), TestData.Text("ABC02")));
+		Assert.Equal(0, Module1.CDocLinkContactHistory_Find(other, TestData.Long(7012), TestData.Text("S"), TestData.Text("XYZ")));
+		Assert.Equal(0, Module1.CDocLinkContactHistory_GetContactHistoryId(other));
 
 		CCompanyAddress* a = (CCompanyAddress*)Module1.CCompanyAddress_CreateObject();
 		Module1.CCompanyAddress_SetAddressType(a, (__MIDL___MIDL_itf_SdoEng_0001_0000_0045)1);
@@ -164,19 +164,19 @@ public unsafe class ContactsDocumentsTests
 	[Fact]
 	public void DocumentAddressLinksIgnoreObjectsOfAnotherClass()
 	{
-		CDocumentAddress* a = (CDocumentAddress*)Module1.adwa();
-		Module1.adwx(a, (__MIDL___MIDL_itf_SdoEng_0001_0000_0051)5);
-		Module1.adxb(a, 11);
-		Module1.adxd(a, 12);
-		IDispatch* docType = HostObject("CDocumentType", ("aeax", 4));
-		IDispatch* customer = HostObject("CCustomerAddress", ("adhl", "CUST01"), ("adhk", 3));
-		Module1.adxf(a, customer);
-		Module1.adxj(a, docType);
-		Module1.adxn(a, customer);
-		Module1.adxf(a, null);
-		Assert.Equal(5, (int)Module1.adww(a));
-		Assert.Equal(11, Module1.adxa(a));
-		Assert.Equal(12, Module1.adxc(a));
+		CDocumentAddress* a = (CDocumentAddress*)Module1.CDocumentAddress_CreateObject();
+		Module1.CDocumentAddress_SetAccountType(a, (__MIDL___MIDL_itf_SdoEng_0001_0000_0051)5);
+		Module1.CDocumentAddress_SetDocumentTypeId(a, 11);
+		Module1.CDocumentAddress_SetAddressNumber(a, 12);
+		IDispatch* docType = HostObject("CDocumentType", ("CDocumentType_GetDocumentTypeId", 4));
+		IDispatch* customer = HostObject("CCustomerAddress", ("CCustomerAddress_GetAccountReference", "CUST01"), ("CCustomerAddress_GetAddressNumber", 3));
+		Module1.CDocumentAddress_SetDocumentType(a, customer);
+		Module1.CDocumentAddress_SetCustomerAddress(a, docType);
+		Module1.CDocumentAddress_SetSupplierAddress(a, customer);
+		Module1.CDocumentAddress_SetDocumentType(a, null);
+		Assert.Equal(5, (int)Module1.CDocumentAddress_GetAccountType(a));
+		Assert.Equal(11, Module1.CDocumentAddress_GetDocumentTypeId(a));
+		Assert.Equal(12, Module1.CDocumentAddress_GetAddressNumber(a));
 	}
 
 	[Fact]
@@ -188,19 +188,19 @@ public unsafe class ContactsDocumentsTests
 		outcomes[2] = 3;
 		int* range = (int*)LowHeap.Alloc(12u);
 		range[2] = -1;
-		Module1.adob((std.aoa*)range, (ContactOutcome*)outcomes, (ContactOutcome*)(outcomes + 3));
+		Module1.ContactOutcomeInitializerList_new((std.ContactOutcomeInitializerList*)range, (ContactOutcome*)outcomes, (ContactOutcome*)(outcomes + 3));
 		Assert.Equal(-1, range[2]);
 
 		int* list = (int*)LowHeap.Alloc(16u);
 		list[3] = -1; // the word after the list
-		Module1.adpc((std.aoh*)list, Module1.adom((std.aoa*)range), Module1.adol((std.aoa*)range), default);
-		Assert.Equal(3u, Module1.adoc((std.aoh*)list));
+		Module1.ContactOutcomeVector_AssignRange((std.ContactOutcomeVector*)list, Module1.ContactOutcomeInitializerList_Begin((std.ContactOutcomeInitializerList*)range), Module1.ContactOutcomeInitializerList_End((std.ContactOutcomeInitializerList*)range), default);
+		Assert.Equal(3u, Module1.ContactOutcomeVector_Size((std.ContactOutcomeVector*)list));
 		int* it = (int*)LowHeap.Alloc(8u);
 		it[1] = -1;
-		Module1.adoe((std.aoh*)list, (std.aob*)it);
-		Assert.Equal(1, *(int*)Module1.adoy((std.aob*)it));
-		Module1.adod((std.aoh*)list, (std.aob*)it);
-		Assert.Equal(3, *((int*)Module1.adoy((std.aob*)it) - 1));
+		Module1.ContactOutcomeVector_Begin((std.ContactOutcomeVector*)list, (std.ContactOutcomeIterator*)it);
+		Assert.Equal(1, *(int*)Module1.ContactOutcomeIterator_GetUnwrapped((std.ContactOutcomeIterator*)it));
+		Module1.ContactOutcomeVector_End((std.ContactOutcomeVector*)list, (std.ContactOutcomeIterator*)it);
+		Assert.Equal(3, *((int*)Module1.ContactOutcomeIterator_GetUnwrapped((std.ContactOutcomeIterator*)it) - 1));
 		Assert.Equal(-1, list[3]);
 	}
 }

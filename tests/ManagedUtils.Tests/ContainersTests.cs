@@ -8,16 +8,16 @@ public unsafe class ContainersTests
 	[Fact]
 	public void StringKeepsTextUnder16InlineAndLongerTextOnTheHeap()
 	{
-		std.pe* s = (std.pe*)LowHeap.Alloc(24u);
-		Module1.abpy(s);
+		std.CharString* s = (std.CharString*)LowHeap.Alloc(24u);
+		Module1.CharString_TidyInit(s);
 		Module1.AssignString(s, HostStrings.ToAnsi("fifteen chars.."));
 		Assert.True(Module1.GetStringPointer(s) == (sbyte*)s);
-		Assert.False(Module1.abqe((std.pf*)s));
+		Assert.False(Module1.CharStringValue_LargeStringEngaged((std.CharStringValue*)s));
 		Module1.AssignString(s, HostStrings.ToAnsi("sixteen chars..."));
 		Assert.True(Module1.GetStringPointer(s) != (sbyte*)s);
-		Assert.True(Module1.abqe((std.pf*)s));
+		Assert.True(Module1.CharStringValue_LargeStringEngaged((std.CharStringValue*)s));
 		Assert.Equal(16u, Module1.StringLength(s));
-		Assert.Equal("sixteen chars...", HostStrings.FromAnsi(Module1.GetStringBufferConst((std.pf*)s)));
+		Assert.Equal("sixteen chars...", HostStrings.FromAnsi(Module1.GetStringBufferConst((std.CharStringValue*)s)));
 	}
 
 	[Fact]
@@ -70,19 +70,19 @@ public unsafe class ContainersTests
 	[Fact]
 	public void ErrorMapInsertsFindsAndClears()
 	{
-		std.bqv* map = Module1.ErrorMapInit((std.bqv*)LowHeap.Alloc(8u));
+		std.ErrorMap* map = Module1.ErrorMapInit((std.ErrorMap*)LowHeap.Alloc(8u));
 		int* pairs = (int*)LowHeap.Alloc(32u);
 		int[] values = { 5, 50, 2, 20, 9, 90, 5, 55 };
 		for (int i = 0; i < 8; i++)
 		{
 			pairs[i] = values[i];
 		}
-		Module1.TreeInsertRange((std.bqz*)map, (std.bqy*)pairs, (std.bqy*)(pairs + 8));
+		Module1.TreeInsertRange((std.ErrorMapTree*)map, (std.ErrorMapPair*)pairs, (std.ErrorMapPair*)(pairs + 8));
 		Assert.Equal(3, ((int*)map)[1]);
 		Assert.Equal(20, Find(map, 2));
 		Assert.Equal(50, Find(map, 5));
 		Assert.Equal(-1, Find(map, 7));
-		Module1.TreeClear((std.bqz*)map);
+		Module1.TreeClear((std.ErrorMapTree*)map);
 		Assert.Equal(0, ((int*)map)[1]);
 		Assert.Equal(-1, Find(map, 5));
 		Module1.ErrorMapDestroy(map);
@@ -91,32 +91,32 @@ public unsafe class ContainersTests
 	[Fact]
 	public void ErrorMapMoveTakesTheEntriesSelfMoveKeepsThemAndAFullMapRefusesMore()
 	{
-		std.bqv* a = Module1.ErrorMapInit((std.bqv*)LowHeap.Alloc(8u));
-		std.bqv* b = Module1.ErrorMapInit((std.bqv*)LowHeap.Alloc(8u));
+		std.ErrorMap* a = Module1.ErrorMapInit((std.ErrorMap*)LowHeap.Alloc(8u));
+		std.ErrorMap* b = Module1.ErrorMapInit((std.ErrorMap*)LowHeap.Alloc(8u));
 		int* pair = (int*)LowHeap.Alloc(16u);
 		pair[0] = 4;
 		pair[1] = 40;
 		pair[2] = 6;
 		pair[3] = 60;
-		Module1.TreeInsertRange((std.bqz*)a, (std.bqy*)pair, (std.bqy*)(pair + 2));
+		Module1.TreeInsertRange((std.ErrorMapTree*)a, (std.ErrorMapPair*)pair, (std.ErrorMapPair*)(pair + 2));
 		Module1.ErrorMapMoveAssign(a, a);
 		Assert.Equal(40, Find(a, 4));
 		Module1.ErrorMapMoveAssign(b, a);
 		Assert.Equal(40, Find(b, 4));
 		Assert.Equal(-1, Find(a, 4));
 		((int*)b)[1] = 178956970;
-		Assert.Throws<InvalidOperationException>(() => Module1.TreeInsertRange((std.bqz*)b, (std.bqy*)(pair + 2), (std.bqy*)(pair + 4)));
+		Assert.Throws<InvalidOperationException>(() => Module1.TreeInsertRange((std.ErrorMapTree*)b, (std.ErrorMapPair*)(pair + 2), (std.ErrorMapPair*)(pair + 4)));
 		((int*)b)[1] = 1;
 		Module1.ErrorMapDestroy(a);
 		Module1.ErrorMapDestroy(b);
 	}
 
-	private static int Find(std.bqv* map, int key)
+	private static int Find(std.ErrorMap* map, int key)
 	{
 		int node;
 		int end;
-		Module1.TreeFind((std.bqz*)map, (std.bra*)&node, (__MIDL___MIDL_itf_SdoEng_0001_0000_0009*)&key);
-		Module1.TreeEnd((std.bqz*)map, (std.bra*)&end);
+		Module1.TreeFind((std.ErrorMapTree*)map, (std.ErrorMapIterator*)&node, (__MIDL___MIDL_itf_SdoEng_0001_0000_0009*)&key);
+		Module1.TreeEnd((std.ErrorMapTree*)map, (std.ErrorMapIterator*)&end);
 		return node == end ? -1 : *(int*)(node + 20);
 	}
 
@@ -129,14 +129,14 @@ public unsafe class ContainersTests
 		byte* second = (byte*)Module1.@new(12u);
 		first[0] = 1;
 		second[0] = 2;
-		Module1.InitRemoteFileControlPtr((std.bhg*)&a, (RemoteFileSdkControl*)first);
-		Module1.InitRemoteFileControlPtr((std.bhg*)&b, (std.bhg*)&a);
+		Module1.InitRemoteFileControlPtr((std.RemoteFileControlPtr*)&a, (RemoteFileSdkControl*)first);
+		Module1.InitRemoteFileControlPtr((std.RemoteFileControlPtr*)&b, (std.RemoteFileControlPtr*)&a);
 		Assert.Equal(0L, a);
 		Assert.Equal((long)first, b);
-		Module1.ResetRemoteFileControlPtr((std.bhg*)&b, (RemoteFileSdkControl*)second);
+		Module1.ResetRemoteFileControlPtr((std.RemoteFileControlPtr*)&b, (RemoteFileSdkControl*)second);
 		Assert.Equal((long)second, b);
 		Assert.Equal(0, first[0]);
-		Assert.True(Module1.ReleaseRemoteFileControlPtr((std.bhg*)&b) == (RemoteFileSdkControl*)second);
+		Assert.True(Module1.ReleaseRemoteFileControlPtr((std.RemoteFileControlPtr*)&b) == (RemoteFileSdkControl*)second);
 		Assert.Equal(0L, b);
 		Assert.Equal(2, second[0]);
 
@@ -159,18 +159,18 @@ public unsafe class ContainersTests
 		byte* control = (byte*)Module1.@new(12u);
 		control[0] = 7;
 		long p = (long)control;
-		Module1.MoveAssignRemoteFileControlPtr((std.bhg*)&p, (std.bhg*)&p);
+		Module1.MoveAssignRemoteFileControlPtr((std.RemoteFileControlPtr*)&p, (std.RemoteFileControlPtr*)&p);
 		Assert.Equal((long)control, p);
 		Assert.Equal(7, control[0]);
 		long empty = 0;
-		Module1.MoveAssignRemoteFileControlPtr((std.bhg*)&p, (std.bhg*)&empty);
+		Module1.MoveAssignRemoteFileControlPtr((std.RemoteFileControlPtr*)&p, (std.RemoteFileControlPtr*)&empty);
 		Assert.Equal(0L, p);
 		Assert.Equal(0, control[0]);
-		Module1.DestroyRemoteFileControlPtr((std.bhg*)&p);
+		Module1.DestroyRemoteFileControlPtr((std.RemoteFileControlPtr*)&p);
 
 		int context = 0x2468;
 		int taken;
-		Module1.ContextPointerTransfer((std.xi*)&context, (std.bpq*)&taken);
+		Module1.ContextPointerTransfer((std.ContextAutoPtr*)&context, (std.ContextPointerRef*)&taken);
 		Assert.Equal(0x2468, taken);
 		Assert.Equal(0, context);
 	}
@@ -179,17 +179,17 @@ public unsafe class ContainersTests
 	public void CObArrayAddsAtTheEndAndChecksIndexBounds()
 	{
 		CObArray* array = (CObArray*)LowHeap.Alloc(20u);
-		Assert.Equal(0, Module1.acdv(array, (CObject*)0x100));
-		Assert.Equal(1, Module1.acdv(array, (CObject*)0x200));
-		Assert.Equal(2, Module1.acdz(array));
-		Assert.Equal(0x200, *(int*)Module1.acdx(array, 1));
-		Assert.Equal(0x100, *(int*)Module1.acdy(array, 0));
-		Assert.Throws<ArgumentException>(() => { Module1.acdx(array, -1); });
-		Assert.Throws<ArgumentException>(() => { Module1.acdx(array, 2); });
-		Assert.Throws<ArgumentException>(() => { Module1.acdy(array, 2); });
-		Module1.acdw(array);
-		Assert.Equal(0, Module1.acdz(array));
-		Assert.Throws<ArgumentException>(() => { Module1.acdx(array, 0); });
+		Assert.Equal(0, Module1.CObArray_Add(array, (CObject*)0x100));
+		Assert.Equal(1, Module1.CObArray_Add(array, (CObject*)0x200));
+		Assert.Equal(2, Module1.CObArray_GetSize(array));
+		Assert.Equal(0x200, *(int*)Module1.CObArray_ElementAt(array, 1));
+		Assert.Equal(0x100, *(int*)Module1.CObArray_ElementAtConst(array, 0));
+		Assert.Throws<ArgumentException>(() => { Module1.CObArray_ElementAt(array, -1); });
+		Assert.Throws<ArgumentException>(() => { Module1.CObArray_ElementAt(array, 2); });
+		Assert.Throws<ArgumentException>(() => { Module1.CObArray_ElementAtConst(array, 2); });
+		Module1.CObArray_RemoveAll(array);
+		Assert.Equal(0, Module1.CObArray_GetSize(array));
+		Assert.Throws<ArgumentException>(() => { Module1.CObArray_ElementAt(array, 0); });
 	}
 
 	[Fact]

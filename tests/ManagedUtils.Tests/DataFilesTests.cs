@@ -28,7 +28,7 @@ public unsafe class DataFilesTests
 			CSDOIndexFile* index = (CSDOIndexFile*)Module1.SdoIndexFile_CreateObject();
 			foreach (int n in indexEntries)
 			{
-				HostRecords.Set(HostFiles.AddRecord(Handle(index)), nameof(Module1.aewy), n);
+				HostRecords.Set(HostFiles.AddRecord(Handle(index)), nameof(Module1.CSDOIndexFile_GetRecordNumber), n);
 			}
 			*(int*)((byte*)record + 48) = (int)index;
 		}
@@ -186,7 +186,7 @@ public unsafe class DataFilesTests
 
 		int* enumerator = (int*)LowHeap.Alloc(32u);
 		enumerator[7] = -1;
-		Module1.EnumeratorSetWorkSpace((uk*)enumerator, (CWorkSpace*)workSpace);
+		Module1.EnumeratorSetWorkSpace((BankReconciliationReader*)enumerator, (CWorkSpace*)workSpace);
 		Assert.Equal((int)workSpace, enumerator[6]);
 		Assert.Equal(-1, enumerator[7]);
 	}

@@ -42,7 +42,7 @@ public unsafe class ErrorsTests
 		COMException sdo = Assert.Throws<COMException>(() => Module1.CreateSdoObjectInstance(unknownClass, null, null));
 		Assert.Equal((int)__MIDL___MIDL_itf_SdoEng_0001_0000_0009.sdoObjectCreateFailed, sdo.HResult);
 
-		ATL.ccf* buffer = Module1.InitBuffer((ATL.ccf*)LowHeap.Alloc(12u));
+		ATL.UShortSimpleArray* buffer = Module1.InitBuffer((ATL.UShortSimpleArray*)LowHeap.Alloc(12u));
 		ushort* items = (ushort*)LowHeap.Alloc(4u);
 		*(int*)buffer = (int)items;
 		*(int*)((byte*)buffer + 4) = 2;

@@ -13,7 +13,7 @@ public unsafe class InvoicingTests
 		Module1.Invoice_SetDischargedTaxTotal(inv, 5d);
 		Module1.Invoice_SetChargeTerms(inv, 30);
 		Module1.Invoice_SetFinancePenaltyApplies(inv, 1);
-		HostRecords.Set(TestData.Record(inv), nameof(Module1.alwx), 40d);
+		HostRecords.Set(TestData.Record(inv), nameof(Module1.CDPersistentInvoiceBase_GetBreakpointTaxTotal2), 40d);
 		Assert.Equal(20d, Module1.Invoice_GetBreakpointTax1(inv));
 		Assert.Equal(5d, Module1.Invoice_GetDischargedTaxTotal(inv));
 		Assert.Equal(25d, Module1.Invoice_GetTaxGrandTotal(inv));
@@ -28,11 +28,11 @@ public unsafe class InvoicingTests
 	{
 		CInvoiceLine* line = (CInvoiceLine*)Module1.InvoiceLine_CreateObject();
 		void* rec = TestData.Record(line);
-		HostRecords.Set(rec, nameof(Module1.alwp), 4d);
-		HostRecords.Set(rec, nameof(Module1.alxy), 100d);
-		HostRecords.Set(rec, nameof(Module1.afcx), 50d);
-		HostRecords.Set(rec, nameof(Module1.alxv), 102.5d);
-		HostRecords.Set(rec, nameof(Module1.alxw), 2.5d);
+		HostRecords.Set(rec, nameof(Module1.CDPersistentInvitemBase_GetQuantity), 4d);
+		HostRecords.Set(rec, nameof(Module1.CDPersistentInvitemBase_GetValueExcl), 100d);
+		HostRecords.Set(rec, nameof(Module1.CInvoiceLine_GetCostPrice), 50d);
+		HostRecords.Set(rec, nameof(Module1.CDPersistentInvitemBase_GetValueIncl), 102.5d);
+		HostRecords.Set(rec, nameof(Module1.CDPersistentInvitemBase_GetTaxAmount), 2.5d);
 		Assert.Equal(12.5d, Module1.InvoiceLine_CalcCostPricePerUnit(line));
 		Assert.Equal(50d, Module1.InvoiceLine_GetCostPriceTotal(line));
 		Assert.Equal(25.625d, Module1.InvoiceLine_CalcPricePerUnit(line));
@@ -52,7 +52,7 @@ public unsafe class InvoicingTests
 	public void CharityFundTypeReadsTheRecordItsFindLoads()
 	{
 		void* fund = HostRecords.New();
-		HostRecords.Set(fund, nameof(Module1.aluu), 4);
+		HostRecords.Set(fund, nameof(Module1.CDPersistentFundType_GetFundType), 4);
 		HostCollections.AddRecord("CCharityFundType", HostRecords.New());
 		HostCollections.AddRecord("CCharityFundType", fund);
 		CCharityFundType* type = (CCharityFundType*)Module1.CharityFundType_CreateObject();
@@ -78,12 +78,12 @@ public unsafe class InvoicingTests
 	{
 		CInvoiceLine* line = (CInvoiceLine*)Module1.InvoiceLine_CreateObject();
 		void* rec = TestData.Record(line);
-		HostRecords.Set(rec, nameof(Module1.alxy), 100d);
-		HostRecords.Set(rec, nameof(Module1.afcx), 50d);
-		HostRecords.Set(rec, nameof(Module1.alxv), 30d);
+		HostRecords.Set(rec, nameof(Module1.CDPersistentInvitemBase_GetValueExcl), 100d);
+		HostRecords.Set(rec, nameof(Module1.CInvoiceLine_GetCostPrice), 50d);
+		HostRecords.Set(rec, nameof(Module1.CDPersistentInvitemBase_GetValueIncl), 30d);
 		foreach (double quantity in new[] { 0d, -2d })
 		{
-			HostRecords.Set(rec, nameof(Module1.alwp), quantity);
+			HostRecords.Set(rec, nameof(Module1.CDPersistentInvitemBase_GetQuantity), quantity);
 			Assert.Equal(0d, Module1.InvoiceLine_CalcCostPricePerUnit(line));
 			Assert.Equal(0d, Module1.InvoiceLine_CalcPricePerUnit(line));
 			Assert.Equal(0d, Module1.InvoiceLine_GetCostPriceTotal(line));
@@ -104,18 +104,18 @@ public unsafe class InvoicingTests
 	{
 		int* list = (int*)LowHeap.Alloc(16u);
 		list[3] = -1; // the word after the list
-		std.bdi* h = (std.bdi*)list;
+		std.InvoiceList* h = (std.InvoiceList*)list;
 		for (int i = 0; i < 6; i++)
 		{
 			int holder = 0x3000 + i;
-			Module1.InvoiceList_PushBack(h, (ahy*)&holder);
+			Module1.InvoiceList_PushBack(h, (InvoicePointer*)&holder);
 		}
 		Assert.Equal(6u, Module1.InvoiceList_Size(h));
 		Assert.Equal(0x3005, *(int*)Module1.InvoiceList_ElementAt(h, 5u));
 		int* n = (int*)LowHeap.Alloc(8u);
 		n[1] = -1;
-		Module1.InvoiceList_Begin(h, (std.bck*)n);
-		Assert.Equal(0x3000, *(int*)Module1.InvoicePosition_Get((std.bck*)n));
+		Module1.InvoiceList_Begin(h, (std.InvoicePosition*)n);
+		Assert.Equal(0x3000, *(int*)Module1.InvoicePosition_Get((std.InvoicePosition*)n));
 
 		int first = list[0];
 		Module1.InvoiceList_Clear(h);

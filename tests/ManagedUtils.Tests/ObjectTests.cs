@@ -34,9 +34,9 @@ public unsafe class ObjectTests
 		Assert.True(Module1.CalendarEventGetMessageMap(ev) == Module1.CalendarEventGetMessageMap(null));
 		Assert.True(Module1.CalendarEventGetMessageMap(ev) != Module1.AgedBalancesGetMessageMap(null));
 		IDispatch* disp = Module1.CCmdTarget_GetIDispatch((CCmdTarget*)ev, 1);
-		Assert.True(Module1.ahsi(disp) == (int)ev);
+		Assert.True(Module1.CCmdTarget_FromIDispatch(disp) == (int)ev);
 		Module1.CalendarEventOnFinalRelease(ev);
 		Assert.Null(HostObjects.ClassName(ev));
-		Assert.Equal(0, Module1.ahsi(disp));
+		Assert.Equal(0, Module1.CCmdTarget_FromIDispatch(disp));
 	}
 }
