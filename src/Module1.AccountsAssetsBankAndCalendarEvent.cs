@@ -1580,6 +1580,6 @@ internal unsafe partial class Module1
 	{
 		// Unlike the reconciliation getters, this one has no loaded record check before reading
 		// the event type.
-		return (int)CDPersistentCalendarEvent_GetEventType((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((byte*)h + 52)));
+		return (int)CDPersistentCalendarEvent_GetEventType(CalendarEventPointer_Get((CalendarEventPointer*)((byte*)h + 52)));
 	}
 }

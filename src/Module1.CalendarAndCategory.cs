@@ -8,11 +8,11 @@ internal partial class Module1 {
 	/// </summary>
 	internal unsafe static __MIDL___MIDL_itf_SdoEng_0001_0000_0046 CCalendarEvent_GetOccurrenceType(CCalendarEvent* h)
 	{
-		return (__MIDL___MIDL_itf_SdoEng_0001_0000_0046)CDPersistentCalendarEvent_GetOccurrenceType((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)));
+		return (__MIDL___MIDL_itf_SdoEng_0001_0000_0046)CDPersistentCalendarEvent_GetOccurrenceType(CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void CCalendarEvent_SetOccurrenceType(CCalendarEvent* h, __MIDL___MIDL_itf_SdoEng_0001_0000_0046 A_0)
 	{
-		CDPersistentCalendarEvent_SetOccurrenceType((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), (eCalendarEventOccurrenceType.eCalendarEventOccurrenceType)A_0);
+		CDPersistentCalendarEvent_SetOccurrenceType(CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), (eCalendarEventOccurrenceType.eCalendarEventOccurrenceType)A_0);
 	}
 	/// <summary>
 	/// The pattern is applied only if CObject_IsKindOf accepts the object against CCalendarRecurrencePattern_GetThisClass. Otherwise the call is
@@ -24,80 +24,80 @@ internal partial class Module1 {
 		int num = CObject_IsKindOf((CObject*)ptr, CCalendarRecurrencePattern_GetThisClass());
 		if (num != 0)
 		{
-			CDPersistentCalendarEvent_SetRecurrencePatternId((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), (uint)CCalendarRecurrencePattern_GetUniqueId(ptr));
+			CDPersistentCalendarEvent_SetRecurrencePatternId(CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), (uint)CCalendarRecurrencePattern_GetUniqueId(ptr));
 		}
 	}
 	internal unsafe static int abfa(CCalendarEvent* h)
 	{
-		return akow((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)));
+		return akow(CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void abfb(CCalendarEvent* h, int A_0)
 	{
-		akov((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), A_0);
+		akov(CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static double abfc(CCalendarEvent* h)
 	{
-		return akou((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)));
+		return akou(CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void abfd(CCalendarEvent* h, double A_0)
 	{
-		akot((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), A_0);
+		akot(CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static double abfe(CCalendarEvent* h)
 	{
-		return akos((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)));
+		return akos(CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void abff(CCalendarEvent* h, double A_0)
 	{
-		akor((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), A_0);
+		akor(CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static int abfg(CCalendarEvent* h)
 	{
-		return akoq((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)));
+		return akoq(CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void abfh(CCalendarEvent* h, int A_0)
 	{
-		akop((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), A_0);
+		akop(CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static int abfi(CCalendarEvent* h)
 	{
-		return akoo((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)));
+		return akoo(CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void abfj(CCalendarEvent* h, int A_0)
 	{
-		akon((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), A_0);
+		akon(CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static int abfk(CCalendarEvent* h)
 	{
-		return akom((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)));
+		return akom(CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void abfl(CCalendarEvent* h, int A_0)
 	{
-		akol((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), A_0);
+		akol(CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static double abfm(CCalendarEvent* h)
 	{
-		return akok((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)));
+		return akok(CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void abfn(CCalendarEvent* h, double A_0)
 	{
-		akoj((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), A_0);
+		akoj(CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static double abfo(CCalendarEvent* h)
 	{
-		return akoi((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)));
+		return akoi(CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void abfp(CCalendarEvent* h, double A_0)
 	{
-		akoh((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), A_0);
+		akoh(CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static double abfq(CCalendarEvent* h)
 	{
-		return akog((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)));
+		return akog(CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void abfr(CCalendarEvent* h, double A_0)
 	{
-		akof((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), A_0);
+		akof(CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), A_0);
 	}
 	/// <summary>
 	/// The label is applied only when CObject_IsKindOf confirms the dispatch object's class against CCalendarEventLabel_GetThisClass. For
@@ -109,24 +109,24 @@ internal partial class Module1 {
 		int num = CObject_IsKindOf((CObject*)ptr, CCalendarEventLabel_GetThisClass());
 		if (num != 0)
 		{
-			CDPersistentCalendarEvent_SetLabelId((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), CCalendarEventLabel_GetUniqueId(ptr));
+			CDPersistentCalendarEvent_SetLabelId(CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), CCalendarEventLabel_GetUniqueId(ptr));
 		}
 	}
 	internal unsafe static void abfv(CCalendarEvent* h, sbyte* A_0)
 	{
-		akob((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), A_0);
+		akob(CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static void abfx(CCalendarEvent* h, sbyte* A_0)
 	{
-		aknz((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), A_0);
+		aknz(CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static void abfz(CCalendarEvent* h, sbyte* A_0)
 	{
-		aknx((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), A_0);
+		aknx(CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static __MIDL___MIDL_itf_SdoEng_0001_0000_0053 CCalendarEvent_GetAccountType(CCalendarEvent* h)
 	{
-		return (__MIDL___MIDL_itf_SdoEng_0001_0000_0053)CDPersistentCalendarEvent_GetAccountType((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)));
+		return (__MIDL___MIDL_itf_SdoEng_0001_0000_0053)CDPersistentCalendarEvent_GetAccountType(CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)));
 	}
 	/// <summary>
 	/// akpv is skipped when the value is unchanged, so setting the same account type again has no
@@ -136,12 +136,12 @@ internal partial class Module1 {
 	{
 		if (CCalendarEvent_GetAccountType(h) != A_0)
 		{
-			CDPersistentCalendarEvent_SetAccountType((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), (eCalendarAccountType.eCalendarAccountType)A_0);
+			CDPersistentCalendarEvent_SetAccountType(CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), (eCalendarAccountType.eCalendarAccountType)A_0);
 		}
 	}
 	internal unsafe static void abgh(CCalendarEvent* h, sbyte* A_0)
 	{
-		akno((CDPersistentCalendarEvent*)CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), A_0);
+		akno(CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), A_0);
 	}
 	/// <summary>
 	/// Placement delete that matches the placement new below. It does nothing because placement new
@@ -217,23 +217,23 @@ internal partial class Module1 {
 	}
 	internal unsafe static uint CCalendarEventLabel_GetUniqueId(CCalendarEventLabel* h)
 	{
-		return CDPersistentCalendarEventLabel_GetUniqueId((CDPersistentCalendarEventLabel*)CalendarEventLabelPointer_Get((CalendarEventLabelPointer*)((nint)h + 52)));
+		return CDPersistentCalendarEventLabel_GetUniqueId(CalendarEventLabelPointer_Get((CalendarEventLabelPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void abhj(CCalendarEventLabel* h, sbyte* A_0)
 	{
-		akpo((CDPersistentCalendarEventLabel*)CalendarEventLabelPointer_Get((CalendarEventLabelPointer*)((nint)h + 52)), A_0);
+		akpo(CalendarEventLabelPointer_Get((CalendarEventLabelPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static uint abhk(CCalendarEventLabel* h)
 	{
-		return akpn((CDPersistentCalendarEventLabel*)CalendarEventLabelPointer_Get((CalendarEventLabelPointer*)((nint)h + 52)));
+		return akpn(CalendarEventLabelPointer_Get((CalendarEventLabelPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void abhl(CCalendarEventLabel* h, uint A_0)
 	{
-		akpm((CDPersistentCalendarEventLabel*)CalendarEventLabelPointer_Get((CalendarEventLabelPointer*)((nint)h + 52)), A_0);
+		akpm(CalendarEventLabelPointer_Get((CalendarEventLabelPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static int abhm(CCalendarEventLabel* h)
 	{
-		return akpr((CDPersistentCalendarEventLabel*)CalendarEventLabelPointer_Get((CalendarEventLabelPointer*)((nint)h + 52)));
+		return akpr(CalendarEventLabelPointer_Get((CalendarEventLabelPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void delete(void* A_0, void* A_1, q.__clr_placement_new_t A_2)
 	{
@@ -456,149 +456,149 @@ internal partial class Module1 {
 	/// </summary>
 	internal unsafe static int CCalendarRecurrencePattern_GetUniqueId(CCalendarRecurrencePattern* h)
 	{
-		return (int)CDPersistentCalendarRecurrencePattern_GetUniqueId((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
+		return (int)CDPersistentCalendarRecurrencePattern_GetUniqueId(CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
 	}
 	internal unsafe static double abkx(CCalendarRecurrencePattern* h)
 	{
-		return aksk((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
+		return aksk(CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void abky(CCalendarRecurrencePattern* h, double A_0)
 	{
-		aksj((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), A_0);
+		aksj(CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static int abkz(CCalendarRecurrencePattern* h)
 	{
-		return aksi((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
+		return aksi(CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void abla(CCalendarRecurrencePattern* h, int A_0)
 	{
-		aksh((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), A_0);
+		aksh(CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static __MIDL___MIDL_itf_SdoEng_0001_0000_0047 CCalendarRecurrencePattern_GetRecurrencePeriod(CCalendarRecurrencePattern* h)
 	{
-		return (__MIDL___MIDL_itf_SdoEng_0001_0000_0047)CDPersistentCalendarRecurrencePattern_GetRecurrencePeriod((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
+		return (__MIDL___MIDL_itf_SdoEng_0001_0000_0047)CDPersistentCalendarRecurrencePattern_GetRecurrencePeriod(CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void CCalendarRecurrencePattern_SetRecurrencePeriod(CCalendarRecurrencePattern* h, __MIDL___MIDL_itf_SdoEng_0001_0000_0047 A_0)
 	{
-		CDPersistentCalendarRecurrencePattern_SetRecurrencePeriod((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), (eCalendarRecurrencePeriod.eCalendarRecurrencePeriod)A_0);
+		CDPersistentCalendarRecurrencePattern_SetRecurrencePeriod(CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), (eCalendarRecurrencePeriod.eCalendarRecurrencePeriod)A_0);
 	}
 	internal unsafe static int abld(CCalendarRecurrencePattern* h)
 	{
-		return akse((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
+		return akse(CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void able(CCalendarRecurrencePattern* h, int A_0)
 	{
-		aksd((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), A_0);
+		aksd(CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static int ablf(CCalendarRecurrencePattern* h)
 	{
-		return aksc((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
+		return aksc(CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void ablg(CCalendarRecurrencePattern* h, int A_0)
 	{
-		aksb((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), A_0);
+		aksb(CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static int ablh(CCalendarRecurrencePattern* h)
 	{
-		return aksa((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
+		return aksa(CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void abli(CCalendarRecurrencePattern* h, int A_0)
 	{
-		akrz((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), A_0);
+		akrz(CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static int ablj(CCalendarRecurrencePattern* h)
 	{
-		return akry((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
+		return akry(CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void ablk(CCalendarRecurrencePattern* h, int A_0)
 	{
-		akrx((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), A_0);
+		akrx(CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static int abll(CCalendarRecurrencePattern* h)
 	{
-		return akrw((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
+		return akrw(CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void ablm(CCalendarRecurrencePattern* h, int A_0)
 	{
-		akrv((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), A_0);
+		akrv(CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static int abln(CCalendarRecurrencePattern* h)
 	{
-		return akru((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
+		return akru(CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void ablo(CCalendarRecurrencePattern* h, int A_0)
 	{
-		akrt((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), A_0);
+		akrt(CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static int ablp(CCalendarRecurrencePattern* h)
 	{
-		return akrs((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
+		return akrs(CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void ablq(CCalendarRecurrencePattern* h, int A_0)
 	{
-		akrr((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), A_0);
+		akrr(CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static __MIDL___MIDL_itf_SdoEng_0001_0000_0049 ablr(CCalendarRecurrencePattern* h)
 	{
-		return (__MIDL___MIDL_itf_SdoEng_0001_0000_0049)akrq((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
+		return (__MIDL___MIDL_itf_SdoEng_0001_0000_0049)akrq(CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void abls(CCalendarRecurrencePattern* h, __MIDL___MIDL_itf_SdoEng_0001_0000_0049 A_0)
 	{
-		akrp((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), (eCalendarRecurrenceDayOccurrence.eCalendarRecurrenceDayOccurrence)A_0);
+		akrp(CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), (eCalendarRecurrenceDayOccurrence.eCalendarRecurrenceDayOccurrence)A_0);
 	}
 	internal unsafe static int ablt(CCalendarRecurrencePattern* h)
 	{
-		return akro((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
+		return akro(CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
 	}
 	/// <summary>
 	/// The int is narrowed to short for storage, so values outside -32768..32767 wrap.
 	/// </summary>
 	internal unsafe static void ablu(CCalendarRecurrencePattern* h, int A_0)
 	{
-		akrn((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), (short)A_0);
+		akrn(CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), (short)A_0);
 	}
 	internal unsafe static int ablv(CCalendarRecurrencePattern* h)
 	{
-		return akrm((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
+		return akrm(CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void ablw(CCalendarRecurrencePattern* h, int A_0)
 	{
-		akrl((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), A_0);
+		akrl(CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static int ablx(CCalendarRecurrencePattern* h)
 	{
-		return akrk((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
+		return akrk(CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void ably(CCalendarRecurrencePattern* h, int A_0)
 	{
-		akrj((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), A_0);
+		akrj(CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static __MIDL___MIDL_itf_SdoEng_0001_0000_0049 ablz(CCalendarRecurrencePattern* h)
 	{
-		return (__MIDL___MIDL_itf_SdoEng_0001_0000_0049)akri((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
+		return (__MIDL___MIDL_itf_SdoEng_0001_0000_0049)akri(CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void abma(CCalendarRecurrencePattern* h, __MIDL___MIDL_itf_SdoEng_0001_0000_0049 A_0)
 	{
-		akrh((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), (eCalendarRecurrenceDayOccurrence.eCalendarRecurrenceDayOccurrence)A_0);
+		akrh(CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), (eCalendarRecurrenceDayOccurrence.eCalendarRecurrenceDayOccurrence)A_0);
 	}
 	internal unsafe static int abmb(CCalendarRecurrencePattern* h)
 	{
-		return akrg((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
+		return akrg(CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
 	}
 	/// <summary>
 	/// This is narrowed to short the same way as in ablu.
 	/// </summary>
 	internal unsafe static void abmc(CCalendarRecurrencePattern* h, int A_0)
 	{
-		akrf((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), (short)A_0);
+		akrf(CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), (short)A_0);
 	}
 	internal unsafe static int abmd(CCalendarRecurrencePattern* h)
 	{
-		return akre((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
+		return akre(CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void abme(CCalendarRecurrencePattern* h, int A_0)
 	{
-		akrd((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), A_0);
+		akrd(CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), A_0);
 	}
 	/// <summary>
 	/// The stored 16-bit unsigned value is exposed as a double without a sign, in the range
@@ -606,7 +606,7 @@ internal partial class Module1 {
 	/// </summary>
 	internal unsafe static double abmf(CCalendarRecurrencePattern* h)
 	{
-		return (uint)akrc((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
+		return (uint)akrc(CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
 	}
 	/// <summary>
 	/// The double is truncated to uint, and only the low 16 bits are kept. For example, 70000.9
@@ -614,34 +614,34 @@ internal partial class Module1 {
 	/// </summary>
 	internal unsafe static void abmg(CCalendarRecurrencePattern* h, double A_0)
 	{
-		akrb((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), (ushort)((uint)A_0 & 0xFFFFu));
+		akrb(CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), (ushort)((uint)A_0 & 0xFFFFu));
 	}
 	internal unsafe static __MIDL___MIDL_itf_SdoEng_0001_0000_0050 CCalendarRecurrencePattern_GetEndType(CCalendarRecurrencePattern* h)
 	{
-		return (__MIDL___MIDL_itf_SdoEng_0001_0000_0050)CDPersistentCalendarRecurrencePattern_GetEndType((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
+		return (__MIDL___MIDL_itf_SdoEng_0001_0000_0050)CDPersistentCalendarRecurrencePattern_GetEndType(CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void CCalendarRecurrencePattern_SetEndType(CCalendarRecurrencePattern* h, __MIDL___MIDL_itf_SdoEng_0001_0000_0050 A_0)
 	{
-		CDPersistentCalendarRecurrencePattern_SetEndType((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), (eCalendarRecurrenceEndType.eCalendarRecurrenceEndType)A_0);
+		CDPersistentCalendarRecurrencePattern_SetEndType(CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), (eCalendarRecurrenceEndType.eCalendarRecurrenceEndType)A_0);
 	}
 	internal unsafe static double abmj(CCalendarRecurrencePattern* h)
 	{
-		return (uint)akqy((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
+		return (uint)akqy(CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
 	}
 	/// <summary>
 	/// This setter truncates and masks to 16 bits in the same way as abmg.
 	/// </summary>
 	internal unsafe static void abmk(CCalendarRecurrencePattern* h, double A_0)
 	{
-		akqx((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), (ushort)((uint)A_0 & 0xFFFFu));
+		akqx(CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), (ushort)((uint)A_0 & 0xFFFFu));
 	}
 	internal unsafe static int abml(CCalendarRecurrencePattern* h)
 	{
-		return akqw((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
+		return akqw(CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)));
 	}
 	internal unsafe static void abmm(CCalendarRecurrencePattern* h, int A_0)
 	{
-		akqv((CDPersistentCalendarRecurrencePattern*)CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), A_0);
+		akqv(CalendarRecurrencePatternPointer_Get((CalendarRecurrencePatternPointer*)((nint)h + 52)), A_0);
 	}
 	internal unsafe static void delete(void* A_0, void* A_1, ca.__clr_placement_new_t A_2)
 	{

@@ -275,14 +275,14 @@ internal partial class Module1
     internal static unsafe int abst(CCisSetting* h)
     {
         // The 16-bit value read here is widened to int when it is returned.
-        return akut((CDPersistentCISSettings*)CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)));
+        return akut(CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)));
     }
 
     internal static unsafe void absu(CCisSetting* h, int A_0)
     {
         // The incoming int is narrowed to short before it is stored, so values outside -32768 to
         // 32767 wrap around. For example, 40000 is stored as -25536.
-        akus((CDPersistentCISSettings*)CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)), (short)A_0);
+        akus(CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)), (short)A_0);
     }
 
     /// <summary>
@@ -291,7 +291,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int absv(CCisSetting* h)
     {
-        return akut((CDPersistentCISSettings*)CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)));
+        return akut(CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)));
     }
 
     /// <summary>
@@ -300,85 +300,85 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void absw(CCisSetting* h, int A_0)
     {
-        akus((CDPersistentCISSettings*)CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)), (short)A_0);
+        akus(CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)), (short)A_0);
     }
 
     internal static unsafe void absy(CCisSetting* h, sbyte* A_0)
     {
-        akuq((CDPersistentCISSettings*)CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)), A_0);
+        akuq(CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)), A_0);
     }
 
     internal static unsafe void abta(CCisSetting* h, sbyte* A_0)
     {
-        akuo((CDPersistentCISSettings*)CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)), A_0);
+        akuo(CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)), A_0);
     }
 
     internal static unsafe void abtc(CCisSetting* h, sbyte* A_0)
     {
-        akum((CDPersistentCISSettings*)CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)), A_0);
+        akum(CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)), A_0);
     }
 
     internal static unsafe void abte(CCisSetting* h, sbyte* A_0)
     {
-        akuk((CDPersistentCISSettings*)CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)), A_0);
+        akuk(CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)), A_0);
     }
 
     internal static unsafe int abtf(CCisSetting* h)
     {
-        return akuj((CDPersistentCISSettings*)CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)));
+        return akuj(CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)));
     }
 
     internal static unsafe void abtg(CCisSetting* h, int A_0)
     {
-        akui((CDPersistentCISSettings*)CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)), A_0);
+        akui(CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)), A_0);
     }
 
     internal static unsafe double abth(CCisSetting* h)
     {
         // The record keeps dates in its storage format. They are converted to an automation date
         // (a double) on the way out.
-        return Line50DateToVariantDate(akuh((CDPersistentCISSettings*)CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52))));
+        return Line50DateToVariantDate(akuh(CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52))));
     }
 
     internal static unsafe void abti(CCisSetting* h, double A_0)
     {
         // Automation dates are converted back to the storage format before they are written, so
         // any precision that format lacks is lost.
-        akug((CDPersistentCISSettings*)CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)), VariantDateToLine50Date(A_0));
+        akug(CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)), VariantDateToLine50Date(A_0));
     }
 
     internal static unsafe double abtj(CCisSetting* h)
     {
         // This value is passed through as a double with no date conversion, unlike the date
         // accessors next to it.
-        return akuf((CDPersistentCISSettings*)CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)));
+        return akuf(CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)));
     }
 
     internal static unsafe void abtk(CCisSetting* h, double A_0)
     {
-        akue((CDPersistentCISSettings*)CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)), A_0);
+        akue(CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)), A_0);
     }
 
     internal static unsafe double abtl(CCisSetting* h)
     {
-        return akud((CDPersistentCISSettings*)CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)));
+        return akud(CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)));
     }
 
     internal static unsafe void abtm(CCisSetting* h, double A_0)
     {
-        akuc((CDPersistentCISSettings*)CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)), A_0);
+        akuc(CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)), A_0);
     }
 
     internal static unsafe int abtw(CCisSetting* h)
     {
-        return aktr((CDPersistentCISSettings*)CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)));
+        return aktr(CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)));
     }
 
     internal static unsafe void abtx(CCisSetting* h, int A_0)
     {
         // The value is narrowed to short before it is stored, with the same wrap-around as the
         // setters above.
-        aktq((CDPersistentCISSettings*)CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)), (short)A_0);
+        aktq(CisSettingsPointer_Get((CisSettingsPointer*)((nint)h + 52)), (short)A_0);
     }
 
     internal static unsafe int CCisSetting_Read(CCisSetting* h)
@@ -448,132 +448,132 @@ internal partial class Module1
     {
         // The stored enum value is cast straight across to the automation enum, so the two enums
         // must keep the same numbering.
-        return (__MIDL___MIDL_itf_SdoEng_0001_0000_0038)CDPersistentCISSubcontractor_GetCompanyType((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)));
+        return (__MIDL___MIDL_itf_SdoEng_0001_0000_0038)CDPersistentCISSubcontractor_GetCompanyType(CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)));
     }
 
     internal static unsafe void CCisSubcontractor_SetCompanyType(CCisSubcontractor* h, __MIDL___MIDL_itf_SdoEng_0001_0000_0038 A_0)
     {
         // The automation value is cast straight into the stored enum without a range check, so an
         // out-of-range number is stored as it is.
-        CDPersistentCISSubcontractor_SetCompanyType((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), (eCISCompanyType.eCISCompanyType)A_0);
+        CDPersistentCISSubcontractor_SetCompanyType(CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), (eCISCompanyType.eCISCompanyType)A_0);
     }
 
     internal static unsafe void abvg(CCisSubcontractor* h, sbyte* A_0)
     {
-        akwn((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), A_0);
+        akwn(CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), A_0);
     }
 
     internal static unsafe void abvi(CCisSubcontractor* h, sbyte* A_0)
     {
-        akwl((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), A_0);
+        akwl(CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), A_0);
     }
 
     internal static unsafe void abvk(CCisSubcontractor* h, sbyte* A_0)
     {
-        akwj((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), A_0);
+        akwj(CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), A_0);
     }
 
     internal static unsafe int abvl(CCisSubcontractor* h)
     {
-        return akwi((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)));
+        return akwi(CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)));
     }
 
     internal static unsafe void abvm(CCisSubcontractor* h, int A_0)
     {
-        akwh((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), A_0);
+        akwh(CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), A_0);
     }
 
     internal static unsafe void abvo(CCisSubcontractor* h, sbyte* A_0)
     {
-        akwf((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), A_0);
+        akwf(CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), A_0);
     }
 
     internal static unsafe void abvq(CCisSubcontractor* h, sbyte* A_0)
     {
-        akwd((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), A_0);
+        akwd(CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), A_0);
     }
 
     internal static unsafe void abvs(CCisSubcontractor* h, sbyte* A_0)
     {
-        akwb((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), A_0);
+        akwb(CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), A_0);
     }
 
     internal static unsafe void abvu(CCisSubcontractor* h, sbyte* A_0)
     {
-        akvz((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), A_0);
+        akvz(CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), A_0);
     }
 
     internal static unsafe void abvw(CCisSubcontractor* h, sbyte* A_0)
     {
-        akvx((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), A_0);
+        akvx(CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), A_0);
     }
 
     internal static unsafe void abvy(CCisSubcontractor* h, sbyte* A_0)
     {
-        akvv((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), A_0);
+        akvv(CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), A_0);
     }
 
     internal static unsafe void abwa(CCisSubcontractor* h, sbyte* A_0)
     {
-        akvt((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), A_0);
+        akvt(CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), A_0);
     }
 
     internal static unsafe void abwc(CCisSubcontractor* h, sbyte* A_0)
     {
-        akvr((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), A_0);
+        akvr(CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), A_0);
     }
 
     internal static unsafe __MIDL___MIDL_itf_SdoEng_0001_0000_0039 CCisSubcontractor_GetVerificationStatus(CCisSubcontractor* h)
     {
-        return (__MIDL___MIDL_itf_SdoEng_0001_0000_0039)CDPersistentCISSubcontractor_GetVerificationStatus((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)));
+        return (__MIDL___MIDL_itf_SdoEng_0001_0000_0039)CDPersistentCISSubcontractor_GetVerificationStatus(CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)));
     }
 
     internal static unsafe void CCisSubcontractor_SetVerificationStatus(CCisSubcontractor* h, __MIDL___MIDL_itf_SdoEng_0001_0000_0039 A_0)
     {
-        CDPersistentCISSubcontractor_SetVerificationStatus((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), (eCISVerificationStatus.eCISVerificationStatus)A_0);
+        CDPersistentCISSubcontractor_SetVerificationStatus(CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), (eCISVerificationStatus.eCISVerificationStatus)A_0);
     }
 
     internal static unsafe double abwf(CCisSubcontractor* h)
     {
         // The date is converted out of the storage format into an automation date.
-        return Line50DateToVariantDate(akvo((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52))));
+        return Line50DateToVariantDate(akvo(CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52))));
     }
 
     internal static unsafe void abwg(CCisSubcontractor* h, double A_0)
     {
         // The date is converted into the storage format before it is written.
-        akvn((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), VariantDateToLine50Date(A_0));
+        akvn(CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), VariantDateToLine50Date(A_0));
     }
 
     internal static unsafe __MIDL___MIDL_itf_SdoEng_0001_0000_0041 CCisSubcontractor_GetPaymentFrequency(CCisSubcontractor* h)
     {
-        return (__MIDL___MIDL_itf_SdoEng_0001_0000_0041)CDPersistentCISSubcontractor_GetPaymentFrequency((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)));
+        return (__MIDL___MIDL_itf_SdoEng_0001_0000_0041)CDPersistentCISSubcontractor_GetPaymentFrequency(CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)));
     }
 
     internal static unsafe void CCisSubcontractor_SetPaymentFrequency(CCisSubcontractor* h, __MIDL___MIDL_itf_SdoEng_0001_0000_0041 A_0)
     {
         // The cast has no range check, so both enums have to keep the same numbering.
-        CDPersistentCISSubcontractor_SetPaymentFrequency((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), (eCISPaymentFrequency.eCISPaymentFrequency)A_0);
+        CDPersistentCISSubcontractor_SetPaymentFrequency(CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), (eCISPaymentFrequency.eCISPaymentFrequency)A_0);
     }
 
     internal static unsafe int abwj(CCisSubcontractor* h)
     {
-        return akvk((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)));
+        return akvk(CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)));
     }
 
     internal static unsafe void abwk(CCisSubcontractor* h, int A_0)
     {
-        akvj((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), A_0);
+        akvj(CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), A_0);
     }
 
     internal static unsafe int abwl(CCisSubcontractor* h)
     {
-        return akvi((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)));
+        return akvi(CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)));
     }
 
     internal static unsafe void abwm(CCisSubcontractor* h, int A_0)
     {
-        akvh((CDPersistentCISSubcontractor*)CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), A_0);
+        akvh(CisSubcontractorPointer_Get((CisSubcontractorPointer*)((nint)h + 52)), A_0);
     }
 
     internal static unsafe int CCisSubcontractor_Read(CCisSubcontractor* h, tagVARIANT* var)
@@ -640,55 +640,55 @@ internal partial class Module1
 
     internal static unsafe __MIDL___MIDL_itf_SdoEng_0001_0000_0042 CCisSubcontractorLegacy_GetPre2007Type(CCisSubcontractorLegacy* h)
     {
-        return (__MIDL___MIDL_itf_SdoEng_0001_0000_0042)CDPersistentCISSubcontractorLegacy_GetPre2007Type((CDPersistentCISSubcontractorLegacy*)CisSubcontractorLegacyPointer_Get((CisSubcontractorLegacyPointer*)((nint)h + 52)));
+        return (__MIDL___MIDL_itf_SdoEng_0001_0000_0042)CDPersistentCISSubcontractorLegacy_GetPre2007Type(CisSubcontractorLegacyPointer_Get((CisSubcontractorLegacyPointer*)((nint)h + 52)));
     }
 
     internal static unsafe void CCisSubcontractorLegacy_SetPre2007Type(CCisSubcontractorLegacy* h, __MIDL___MIDL_itf_SdoEng_0001_0000_0042 A_0)
     {
         // The legacy type is cast straight into the stored enum, so both enums must keep the same
         // numbering.
-        CDPersistentCISSubcontractorLegacy_SetPre2007Type((CDPersistentCISSubcontractorLegacy*)CisSubcontractorLegacyPointer_Get((CisSubcontractorLegacyPointer*)((nint)h + 52)), (eCISPre2007Type.eCISPre2007Type)A_0);
+        CDPersistentCISSubcontractorLegacy_SetPre2007Type(CisSubcontractorLegacyPointer_Get((CisSubcontractorLegacyPointer*)((nint)h + 52)), (eCISPre2007Type.eCISPre2007Type)A_0);
     }
 
     internal static unsafe void abxu(CCisSubcontractorLegacy* h, sbyte* A_0)
     {
-        akxf((CDPersistentCISSubcontractorLegacy*)CisSubcontractorLegacyPointer_Get((CisSubcontractorLegacyPointer*)((nint)h + 52)), A_0);
+        akxf(CisSubcontractorLegacyPointer_Get((CisSubcontractorLegacyPointer*)((nint)h + 52)), A_0);
     }
 
     internal static unsafe __MIDL___MIDL_itf_SdoEng_0001_0000_0043 CCisSubcontractorLegacy_GetCardType(CCisSubcontractorLegacy* h)
     {
-        return (__MIDL___MIDL_itf_SdoEng_0001_0000_0043)CDPersistentCISSubcontractorLegacy_GetCardType((CDPersistentCISSubcontractorLegacy*)CisSubcontractorLegacyPointer_Get((CisSubcontractorLegacyPointer*)((nint)h + 52)));
+        return (__MIDL___MIDL_itf_SdoEng_0001_0000_0043)CDPersistentCISSubcontractorLegacy_GetCardType(CisSubcontractorLegacyPointer_Get((CisSubcontractorLegacyPointer*)((nint)h + 52)));
     }
 
     internal static unsafe void CCisSubcontractorLegacy_SetCardType(CCisSubcontractorLegacy* h, __MIDL___MIDL_itf_SdoEng_0001_0000_0043 A_0)
     {
         // The card type is cast with no range check, so the numbering of both enums has to stay
         // the same.
-        CDPersistentCISSubcontractorLegacy_SetCardType((CDPersistentCISSubcontractorLegacy*)CisSubcontractorLegacyPointer_Get((CisSubcontractorLegacyPointer*)((nint)h + 52)), (eCISPre2007CardType.eCISPre2007CardType)A_0);
+        CDPersistentCISSubcontractorLegacy_SetCardType(CisSubcontractorLegacyPointer_Get((CisSubcontractorLegacyPointer*)((nint)h + 52)), (eCISPre2007CardType.eCISPre2007CardType)A_0);
     }
 
     internal static unsafe double abxx(CCisSubcontractorLegacy* h)
     {
         // This reads the first of the two legacy dates. Both of them go through the same
         // conversion from the storage format.
-        return Line50DateToVariantDate(akxc((CDPersistentCISSubcontractorLegacy*)CisSubcontractorLegacyPointer_Get((CisSubcontractorLegacyPointer*)((nint)h + 52))));
+        return Line50DateToVariantDate(akxc(CisSubcontractorLegacyPointer_Get((CisSubcontractorLegacyPointer*)((nint)h + 52))));
     }
 
     internal static unsafe void abxy(CCisSubcontractorLegacy* h, double A_0)
     {
-        akxb((CDPersistentCISSubcontractorLegacy*)CisSubcontractorLegacyPointer_Get((CisSubcontractorLegacyPointer*)((nint)h + 52)), VariantDateToLine50Date(A_0));
+        akxb(CisSubcontractorLegacyPointer_Get((CisSubcontractorLegacyPointer*)((nint)h + 52)), VariantDateToLine50Date(A_0));
     }
 
     internal static unsafe double abxz(CCisSubcontractorLegacy* h)
     {
         // This reads the second legacy date. It is stored through a separate accessor from the
         // first date.
-        return Line50DateToVariantDate(akxa((CDPersistentCISSubcontractorLegacy*)CisSubcontractorLegacyPointer_Get((CisSubcontractorLegacyPointer*)((nint)h + 52))));
+        return Line50DateToVariantDate(akxa(CisSubcontractorLegacyPointer_Get((CisSubcontractorLegacyPointer*)((nint)h + 52))));
     }
 
     internal static unsafe void abya(CCisSubcontractorLegacy* h, double A_0)
     {
-        akwz((CDPersistentCISSubcontractorLegacy*)CisSubcontractorLegacyPointer_Get((CisSubcontractorLegacyPointer*)((nint)h + 52)), VariantDateToLine50Date(A_0));
+        akwz(CisSubcontractorLegacyPointer_Get((CisSubcontractorLegacyPointer*)((nint)h + 52)), VariantDateToLine50Date(A_0));
     }
 
     internal static unsafe int CCisSubcontractorLegacy_Read(CCisSubcontractorLegacy* h, tagVARIANT* var)
@@ -937,22 +937,22 @@ internal partial class Module1
     {
         // The tax treatment value is cast straight across, so both enums must keep the same
         // numbering.
-        return (__MIDL___MIDL_itf_SdoEng_0001_0000_0040)CDPersistentCISSubcontractorTaxHistory_GetTaxTreatment((CDPersistentCISSubcontractorTaxHistory*)CisSubcontractorTaxHistoryPointer_Get((CisSubcontractorTaxHistoryPointer*)((nint)h + 52)));
+        return (__MIDL___MIDL_itf_SdoEng_0001_0000_0040)CDPersistentCISSubcontractorTaxHistory_GetTaxTreatment(CisSubcontractorTaxHistoryPointer_Get((CisSubcontractorTaxHistoryPointer*)((nint)h + 52)));
     }
 
     internal static unsafe void CCisSubcontractorTaxHistory_SetTaxTreatment(CCisSubcontractorTaxHistory* h, __MIDL___MIDL_itf_SdoEng_0001_0000_0040 A_0)
     {
-        CDPersistentCISSubcontractorTaxHistory_SetTaxTreatment((CDPersistentCISSubcontractorTaxHistory*)CisSubcontractorTaxHistoryPointer_Get((CisSubcontractorTaxHistoryPointer*)((nint)h + 52)), (eCISTaxTreatment.eCISTaxTreatment)A_0);
+        CDPersistentCISSubcontractorTaxHistory_SetTaxTreatment(CisSubcontractorTaxHistoryPointer_Get((CisSubcontractorTaxHistoryPointer*)((nint)h + 52)), (eCISTaxTreatment.eCISTaxTreatment)A_0);
     }
 
     internal static unsafe double CCisSubcontractorTaxHistory_GetDate(CCisSubcontractorTaxHistory* h)
     {
-        return Line50DateToVariantDate(CDPersistentCISSubcontractorTaxHistory_GetDate((CDPersistentCISSubcontractorTaxHistory*)CisSubcontractorTaxHistoryPointer_Get((CisSubcontractorTaxHistoryPointer*)((nint)h + 52))));
+        return Line50DateToVariantDate(CDPersistentCISSubcontractorTaxHistory_GetDate(CisSubcontractorTaxHistoryPointer_Get((CisSubcontractorTaxHistoryPointer*)((nint)h + 52))));
     }
 
     internal static unsafe void CCisSubcontractorTaxHistory_SetDate(CCisSubcontractorTaxHistory* h, double A_0)
     {
-        CDPersistentCISSubcontractorTaxHistory_SetDate((CDPersistentCISSubcontractorTaxHistory*)CisSubcontractorTaxHistoryPointer_Get((CisSubcontractorTaxHistoryPointer*)((nint)h + 52)), VariantDateToLine50Date(A_0));
+        CDPersistentCISSubcontractorTaxHistory_SetDate(CisSubcontractorTaxHistoryPointer_Get((CisSubcontractorTaxHistoryPointer*)((nint)h + 52)), VariantDateToLine50Date(A_0));
     }
 
     internal static unsafe double acbq(CCisSubcontractorTaxHistory* h)

@@ -561,88 +561,88 @@ unsafe internal partial class Module1
     {
         // Every address accessor goes through the delivery-address pointer held at offset 52. That
         // pointer must be set before any getter or setter is called.
-        return (__MIDL___MIDL_itf_SdoEng_0001_0000_0045)CDPersistentDeliveryAddressBase_GetAddressType((CDPersistentDeliveryAddressBase*)DeliveryAddressPointer_Get((DeliveryAddressPointer*)((byte*)self + 52)));
+        return (__MIDL___MIDL_itf_SdoEng_0001_0000_0045)CDPersistentDeliveryAddressBase_GetAddressType(DeliveryAddressPointer_Get((DeliveryAddressPointer*)((byte*)self + 52)));
     }
 
     internal static void CCompanyAddress_SetAddressType(CCompanyAddress* self, __MIDL___MIDL_itf_SdoEng_0001_0000_0045 addressType)
     {
-        CDPersistentDeliveryAddressBase_SetAddressType((CDPersistentDeliveryAddressBase*)DeliveryAddressPointer_Get((DeliveryAddressPointer*)((byte*)self + 52)), (eAddressType.eAddressType)addressType);
+        CDPersistentDeliveryAddressBase_SetAddressType(DeliveryAddressPointer_Get((DeliveryAddressPointer*)((byte*)self + 52)), (eAddressType.eAddressType)addressType);
     }
 
     internal static int CCompanyAddress_GetAddressReference(CCompanyAddress* self)
     {
-        return CDPersistentDeliveryAddressBase_GetAddressReference((CDPersistentDeliveryAddressBase*)DeliveryAddressPointer_Get((DeliveryAddressPointer*)((byte*)self + 52)));
+        return CDPersistentDeliveryAddressBase_GetAddressReference(DeliveryAddressPointer_Get((DeliveryAddressPointer*)((byte*)self + 52)));
     }
 
     internal static void CCompanyAddress_SetName(CCompanyAddress* self, sbyte* value)
     {
-        CDPersistentDeliveryAddressBase_SetName((CDPersistentDeliveryAddressBase*)DeliveryAddressPointer_Get((DeliveryAddressPointer*)((byte*)self + 52)), value);
+        CDPersistentDeliveryAddressBase_SetName(DeliveryAddressPointer_Get((DeliveryAddressPointer*)((byte*)self + 52)), value);
     }
 
     internal static void CCompanyAddress_SetDescription(CCompanyAddress* self, sbyte* value)
     {
-        CDPersistentDeliveryAddressBase_SetDescription((CDPersistentDeliveryAddressBase*)DeliveryAddressPointer_Get((DeliveryAddressPointer*)((byte*)self + 52)), value);
+        CDPersistentDeliveryAddressBase_SetDescription(DeliveryAddressPointer_Get((DeliveryAddressPointer*)((byte*)self + 52)), value);
     }
 
     internal static void CCompanyAddress_SetAddress1(CCompanyAddress* self, sbyte* value)
     {
         // Address lines are numbered from 0. Address1 through Address5 map to indices 0 to 4.
-        CDPersistentDeliveryAddressBase_SetAddressLine((CDPersistentDeliveryAddressBase*)DeliveryAddressPointer_Get((DeliveryAddressPointer*)((byte*)self + 52)), value, 0);
+        CDPersistentDeliveryAddressBase_SetAddressLine(DeliveryAddressPointer_Get((DeliveryAddressPointer*)((byte*)self + 52)), value, 0);
     }
 
     internal static void CCompanyAddress_SetAddress2(CCompanyAddress* self, sbyte* value)
     {
-        CDPersistentDeliveryAddressBase_SetAddressLine((CDPersistentDeliveryAddressBase*)DeliveryAddressPointer_Get((DeliveryAddressPointer*)((byte*)self + 52)), value, 1);
+        CDPersistentDeliveryAddressBase_SetAddressLine(DeliveryAddressPointer_Get((DeliveryAddressPointer*)((byte*)self + 52)), value, 1);
     }
 
     internal static void CCompanyAddress_SetAddress3(CCompanyAddress* self, sbyte* value)
     {
-        CDPersistentDeliveryAddressBase_SetAddressLine((CDPersistentDeliveryAddressBase*)DeliveryAddressPointer_Get((DeliveryAddressPointer*)((byte*)self + 52)), value, 2);
+        CDPersistentDeliveryAddressBase_SetAddressLine(DeliveryAddressPointer_Get((DeliveryAddressPointer*)((byte*)self + 52)), value, 2);
     }
 
     internal static void CCompanyAddress_SetAddress4(CCompanyAddress* self, sbyte* value)
     {
-        CDPersistentDeliveryAddressBase_SetAddressLine((CDPersistentDeliveryAddressBase*)DeliveryAddressPointer_Get((DeliveryAddressPointer*)((byte*)self + 52)), value, 3);
+        CDPersistentDeliveryAddressBase_SetAddressLine(DeliveryAddressPointer_Get((DeliveryAddressPointer*)((byte*)self + 52)), value, 3);
     }
 
     internal static void CCompanyAddress_SetAddress5(CCompanyAddress* self, sbyte* value)
     {
-        CDPersistentDeliveryAddressBase_SetAddressLine((CDPersistentDeliveryAddressBase*)DeliveryAddressPointer_Get((DeliveryAddressPointer*)((byte*)self + 52)), value, 4);
+        CDPersistentDeliveryAddressBase_SetAddressLine(DeliveryAddressPointer_Get((DeliveryAddressPointer*)((byte*)self + 52)), value, 4);
     }
 
     internal static void CCompanyAddress_SetContactName(CCompanyAddress* self, sbyte* value)
     {
-        CDPersistentDeliveryAddressBase_SetContactName((CDPersistentDeliveryAddressBase*)DeliveryAddressPointer_Get((DeliveryAddressPointer*)((byte*)self + 52)), value);
+        CDPersistentDeliveryAddressBase_SetContactName(DeliveryAddressPointer_Get((DeliveryAddressPointer*)((byte*)self + 52)), value);
     }
 
     internal static void CCompanyAddress_SetTelephone(CCompanyAddress* self, sbyte* value)
     {
-        CDPersistentDeliveryAddressBase_SetTelephone((CDPersistentDeliveryAddressBase*)DeliveryAddressPointer_Get((DeliveryAddressPointer*)((byte*)self + 52)), value);
+        CDPersistentDeliveryAddressBase_SetTelephone(DeliveryAddressPointer_Get((DeliveryAddressPointer*)((byte*)self + 52)), value);
     }
 
     internal static void CCompanyAddress_SetFax(CCompanyAddress* self, sbyte* value)
     {
-        CDPersistentDeliveryAddressBase_SetFax((CDPersistentDeliveryAddressBase*)DeliveryAddressPointer_Get((DeliveryAddressPointer*)((byte*)self + 52)), value);
+        CDPersistentDeliveryAddressBase_SetFax(DeliveryAddressPointer_Get((DeliveryAddressPointer*)((byte*)self + 52)), value);
     }
 
     internal static void CCompanyAddress_SetEmail(CCompanyAddress* self, sbyte* value)
     {
-        CDPersistentDeliveryAddressBase_SetEmail((CDPersistentDeliveryAddressBase*)DeliveryAddressPointer_Get((DeliveryAddressPointer*)((byte*)self + 52)), value);
+        CDPersistentDeliveryAddressBase_SetEmail(DeliveryAddressPointer_Get((DeliveryAddressPointer*)((byte*)self + 52)), value);
     }
 
     internal static void CCompanyAddress_SetTaxCode(CCompanyAddress* self, sbyte* value)
     {
-        CDPersistentDeliveryAddressBase_SetTaxCode((CDPersistentDeliveryAddressBase*)DeliveryAddressPointer_Get((DeliveryAddressPointer*)((byte*)self + 52)), value);
+        CDPersistentDeliveryAddressBase_SetTaxCode(DeliveryAddressPointer_Get((DeliveryAddressPointer*)((byte*)self + 52)), value);
     }
 
     internal static void CCompanyAddress_SetVatNumber(CCompanyAddress* self, sbyte* value)
     {
-        CDPersistentDeliveryAddressBase_SetVatNumber((CDPersistentDeliveryAddressBase*)DeliveryAddressPointer_Get((DeliveryAddressPointer*)((byte*)self + 52)), value);
+        CDPersistentDeliveryAddressBase_SetVatNumber(DeliveryAddressPointer_Get((DeliveryAddressPointer*)((byte*)self + 52)), value);
     }
 
     internal static void CCompanyAddress_SetCountryCode(CCompanyAddress* self, sbyte* value)
     {
-        CDPersistentDeliveryAddressBase_SetCountryCode((CDPersistentDeliveryAddressBase*)DeliveryAddressPointer_Get((DeliveryAddressPointer*)((byte*)self + 52)), value);
+        CDPersistentDeliveryAddressBase_SetCountryCode(DeliveryAddressPointer_Get((DeliveryAddressPointer*)((byte*)self + 52)), value);
     }
 
     /// <summary>

@@ -8,10 +8,10 @@ internal partial class Module1
     /// The field at offset 52 holds the accessor for the persistent record. Every getter and setter
     /// in this group reads or writes through it.
     /// </summary>
-    internal static unsafe short adnt(CContactHistory* h) => aliy((CDPersistentContactHistory*)ContactHistoryPointer_Get((ContactHistoryPointer*)((nint)h + 52)));
-    internal static unsafe void adnu(CContactHistory* h, short A_0) => alix((CDPersistentContactHistory*)ContactHistoryPointer_Get((ContactHistoryPointer*)((nint)h + 52)), A_0);
-    internal static unsafe short adnv(CContactHistory* h) => aliw((CDPersistentContactHistory*)ContactHistoryPointer_Get((ContactHistoryPointer*)((nint)h + 52)));
-    internal static unsafe void adnw(CContactHistory* h, short A_0) => aliv((CDPersistentContactHistory*)ContactHistoryPointer_Get((ContactHistoryPointer*)((nint)h + 52)), A_0);
+    internal static unsafe short adnt(CContactHistory* h) => aliy(ContactHistoryPointer_Get((ContactHistoryPointer*)((nint)h + 52)));
+    internal static unsafe void adnu(CContactHistory* h, short A_0) => alix(ContactHistoryPointer_Get((ContactHistoryPointer*)((nint)h + 52)), A_0);
+    internal static unsafe short adnv(CContactHistory* h) => aliw(ContactHistoryPointer_Get((ContactHistoryPointer*)((nint)h + 52)));
+    internal static unsafe void adnw(CContactHistory* h, short A_0) => aliv(ContactHistoryPointer_Get((ContactHistoryPointer*)((nint)h + 52)), A_0);
     /// <summary>
     /// Converts the bool result to the 1/0 int the callers expect.
     /// </summary>
@@ -318,7 +318,7 @@ internal partial class Module1
     /// <summary>
     /// Returns the stored value minus 1.
     /// </summary>
-    internal static unsafe int CDepartment_GetNumber(CDepartment* h) => (int)CDPersistentObject_GetRecordNumber((CDPersistentObject*)DepartmentPointer_Get((DepartmentPointer*)((nint)h + 52))) - 1;
+    internal static unsafe int CDepartment_GetNumber(CDepartment* h) => (int)CDPersistentObject_GetRecordNumber(DepartmentPointer_Get((DepartmentPointer*)((nint)h + 52))) - 1;
     internal static unsafe int CDepartment_Find(CDepartment* h, tagVARIANT* @var) => CDepartment_FindRecord(h, @var) ? 1 : 0;
     internal static unsafe void delete(void* A_0, void* A_1, di.__clr_placement_new_t A_2) { }
     internal static unsafe void* @new(uint __unnamed000, void* _Where, di.__clr_placement_new_t __unnamed002) => _Where;
@@ -410,12 +410,12 @@ internal partial class Module1
     internal static unsafe void CDocLinkContactHistory_OnFinalRelease(CDocLinkContactHistory* h) => BusObjDestroy((CSDOBusObj*)h);
     internal static unsafe AFX_MSGMAP* CDocLinkContactHistory_GetMessageMap(CDocLinkContactHistory* h) => CDocLinkContactHistory_GetThisMessageMap();
     internal static unsafe void CDocLinkContactHistory_Initialise(CDocLinkContactHistory* h, CWorkSpace* pWorkSpace) => CSDOBusObj_Initialise((CSDOBusObj*)h, pWorkSpace);
-    internal static unsafe int CDocLinkContactHistory_GetContactHistoryId(CDocLinkContactHistory* h) => (int)CDPersistentDocLinkContactHistory_GetContactHistoryId((CDPersistentDocLinkContactHistory*)DocLinkContactHistoryPointer_Get((DocLinkContactHistoryPointer*)((nint)h + 52)));
-    internal static unsafe void CDocLinkContactHistory_SetContactHistoryId(CDocLinkContactHistory* h, int A_0) => CDPersistentDocLinkContactHistory_SetContactHistoryId((CDPersistentDocLinkContactHistory*)DocLinkContactHistoryPointer_Get((DocLinkContactHistoryPointer*)((nint)h + 52)), (uint)A_0);
-    internal static unsafe sbyte CDocLinkContactHistory_GetLedger(CDocLinkContactHistory* h) => CDPersistentDocLinkContactHistory_GetLedger((CDPersistentDocLinkContactHistory*)DocLinkContactHistoryPointer_Get((DocLinkContactHistoryPointer*)((nint)h + 52)));
-    internal static unsafe void CDocLinkContactHistory_SetLedger(CDocLinkContactHistory* h, sbyte A_0) => CDPersistentDocLinkContactHistory_SetLedger((CDPersistentDocLinkContactHistory*)DocLinkContactHistoryPointer_Get((DocLinkContactHistoryPointer*)((nint)h + 52)), A_0);
-    internal static unsafe void CDocLinkContactHistory_SetAccountReference(CDocLinkContactHistory* h, sbyte* A_0) => CDPersistentDocLinkContactHistory_SetAccountReference((CDPersistentDocLinkContactHistory*)DocLinkContactHistoryPointer_Get((DocLinkContactHistoryPointer*)((nint)h + 52)), A_0);
-    internal static unsafe void adun(CDocLinkContactHistory* h, sbyte* A_0) => almq((CDPersistentDocLinkContactHistory*)DocLinkContactHistoryPointer_Get((DocLinkContactHistoryPointer*)((nint)h + 52)), A_0);
+    internal static unsafe int CDocLinkContactHistory_GetContactHistoryId(CDocLinkContactHistory* h) => (int)CDPersistentDocLinkContactHistory_GetContactHistoryId(DocLinkContactHistoryPointer_Get((DocLinkContactHistoryPointer*)((nint)h + 52)));
+    internal static unsafe void CDocLinkContactHistory_SetContactHistoryId(CDocLinkContactHistory* h, int A_0) => CDPersistentDocLinkContactHistory_SetContactHistoryId(DocLinkContactHistoryPointer_Get((DocLinkContactHistoryPointer*)((nint)h + 52)), (uint)A_0);
+    internal static unsafe sbyte CDocLinkContactHistory_GetLedger(CDocLinkContactHistory* h) => CDPersistentDocLinkContactHistory_GetLedger(DocLinkContactHistoryPointer_Get((DocLinkContactHistoryPointer*)((nint)h + 52)));
+    internal static unsafe void CDocLinkContactHistory_SetLedger(CDocLinkContactHistory* h, sbyte A_0) => CDPersistentDocLinkContactHistory_SetLedger(DocLinkContactHistoryPointer_Get((DocLinkContactHistoryPointer*)((nint)h + 52)), A_0);
+    internal static unsafe void CDocLinkContactHistory_SetAccountReference(CDocLinkContactHistory* h, sbyte* A_0) => CDPersistentDocLinkContactHistory_SetAccountReference(DocLinkContactHistoryPointer_Get((DocLinkContactHistoryPointer*)((nint)h + 52)), A_0);
+    internal static unsafe void adun(CDocLinkContactHistory* h, sbyte* A_0) => almq(DocLinkContactHistoryPointer_Get((DocLinkContactHistoryPointer*)((nint)h + 52)), A_0);
     internal static unsafe int CDocLinkContactHistory_Find(CDocLinkContactHistory* h, tagVARIANT* uniqueID, tagVARIANT* salpur, tagVARIANT* refn) => CDocLinkContactHistory_FindRecord(h, uniqueID, salpur, refn) ? 1 : 0;
     internal static unsafe void delete(void* A_0, void* A_1, cd.__clr_placement_new_t A_2) { }
     internal static unsafe void* @new(uint __unnamed000, void* _Where, cd.__clr_placement_new_t __unnamed002) => _Where;
@@ -444,11 +444,11 @@ internal partial class Module1
     internal static unsafe void CDocLinkInvOrder_OnFinalRelease(CDocLinkInvOrder* h) => BusObjDestroy((CSDOBusObj*)h);
     internal static unsafe AFX_MSGMAP* CDocLinkInvOrder_GetMessageMap(CDocLinkInvOrder* h) => CDocLinkInvOrder_GetThisMessageMap();
     internal static unsafe void CDocLinkInvOrder_Initialise(CDocLinkInvOrder* h, CWorkSpace* pWorkSpace) => CSDOBusObj_Initialise((CSDOBusObj*)h, pWorkSpace);
-    internal static unsafe int CDocLinkInvOrder_GetDocumentNumber(CDocLinkInvOrder* h) => (int)CDPersistentDocLinkInvOrder_GetDocumentNumber((CDPersistentDocLinkInvOrder*)DocLinkInvOrderPointer_Get((DocLinkInvOrderPointer*)((nint)h + 52)));
-    internal static unsafe void CDocLinkInvOrder_SetDocumentNumber(CDocLinkInvOrder* h, int A_0) => CDPersistentDocLinkInvOrder_SetDocumentNumber((CDPersistentDocLinkInvOrder*)DocLinkInvOrderPointer_Get((DocLinkInvOrderPointer*)((nint)h + 52)), (uint)A_0);
-    internal static unsafe int CDocLinkInvOrder_GetLedgerId(CDocLinkInvOrder* h) => (int)CDPersistentDocLinkInvOrder_GetLedgerId((CDPersistentDocLinkInvOrder*)DocLinkInvOrderPointer_Get((DocLinkInvOrderPointer*)((nint)h + 52)));
-    internal static unsafe void CDocLinkInvOrder_SetLedgerId(CDocLinkInvOrder* h, int A_0) => CDPersistentDocLinkInvOrder_SetLedgerId((CDPersistentDocLinkInvOrder*)DocLinkInvOrderPointer_Get((DocLinkInvOrderPointer*)((nint)h + 52)), (uint)A_0);
-    internal static unsafe void advt(CDocLinkInvOrder* h, sbyte* A_0) => alnf((CDPersistentDocLinkInvOrder*)DocLinkInvOrderPointer_Get((DocLinkInvOrderPointer*)((nint)h + 52)), A_0);
+    internal static unsafe int CDocLinkInvOrder_GetDocumentNumber(CDocLinkInvOrder* h) => (int)CDPersistentDocLinkInvOrder_GetDocumentNumber(DocLinkInvOrderPointer_Get((DocLinkInvOrderPointer*)((nint)h + 52)));
+    internal static unsafe void CDocLinkInvOrder_SetDocumentNumber(CDocLinkInvOrder* h, int A_0) => CDPersistentDocLinkInvOrder_SetDocumentNumber(DocLinkInvOrderPointer_Get((DocLinkInvOrderPointer*)((nint)h + 52)), (uint)A_0);
+    internal static unsafe int CDocLinkInvOrder_GetLedgerId(CDocLinkInvOrder* h) => (int)CDPersistentDocLinkInvOrder_GetLedgerId(DocLinkInvOrderPointer_Get((DocLinkInvOrderPointer*)((nint)h + 52)));
+    internal static unsafe void CDocLinkInvOrder_SetLedgerId(CDocLinkInvOrder* h, int A_0) => CDPersistentDocLinkInvOrder_SetLedgerId(DocLinkInvOrderPointer_Get((DocLinkInvOrderPointer*)((nint)h + 52)), (uint)A_0);
+    internal static unsafe void advt(CDocLinkInvOrder* h, sbyte* A_0) => alnf(DocLinkInvOrderPointer_Get((DocLinkInvOrderPointer*)((nint)h + 52)), A_0);
     internal static unsafe int CDocLinkInvOrder_Find(CDocLinkInvOrder* h, tagVARIANT* number, tagVARIANT* ledgerID) => CDocLinkInvOrder_FindRecord(h, number, ledgerID) ? 1 : 0;
     internal static unsafe void delete(void* A_0, void* A_1, hi.__clr_placement_new_t A_2) { }
     internal static unsafe void* @new(uint __unnamed000, void* _Where, hi.__clr_placement_new_t __unnamed002) => _Where;
@@ -477,13 +477,13 @@ internal partial class Module1
     internal static unsafe void CDocumentAddress_OnFinalRelease(CDocumentAddress* h) => BusObjDestroy((CSDOBusObj*)h);
     internal static unsafe AFX_MSGMAP* CDocumentAddress_GetMessageMap(CDocumentAddress* h) => CDocumentAddress_GetThisMessageMap();
     internal static unsafe int CDocumentAddress_Find(CDocumentAddress* h, tagVARIANT* varAccountType, tagVARIANT* varAccountRefn, tagVARIANT* varDocumentTypeID) => CDocumentAddress_FindRecord(h, varAccountType, varAccountRefn, varDocumentTypeID) ? 1 : 0;
-    internal static unsafe __MIDL___MIDL_itf_SdoEng_0001_0000_0051 CDocumentAddress_GetAccountType(CDocumentAddress* h) => (__MIDL___MIDL_itf_SdoEng_0001_0000_0051)CDPersistentCommunicationAddress_GetTraderType((CDPersistentCommunicationAddress*)CommunicationAddressPointer_Get((CommunicationAddressPointer*)((nint)h + 52)));
-    internal static unsafe void CDocumentAddress_SetAccountType(CDocumentAddress* h, __MIDL___MIDL_itf_SdoEng_0001_0000_0051 A_0) => CDPersistentCommunicationAddress_SetTraderType((CDPersistentCommunicationAddress*)CommunicationAddressPointer_Get((CommunicationAddressPointer*)((nint)h + 52)), (eTraderType.eTraderType)A_0);
-    internal static unsafe void CDocumentAddress_SetAccountReference(CDocumentAddress* h, sbyte* A_0) => CDPersistentCommunicationAddress_SetAccountReference((CDPersistentCommunicationAddress*)CommunicationAddressPointer_Get((CommunicationAddressPointer*)((nint)h + 52)), A_0);
-    internal static unsafe int CDocumentAddress_GetDocumentTypeId(CDocumentAddress* h) => (int)CDPersistentCommunicationAddress_GetDocumentTypeId((CDPersistentCommunicationAddress*)CommunicationAddressPointer_Get((CommunicationAddressPointer*)((nint)h + 52)));
-    internal static unsafe void CDocumentAddress_SetDocumentTypeId(CDocumentAddress* h, int A_0) => CDPersistentCommunicationAddress_SetDocumentTypeId((CDPersistentCommunicationAddress*)CommunicationAddressPointer_Get((CommunicationAddressPointer*)((nint)h + 52)), (uint)A_0);
-    internal static unsafe int CDocumentAddress_GetAddressNumber(CDocumentAddress* h) => CDPersistentCommunicationAddress_GetAddressNumber((CDPersistentCommunicationAddress*)CommunicationAddressPointer_Get((CommunicationAddressPointer*)((nint)h + 52)));
-    internal static unsafe void CDocumentAddress_SetAddressNumber(CDocumentAddress* h, int A_0) => CDPersistentCommunicationAddress_SetAddressNumber((CDPersistentCommunicationAddress*)CommunicationAddressPointer_Get((CommunicationAddressPointer*)((nint)h + 52)), A_0);
+    internal static unsafe __MIDL___MIDL_itf_SdoEng_0001_0000_0051 CDocumentAddress_GetAccountType(CDocumentAddress* h) => (__MIDL___MIDL_itf_SdoEng_0001_0000_0051)CDPersistentCommunicationAddress_GetTraderType(CommunicationAddressPointer_Get((CommunicationAddressPointer*)((nint)h + 52)));
+    internal static unsafe void CDocumentAddress_SetAccountType(CDocumentAddress* h, __MIDL___MIDL_itf_SdoEng_0001_0000_0051 A_0) => CDPersistentCommunicationAddress_SetTraderType(CommunicationAddressPointer_Get((CommunicationAddressPointer*)((nint)h + 52)), (eTraderType.eTraderType)A_0);
+    internal static unsafe void CDocumentAddress_SetAccountReference(CDocumentAddress* h, sbyte* A_0) => CDPersistentCommunicationAddress_SetAccountReference(CommunicationAddressPointer_Get((CommunicationAddressPointer*)((nint)h + 52)), A_0);
+    internal static unsafe int CDocumentAddress_GetDocumentTypeId(CDocumentAddress* h) => (int)CDPersistentCommunicationAddress_GetDocumentTypeId(CommunicationAddressPointer_Get((CommunicationAddressPointer*)((nint)h + 52)));
+    internal static unsafe void CDocumentAddress_SetDocumentTypeId(CDocumentAddress* h, int A_0) => CDPersistentCommunicationAddress_SetDocumentTypeId(CommunicationAddressPointer_Get((CommunicationAddressPointer*)((nint)h + 52)), (uint)A_0);
+    internal static unsafe int CDocumentAddress_GetAddressNumber(CDocumentAddress* h) => CDPersistentCommunicationAddress_GetAddressNumber(CommunicationAddressPointer_Get((CommunicationAddressPointer*)((nint)h + 52)));
+    internal static unsafe void CDocumentAddress_SetAddressNumber(CDocumentAddress* h, int A_0) => CDPersistentCommunicationAddress_SetAddressNumber(CommunicationAddressPointer_Get((CommunicationAddressPointer*)((nint)h + 52)), A_0);
     /// <summary>
     /// Copies the value only when the dispatch object passes the CObject_IsKindOf check against CDocumentType_GetThisClass. Any other
     /// object leaves the address unchanged.
@@ -492,7 +492,7 @@ internal partial class Module1
     {
         var src = (CDocumentType*)CCmdTarget_FromIDispatch(A_0);
         if (CObject_IsKindOf((CObject*)src, CDocumentType_GetThisClass()) != 0)
-            CDPersistentCommunicationAddress_SetDocumentTypeId((CDPersistentCommunicationAddress*)CommunicationAddressPointer_Get((CommunicationAddressPointer*)((nint)h + 52)), (uint)CDocumentType_GetDocumentTypeId(src));
+            CDPersistentCommunicationAddress_SetDocumentTypeId(CommunicationAddressPointer_Get((CommunicationAddressPointer*)((nint)h + 52)), (uint)CDocumentType_GetDocumentTypeId(src));
     }
 
     /// <summary>
@@ -505,7 +505,7 @@ internal partial class Module1
         if (CObject_IsKindOf((CObject*)src, CCustomerAddress_GetThisClass()) == 0)
             return;
         CDocumentAddress_SetCustomer(h, CCustomerAddress_GetAccountReference(src));
-        CDPersistentCommunicationAddress_SetAddressNumber((CDPersistentCommunicationAddress*)CommunicationAddressPointer_Get((CommunicationAddressPointer*)((nint)h + 52)), CCustomerAddress_GetAddressNumber(src));
+        CDPersistentCommunicationAddress_SetAddressNumber(CommunicationAddressPointer_Get((CommunicationAddressPointer*)((nint)h + 52)), CCustomerAddress_GetAddressNumber(src));
     }
 
     /// <summary>
@@ -517,7 +517,7 @@ internal partial class Module1
         if (CObject_IsKindOf((CObject*)src, CSupplierAddress_GetThisClass()) == 0)
             return;
         CDocumentAddress_SetSupplier(h, CSupplierAddress_GetAccountReference(src));
-        CDPersistentCommunicationAddress_SetAddressNumber((CDPersistentCommunicationAddress*)CommunicationAddressPointer_Get((CommunicationAddressPointer*)((nint)h + 52)), CSupplierAddress_GetAddressNumber(src));
+        CDPersistentCommunicationAddress_SetAddressNumber(CommunicationAddressPointer_Get((CommunicationAddressPointer*)((nint)h + 52)), CSupplierAddress_GetAddressNumber(src));
     }
     internal static unsafe void delete(void* A_0, void* A_1, fh.__clr_placement_new_t A_2) { }
     internal static unsafe void* @new(uint __unnamed000, void* _Where, fh.__clr_placement_new_t __unnamed002) => _Where;
@@ -600,9 +600,9 @@ internal partial class Module1
     internal static unsafe void CDocumentLink_OnFinalRelease(CDocumentLink* h) => BusObjDestroy((CSDOBusObj*)h);
     internal static unsafe AFX_MSGMAP* CDocumentLink_GetMessageMap(CDocumentLink* h) => CDocumentLink_GetThisMessageMap();
     internal static unsafe void CDocumentLink_Initialise(CDocumentLink* h, CWorkSpace* pWorkSpace) => CSDOBusObj_Initialise((CSDOBusObj*)h, pWorkSpace);
-    internal static unsafe int CDocumentLink_GetTransactionId(CDocumentLink* h) => (int)CDPersistentDocumentLink_GetTransactionId((CDPersistentDocumentLink*)DocumentLinkPointer_Get((DocumentLinkPointer*)((nint)h + 52)));
-    internal static unsafe void CDocumentLink_SetTransactionId(CDocumentLink* h, int A_0) => CDPersistentDocumentLink_SetTransactionId((CDPersistentDocumentLink*)DocumentLinkPointer_Get((DocumentLinkPointer*)((nint)h + 52)), (uint)A_0);
-    internal static unsafe void adzt(CDocumentLink* h, sbyte* A_0) => alph((CDPersistentDocumentLink*)DocumentLinkPointer_Get((DocumentLinkPointer*)((nint)h + 52)), A_0);
+    internal static unsafe int CDocumentLink_GetTransactionId(CDocumentLink* h) => (int)CDPersistentDocumentLink_GetTransactionId(DocumentLinkPointer_Get((DocumentLinkPointer*)((nint)h + 52)));
+    internal static unsafe void CDocumentLink_SetTransactionId(CDocumentLink* h, int A_0) => CDPersistentDocumentLink_SetTransactionId(DocumentLinkPointer_Get((DocumentLinkPointer*)((nint)h + 52)), (uint)A_0);
+    internal static unsafe void adzt(CDocumentLink* h, sbyte* A_0) => alph(DocumentLinkPointer_Get((DocumentLinkPointer*)((nint)h + 52)), A_0);
     internal static unsafe int CDocumentLink_Find(CDocumentLink* h, tagVARIANT* varTransactionID) => CDocumentLink_FindRecord(h, varTransactionID) ? 1 : 0;
     internal static unsafe void delete(void* A_0, void* A_1, s.__clr_placement_new_t A_2) { }
     internal static unsafe void* @new(uint __unnamed000, void* _Where, s.__clr_placement_new_t __unnamed002) => _Where;

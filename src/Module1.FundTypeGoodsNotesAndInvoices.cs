@@ -55,7 +55,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static int CharityFundType_GetFundType(CCharityFundType* h)
     {
-        return (int)CDPersistentFundType_GetFundType((CDPersistentFundType*)FundTypePointer_Get((FundTypePointer*)((byte*)h + 52)));
+        return (int)CDPersistentFundType_GetFundType(FundTypePointer_Get((FundTypePointer*)((byte*)h + 52)));
     }
 
     internal static int CharityFundType_GetVariant(CCharityFundType* h, tagVARIANT* @var)
@@ -628,12 +628,12 @@ internal unsafe partial class Module1
     /// </summary>
     internal static double Invoice_GetDischargedTaxTotal(CInvoice* h)
     {
-        return CDPersistentInvoiceBase_GetDischargedTaxTotal((CDPersistentInvoiceBase*)InvoicePointer_Get((InvoicePointer*)((byte*)h + 52)));
+        return CDPersistentInvoiceBase_GetDischargedTaxTotal(InvoicePointer_Get((InvoicePointer*)((byte*)h + 52)));
     }
 
     internal static void Invoice_SetDischargedTaxTotal(CInvoice* h, double A_0)
     {
-        CDPersistentInvoiceBase_SetDischargedTaxTotal((CDPersistentInvoiceBase*)InvoicePointer_Get((InvoicePointer*)((byte*)h + 52)), A_0);
+        CDPersistentInvoiceBase_SetDischargedTaxTotal(InvoicePointer_Get((InvoicePointer*)((byte*)h + 52)), A_0);
     }
 
     /// <summary>
@@ -646,12 +646,12 @@ internal unsafe partial class Module1
 
     internal static short Invoice_GetChargeTerms(CInvoice* h)
     {
-        return CDPersistentInvoiceBase_GetChargeTerms((CDPersistentInvoiceBase*)InvoicePointer_Get((InvoicePointer*)((byte*)h + 52)));
+        return CDPersistentInvoiceBase_GetChargeTerms(InvoicePointer_Get((InvoicePointer*)((byte*)h + 52)));
     }
 
     internal static void Invoice_SetChargeTerms(CInvoice* h, short A_0)
     {
-        CDPersistentInvoiceBase_SetChargeTerms((CDPersistentInvoiceBase*)InvoicePointer_Get((InvoicePointer*)((byte*)h + 52)), A_0);
+        CDPersistentInvoiceBase_SetChargeTerms(InvoicePointer_Get((InvoicePointer*)((byte*)h + 52)), A_0);
     }
 
     internal static void Invoice_SetBreakpointTaxTotal1(CInvoice* h, double A_0)
@@ -660,22 +660,22 @@ internal unsafe partial class Module1
 
     internal static void Invoice_SetBreakpointTaxNett1(CInvoice* h, double A_0)
     {
-        CDPersistentInvoiceBase_SetBreakpointTaxNett1((CDPersistentInvoiceBase*)InvoicePointer_Get((InvoicePointer*)((byte*)h + 52)), A_0);
+        CDPersistentInvoiceBase_SetBreakpointTaxNett1(InvoicePointer_Get((InvoicePointer*)((byte*)h + 52)), A_0);
     }
 
     internal static void Invoice_SetBreakpointTax1(CInvoice* h, double A_0)
     {
-        CDPersistentInvoiceBase_SetBreakpointTax1((CDPersistentInvoiceBase*)InvoicePointer_Get((InvoicePointer*)((byte*)h + 52)), A_0);
+        CDPersistentInvoiceBase_SetBreakpointTax1(InvoicePointer_Get((InvoicePointer*)((byte*)h + 52)), A_0);
     }
 
     internal static double Invoice_GetBreakpointTax1(CInvoice* h)
     {
-        return CDPersistentInvoiceBase_GetBreakpointTax1((CDPersistentInvoiceBase*)InvoicePointer_Get((InvoicePointer*)((byte*)h + 52)));
+        return CDPersistentInvoiceBase_GetBreakpointTax1(InvoicePointer_Get((InvoicePointer*)((byte*)h + 52)));
     }
 
     internal static void Invoice_SetBreakpointTax2(CInvoice* h, double A_0)
     {
-        CDPersistentInvoiceBase_SetBreakpointTax2((CDPersistentInvoiceBase*)InvoicePointer_Get((InvoicePointer*)((byte*)h + 52)), A_0);
+        CDPersistentInvoiceBase_SetBreakpointTax2(InvoicePointer_Get((InvoicePointer*)((byte*)h + 52)), A_0);
     }
 
     /// <summary>
@@ -683,7 +683,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static double Invoice_GetBreakpointTaxTotal2(CInvoice* h)
     {
-        return CDPersistentInvoiceBase_GetBreakpointTaxTotal2((CDPersistentInvoiceBase*)InvoicePointer_Get((InvoicePointer*)((byte*)h + 52))) + Invoice_GetDischargedTaxTotal(h);
+        return CDPersistentInvoiceBase_GetBreakpointTaxTotal2(InvoicePointer_Get((InvoicePointer*)((byte*)h + 52))) + Invoice_GetDischargedTaxTotal(h);
     }
 
     internal static double Invoice_GetBreakpointTaxTotal0(CInvoice* h)
@@ -694,7 +694,7 @@ internal unsafe partial class Module1
     internal static double Invoice_GetBreakpointTaxTotal12Nett(CInvoice* h)
     {
         // alwr plus CInvoice_GetTaxExDischarged.
-        return alwr((CDPersistentInvoiceBase*)InvoicePointer_Get((InvoicePointer*)((byte*)h + 52))) + CInvoice_GetTaxExDischarged(h);
+        return alwr(InvoicePointer_Get((InvoicePointer*)((byte*)h + 52))) + CInvoice_GetTaxExDischarged(h);
     }
 
     /// <summary>
@@ -717,12 +717,12 @@ internal unsafe partial class Module1
 
     internal static sbyte Invoice_GetFinancePenaltyApplies(CInvoice* h)
     {
-        return CDPersistentInvoiceBase_GetFinancePenaltyApplies((CDPersistentInvoiceBase*)InvoicePointer_Get((InvoicePointer*)((byte*)h + 52)));
+        return CDPersistentInvoiceBase_GetFinancePenaltyApplies(InvoicePointer_Get((InvoicePointer*)((byte*)h + 52)));
     }
 
     internal static void Invoice_SetFinancePenaltyApplies(CInvoice* h, sbyte A_0)
     {
-        CDPersistentInvoiceBase_SetFinancePenaltyApplies((CDPersistentInvoiceBase*)InvoicePointer_Get((InvoicePointer*)((byte*)h + 52)), A_0);
+        CDPersistentInvoiceBase_SetFinancePenaltyApplies(InvoicePointer_Get((InvoicePointer*)((byte*)h + 52)), A_0);
     }
 
     internal static void delete(void* memory, void* _Where, en.__clr_placement_new_t tag)
@@ -780,7 +780,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static double InvoiceLine_GetCostPriceTotal(CInvoiceLine* h)
     {
-        return CDPersistentInvitemBase_GetQuantity((CDPersistentInvitemBase*)InvitemPointer_Get((InvitemPointer*)((byte*)h + 52))) * InvoiceLine_CalcCostPricePerUnit(h);
+        return CDPersistentInvitemBase_GetQuantity(InvitemPointer_Get((InvitemPointer*)((byte*)h + 52))) * InvoiceLine_CalcCostPricePerUnit(h);
     }
 
     /// <summary>
@@ -796,7 +796,7 @@ internal unsafe partial class Module1
         // Value from CInvoiceLine_GetCostPrice divided by quantity; a quantity of zero or below gives 0 rather than a
         // division. For example, 50 over 4 gives 12.5.
         double value = CInvoiceLine_GetCostPrice(h);
-        double quantity = CDPersistentInvitemBase_GetQuantity((CDPersistentInvitemBase*)InvitemPointer_Get((InvitemPointer*)((byte*)h + 52)));
+        double quantity = CDPersistentInvitemBase_GetQuantity(InvitemPointer_Get((InvitemPointer*)((byte*)h + 52)));
         double result = 0d;
         if (quantity > 0d)
         {
@@ -807,7 +807,7 @@ internal unsafe partial class Module1
 
     internal static double InvoiceLine_GetTotalIncomeValue(CInvoiceLine* h)
     {
-        return CDPersistentInvitemBase_GetTotalIncomeValue((CDPersistentInvitemBase*)InvitemPointer_Get((InvitemPointer*)((byte*)h + 52)));
+        return CDPersistentInvitemBase_GetTotalIncomeValue(InvitemPointer_Get((InvitemPointer*)((byte*)h + 52)));
     }
 
     /// <summary>
@@ -820,12 +820,12 @@ internal unsafe partial class Module1
 
     internal static double InvoiceLine_GetValueExcl(CInvoiceLine* h)
     {
-        return CDPersistentInvitemBase_GetValueExcl((CDPersistentInvitemBase*)InvitemPointer_Get((InvitemPointer*)((byte*)h + 52)));
+        return CDPersistentInvitemBase_GetValueExcl(InvitemPointer_Get((InvitemPointer*)((byte*)h + 52)));
     }
 
     internal static double InvoiceLine_GetTaxAmount(CInvoiceLine* h)
     {
-        return CDPersistentInvitemBase_GetTaxAmount((CDPersistentInvitemBase*)InvitemPointer_Get((InvitemPointer*)((byte*)h + 52)));
+        return CDPersistentInvitemBase_GetTaxAmount(InvitemPointer_Get((InvitemPointer*)((byte*)h + 52)));
     }
 
     /// <summary>
@@ -834,7 +834,7 @@ internal unsafe partial class Module1
     internal static double InvoiceLine_CalcPricePerUnit(CInvoiceLine* h)
     {
         double value = InvoiceLine_GetValueIncl(h);
-        double quantity = CDPersistentInvitemBase_GetQuantity((CDPersistentInvitemBase*)InvitemPointer_Get((InvitemPointer*)((byte*)h + 52)));
+        double quantity = CDPersistentInvitemBase_GetQuantity(InvitemPointer_Get((InvitemPointer*)((byte*)h + 52)));
         double result = 0d;
         if (quantity > 0d)
         {
@@ -853,17 +853,17 @@ internal unsafe partial class Module1
 
     internal static double InvoiceLine_GetValueIncl(CInvoiceLine* h)
     {
-        return CDPersistentInvitemBase_GetValueIncl((CDPersistentInvitemBase*)InvitemPointer_Get((InvitemPointer*)((byte*)h + 52)));
+        return CDPersistentInvitemBase_GetValueIncl(InvitemPointer_Get((InvitemPointer*)((byte*)h + 52)));
     }
 
     internal static double InvoiceLine_GetPriceEx(CInvoiceLine* h)
     {
-        return CDPersistentInvitemBase_GetPriceEx((CDPersistentInvitemBase*)InvitemPointer_Get((InvitemPointer*)((byte*)h + 52)));
+        return CDPersistentInvitemBase_GetPriceEx(InvitemPointer_Get((InvitemPointer*)((byte*)h + 52)));
     }
 
     internal static int InvoiceLine_GetLinkedItemIndex(CInvoiceLine* h)
     {
-        return CDPersistentInvitemBase_GetLinkedItemIndex((CDPersistentInvitemBase*)InvitemPointer_Get((InvitemPointer*)((byte*)h + 52)));
+        return CDPersistentInvitemBase_GetLinkedItemIndex(InvitemPointer_Get((InvitemPointer*)((byte*)h + 52)));
     }
 
     internal static void delete(void* memory, void* _Where, bg.__clr_placement_new_t tag)

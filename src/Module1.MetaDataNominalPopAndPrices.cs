@@ -51,12 +51,12 @@ internal partial class Module1
     {
         // Both metadata values are read through the sub-object at byte offset 52, which has to
         // stay in step with the native layout.
-        return (int)amcf((CDPersistentTableMetadata*)TableMetadataPointer_Get((TableMetadataPointer*)((byte*)metaData + 52)));
+        return (int)amcf(TableMetadataPointer_Get((TableMetadataPointer*)((byte*)metaData + 52)));
     }
 
     internal static unsafe int GetMetaDataSecondaryValue(CMetaData* metaData)
     {
-        return (int)amce((CDPersistentTableMetadata*)TableMetadataPointer_Get((TableMetadataPointer*)((byte*)metaData + 52)));
+        return (int)amce(TableMetadataPointer_Get((TableMetadataPointer*)((byte*)metaData + 52)));
     }
 
     /// <summary>
@@ -335,7 +335,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void SetMapValue(CMapStringToOb* map, sbyte* key, CObject* newValue)
     {
-        *(CObject**)CMapStringToOb_At(map, key) = newValue;
+        *CMapStringToOb_At(map, key) = newValue;
     }
 
     internal static unsafe void delete(void* A_0, void* A_1, fk.__clr_placement_new_t A_2)

@@ -11,7 +11,7 @@ internal partial class Module1
 	{
 		// Every project accessor reaches its stored record through the member at offset 52 of the
 		// project object.
-		return (int)CDPersistentProjectRecord_GetProjectID((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)));
+		return (int)CDPersistentProjectRecord_GetProjectID(ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)));
 	}
 
 	/// <summary>
@@ -30,12 +30,12 @@ internal partial class Module1
 		// The buffer size passed includes the terminator, so "ab12" passes 5; a size that leaves
 		// out the terminator makes _strupr_s fail.
 		_strupr_s(A_0, (uint)(num + 1));
-		CDPersistentProjectRecord_SetCode((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
+		CDPersistentProjectRecord_SetCode(ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static void agnr(CProject* h, sbyte* A_0)
 	{
-		amft((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
+		amft(ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
 	}
 
 	/// <summary>
@@ -48,7 +48,7 @@ internal partial class Module1
 		if (CObject_IsKindOf((CObject*)ptr, CProjectStatus_GetThisClass()) != 0)
 		{
 			// Stores the status by its numeric id, not by a reference to the object.
-			CDPersistentProjectRecord_SetStatusID((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), (uint)CProjectStatus_GetStatusID(ptr));
+			CDPersistentProjectRecord_SetStatusID(ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), (uint)CProjectStatus_GetStatusID(ptr));
 		}
 	}
 
@@ -58,7 +58,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static double agnu(CProject* h)
 	{
-		return Line50DateToVariantDate(amfr((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52))));
+		return Line50DateToVariantDate(amfr(ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52))));
 	}
 
 	/// <summary>
@@ -66,157 +66,157 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void agnv(CProject* h, double A_0)
 	{
-		amfq((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), VariantDateToLine50Date(A_0));
+		amfq(ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), VariantDateToLine50Date(A_0));
 	}
 
 	internal unsafe static double agnw(CProject* h)
 	{
-		return Line50DateToVariantDate(amfp((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52))));
+		return Line50DateToVariantDate(amfp(ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52))));
 	}
 
 	internal unsafe static void agnx(CProject* h, double A_0)
 	{
-		amfo((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), VariantDateToLine50Date(A_0));
+		amfo(ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), VariantDateToLine50Date(A_0));
 	}
 
 	internal unsafe static void agnz(CProject* h, sbyte* A_0)
 	{
-		amfm((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
+		amfm(ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static void agod(CProject* h, sbyte* A_0)
 	{
-		amfi((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
+		amfi(ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static void agof(CProject* h, sbyte* A_0)
 	{
-		amfg((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
+		amfg(ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static void agoh(CProject* h, sbyte* A_0)
 	{
-		amfe((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
+		amfe(ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static void agoj(CProject* h, sbyte* A_0)
 	{
-		amfc((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
+		amfc(ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static void agol(CProject* h, sbyte* A_0)
 	{
-		amfa((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
+		amfa(ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static void agon(CProject* h, sbyte* A_0)
 	{
-		amey((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
+		amey(ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static void agop(CProject* h, sbyte* A_0)
 	{
-		amew((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
+		amew(ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static void agor(CProject* h, sbyte* A_0)
 	{
-		ameu((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
+		ameu(ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static void agot(CProject* h, sbyte* A_0)
 	{
-		ames((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
+		ames(ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static void agov(CProject* h, sbyte* A_0)
 	{
-		ameq((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
+		ameq(ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static void agox(CProject* h, sbyte* A_0)
 	{
-		ameo((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
+		ameo(ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static void agoz(CProject* h, sbyte* A_0)
 	{
-		amem((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
+		amem(ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static void agpb(CProject* h, sbyte* A_0)
 	{
-		amek((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
+		amek(ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static double agpe(CProject* h)
 	{
-		return Line50DateToVariantDate(ameh((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52))));
+		return Line50DateToVariantDate(ameh(ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52))));
 	}
 
 	internal unsafe static double agpf(CProject* h)
 	{
-		return ameg((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)));
+		return ameg(ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)));
 	}
 
 	internal unsafe static double agpg(CProject* h)
 	{
-		return amef((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)));
+		return amef(ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)));
 	}
 
 	internal unsafe static double agph(CProject* h)
 	{
-		return amee((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)));
+		return amee(ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)));
 	}
 
 	internal unsafe static double agpi(CProject* h)
 	{
-		return amed((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)));
+		return amed(ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)));
 	}
 
 	internal unsafe static double agpj(CProject* h)
 	{
-		return amec((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)));
+		return amec(ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)));
 	}
 
 	internal unsafe static void agpk(CProject* h, double A_0)
 	{
-		ameb((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
+		ameb(ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static double agpl(CProject* h)
 	{
-		return amea((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)));
+		return amea(ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)));
 	}
 
 	internal unsafe static double agpn(CProject* h)
 	{
-		return Line50DateToVariantDate(amdz((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52))));
+		return Line50DateToVariantDate(amdz(ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52))));
 	}
 
 	internal unsafe static double agpo(CProject* h)
 	{
-		return amdy((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)));
+		return amdy(ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)));
 	}
 
 	internal unsafe static void agpp(CProject* h, double A_0)
 	{
-		amdx((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
+		amdx(ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static double agpq(CProject* h)
 	{
-		return amdw((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)));
+		return amdw(ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)));
 	}
 
 	internal unsafe static void agpr(CProject* h, double A_0)
 	{
-		amdv((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
+		amdv(ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static double agps(CProject* h)
 	{
-		return amdu((CDPersistentProjectRecord*)ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)));
+		return amdu(ProjectRecordPointer_Get((ProjectRecordPointer*)((nint)h + 52)));
 	}
 
 	/// <summary>
@@ -282,12 +282,12 @@ internal partial class Module1
 
 	internal unsafe static int CProjectCostCode_GetCostCodeID(CProjectCostCode* h)
 	{
-		return (int)CDPersistentProjectCostCode_GetCostCodeID((CDPersistentProjectCostCode*)ProjectCostCodePointer_Get((ProjectCostCodePointer*)((nint)h + 52)));
+		return (int)CDPersistentProjectCostCode_GetCostCodeID(ProjectCostCodePointer_Get((ProjectCostCodePointer*)((nint)h + 52)));
 	}
 
 	internal unsafe static void CProjectCostCode_SetCostCodeID(CProjectCostCode* h, uint A_0)
 	{
-		CDPersistentProjectCostCode_SetCostCodeID((CDPersistentProjectCostCode*)ProjectCostCodePointer_Get((ProjectCostCodePointer*)((nint)h + 52)), A_0);
+		CDPersistentProjectCostCode_SetCostCodeID(ProjectCostCodePointer_Get((ProjectCostCodePointer*)((nint)h + 52)), A_0);
 	}
 
 	/// <summary>
@@ -303,12 +303,12 @@ internal partial class Module1
 		}
 		int num = (int)((long)ptr - (long)A_0);
 		_strupr_s(A_0, (uint)(num + 1));
-		CDPersistentProjectCostCode_SetReference((CDPersistentProjectCostCode*)ProjectCostCodePointer_Get((ProjectCostCodePointer*)((nint)h + 52)), A_0);
+		CDPersistentProjectCostCode_SetReference(ProjectCostCodePointer_Get((ProjectCostCodePointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static void agqy(CProjectCostCode* h, sbyte* A_0)
 	{
-		amgi((CDPersistentProjectCostCode*)ProjectCostCodePointer_Get((ProjectCostCodePointer*)((nint)h + 52)), A_0);
+		amgi(ProjectCostCodePointer_Get((ProjectCostCodePointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static int CProjectCostCode_Find(CProjectCostCode* h, tagVARIANT* var)
@@ -451,18 +451,18 @@ internal partial class Module1
 
 	internal unsafe static int agtb(CProjectOnlyTransaction* h)
 	{
-		return (int)amih((CDPersistentProjectOnlyTransaction*)ProjectOnlyTransactionPointer_Get((ProjectOnlyTransactionPointer*)((nint)h + 52)));
+		return (int)amih(ProjectOnlyTransactionPointer_Get((ProjectOnlyTransactionPointer*)((nint)h + 52)));
 	}
 
 	internal unsafe static int CProjectOnlyTransaction_GetType(CProjectOnlyTransaction* h)
 	{
-		return CDPersistentProjectOnlyTransaction_GetType((CDPersistentProjectOnlyTransaction*)ProjectOnlyTransactionPointer_Get((ProjectOnlyTransactionPointer*)((nint)h + 52)));
+		return CDPersistentProjectOnlyTransaction_GetType(ProjectOnlyTransactionPointer_Get((ProjectOnlyTransactionPointer*)((nint)h + 52)));
 	}
 
 	internal unsafe static void CProjectOnlyTransaction_SetType(CProjectOnlyTransaction* h, int A_0)
 	{
 		// The int is narrowed to a signed byte, so only values from -128 to 127 survive unchanged.
-		CDPersistentProjectOnlyTransaction_SetType((CDPersistentProjectOnlyTransaction*)ProjectOnlyTransactionPointer_Get((ProjectOnlyTransactionPointer*)((nint)h + 52)), (sbyte)A_0);
+		CDPersistentProjectOnlyTransaction_SetType(ProjectOnlyTransactionPointer_Get((ProjectOnlyTransactionPointer*)((nint)h + 52)), (sbyte)A_0);
 	}
 
 	/// <summary>
@@ -493,12 +493,12 @@ internal partial class Module1
 
 	internal unsafe static void agtj(CProjectOnlyTransaction* h, sbyte* A_0)
 	{
-		amhz((CDPersistentProjectOnlyTransaction*)ProjectOnlyTransactionPointer_Get((ProjectOnlyTransactionPointer*)((nint)h + 52)), A_0);
+		amhz(ProjectOnlyTransactionPointer_Get((ProjectOnlyTransactionPointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static void agtl(CProjectOnlyTransaction* h, sbyte* A_0)
 	{
-		amhx((CDPersistentProjectOnlyTransaction*)ProjectOnlyTransactionPointer_Get((ProjectOnlyTransactionPointer*)((nint)h + 52)), A_0);
+		amhx(ProjectOnlyTransactionPointer_Get((ProjectOnlyTransactionPointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static double agtm(CProjectOnlyTransaction* h)
@@ -513,22 +513,22 @@ internal partial class Module1
 
 	internal unsafe static double agto(CProjectOnlyTransaction* h)
 	{
-		return amhu((CDPersistentProjectOnlyTransaction*)ProjectOnlyTransactionPointer_Get((ProjectOnlyTransactionPointer*)((nint)h + 52)));
+		return amhu(ProjectOnlyTransactionPointer_Get((ProjectOnlyTransactionPointer*)((nint)h + 52)));
 	}
 
 	internal unsafe static void agtp(CProjectOnlyTransaction* h, double A_0)
 	{
-		amht((CDPersistentProjectOnlyTransaction*)ProjectOnlyTransactionPointer_Get((ProjectOnlyTransactionPointer*)((nint)h + 52)), A_0);
+		amht(ProjectOnlyTransactionPointer_Get((ProjectOnlyTransactionPointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static double agtq(CProjectOnlyTransaction* h)
 	{
-		return amhs((CDPersistentProjectOnlyTransaction*)ProjectOnlyTransactionPointer_Get((ProjectOnlyTransactionPointer*)((nint)h + 52)));
+		return amhs(ProjectOnlyTransactionPointer_Get((ProjectOnlyTransactionPointer*)((nint)h + 52)));
 	}
 
 	internal unsafe static void agtr(CProjectOnlyTransaction* h, double A_0)
 	{
-		amhr((CDPersistentProjectOnlyTransaction*)ProjectOnlyTransactionPointer_Get((ProjectOnlyTransactionPointer*)((nint)h + 52)), A_0);
+		amhr(ProjectOnlyTransactionPointer_Get((ProjectOnlyTransactionPointer*)((nint)h + 52)), A_0);
 	}
 
 	/// <summary>
@@ -540,7 +540,7 @@ internal partial class Module1
 		CProjectResource* ptr = (CProjectResource*)CCmdTarget_FromIDispatch(A_0);
 		if (CObject_IsKindOf((CObject*)ptr, CProjectResource_GetThisClass()) != 0)
 		{
-			CDPersistentProjectOnlyTransaction_SetResourceId((CDPersistentProjectOnlyTransaction*)ProjectOnlyTransactionPointer_Get((ProjectOnlyTransactionPointer*)((nint)h + 52)), (uint)CProjectResource_GetResourceId(ptr));
+			CDPersistentProjectOnlyTransaction_SetResourceId(ProjectOnlyTransactionPointer_Get((ProjectOnlyTransactionPointer*)((nint)h + 52)), (uint)CProjectResource_GetResourceId(ptr));
 		}
 	}
 
@@ -590,7 +590,7 @@ internal partial class Module1
 
 	internal unsafe static int CProjectResource_GetResourceId(CProjectResource* h)
 	{
-		return (int)CDPersistentProjectResource_GetResourceId((CDPersistentProjectResource*)ProjectResourcePointer_Get((ProjectResourcePointer*)((nint)h + 52)));
+		return (int)CDPersistentProjectResource_GetResourceId(ProjectResourcePointer_Get((ProjectResourcePointer*)((nint)h + 52)));
 	}
 
 	/// <summary>
@@ -606,27 +606,27 @@ internal partial class Module1
 		}
 		int num = (int)((long)ptr - (long)A_0);
 		_strupr_s(A_0, (uint)(num + 1));
-		CDPersistentProjectResource_SetReference((CDPersistentProjectResource*)ProjectResourcePointer_Get((ProjectResourcePointer*)((nint)h + 52)), A_0);
+		CDPersistentProjectResource_SetReference(ProjectResourcePointer_Get((ProjectResourcePointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static void aguy(CProjectResource* h, sbyte* A_0)
 	{
-		amit((CDPersistentProjectResource*)ProjectResourcePointer_Get((ProjectResourcePointer*)((nint)h + 52)), A_0);
+		amit(ProjectResourcePointer_Get((ProjectResourcePointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static void agva(CProjectResource* h, sbyte* A_0)
 	{
-		amir((CDPersistentProjectResource*)ProjectResourcePointer_Get((ProjectResourcePointer*)((nint)h + 52)), A_0);
+		amir(ProjectResourcePointer_Get((ProjectResourcePointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static double CProjectResource_GetRate(CProjectResource* h)
 	{
-		return CDPersistentProjectResource_GetRate((CDPersistentProjectResource*)ProjectResourcePointer_Get((ProjectResourcePointer*)((nint)h + 52)));
+		return CDPersistentProjectResource_GetRate(ProjectResourcePointer_Get((ProjectResourcePointer*)((nint)h + 52)));
 	}
 
 	internal unsafe static void CProjectResource_SetRate(CProjectResource* h, double A_0)
 	{
-		CDPersistentProjectResource_SetRate((CDPersistentProjectResource*)ProjectResourcePointer_Get((ProjectResourcePointer*)((nint)h + 52)), A_0);
+		CDPersistentProjectResource_SetRate(ProjectResourcePointer_Get((ProjectResourcePointer*)((nint)h + 52)), A_0);
 	}
 
 	/// <summary>
@@ -638,7 +638,7 @@ internal partial class Module1
 		CProjectCostCode* ptr = (CProjectCostCode*)CCmdTarget_FromIDispatch(A_0);
 		if (CObject_IsKindOf((CObject*)ptr, CProjectCostCode_GetThisClass()) != 0)
 		{
-			CDPersistentProjectResource_SetCostCodeId((CDPersistentProjectResource*)ProjectResourcePointer_Get((ProjectResourcePointer*)((nint)h + 52)), (uint)CProjectCostCode_GetCostCodeID(ptr));
+			CDPersistentProjectResource_SetCostCodeId(ProjectResourcePointer_Get((ProjectResourcePointer*)((nint)h + 52)), (uint)CProjectCostCode_GetCostCodeID(ptr));
 		}
 	}
 
@@ -855,7 +855,7 @@ internal partial class Module1
 
 	internal unsafe static int CProjectStatus_GetStatusID(CProjectStatus* h)
 	{
-		return (int)CDPersistentProjectStatus_GetStatusId((CDPersistentProjectStatus*)ProjectStatusPointer_Get((ProjectStatusPointer*)((nint)h + 52)));
+		return (int)CDPersistentProjectStatus_GetStatusId(ProjectStatusPointer_Get((ProjectStatusPointer*)((nint)h + 52)));
 	}
 
 	/// <summary>
@@ -870,45 +870,45 @@ internal partial class Module1
 		}
 		int num = (int)((long)ptr - (long)A_0);
 		_strupr_s(A_0, (uint)(num + 1));
-		CDPersistentProjectStatus_SetReference((CDPersistentProjectStatus*)ProjectStatusPointer_Get((ProjectStatusPointer*)((nint)h + 52)), A_0);
+		CDPersistentProjectStatus_SetReference(ProjectStatusPointer_Get((ProjectStatusPointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static void agys(CProjectStatus* h, sbyte* A_0)
 	{
-		amkd((CDPersistentProjectStatus*)ProjectStatusPointer_Get((ProjectStatusPointer*)((nint)h + 52)), A_0);
+		amkd(ProjectStatusPointer_Get((ProjectStatusPointer*)((nint)h + 52)), A_0);
 	}
 
 	internal unsafe static int agyt(CProjectStatus* h)
 	{
-		return amkc((CDPersistentProjectStatus*)ProjectStatusPointer_Get((ProjectStatusPointer*)((nint)h + 52)));
+		return amkc(ProjectStatusPointer_Get((ProjectStatusPointer*)((nint)h + 52)));
 	}
 
 	internal unsafe static void agyu(CProjectStatus* h, int A_0)
 	{
 		// The int is narrowed to a short, so values outside -32768 to 32767 wrap around.
-		amkb((CDPersistentProjectStatus*)ProjectStatusPointer_Get((ProjectStatusPointer*)((nint)h + 52)), (short)A_0);
+		amkb(ProjectStatusPointer_Get((ProjectStatusPointer*)((nint)h + 52)), (short)A_0);
 	}
 
 	internal unsafe static int agyv(CProjectStatus* h)
 	{
-		return amaj((CDPersistentProjectStatus*)ProjectStatusPointer_Get((ProjectStatusPointer*)((nint)h + 52)));
+		return amaj(ProjectStatusPointer_Get((ProjectStatusPointer*)((nint)h + 52)));
 	}
 
 	internal unsafe static void agyw(CProjectStatus* h, int A_0)
 	{
 		// The int is narrowed to a short, so values outside -32768 to 32767 wrap around.
-		amka((CDPersistentProjectStatus*)ProjectStatusPointer_Get((ProjectStatusPointer*)((nint)h + 52)), (short)A_0);
+		amka(ProjectStatusPointer_Get((ProjectStatusPointer*)((nint)h + 52)), (short)A_0);
 	}
 
 	internal unsafe static int agyx(CProjectStatus* h)
 	{
-		return amfx((CDPersistentProjectStatus*)ProjectStatusPointer_Get((ProjectStatusPointer*)((nint)h + 52)));
+		return amfx(ProjectStatusPointer_Get((ProjectStatusPointer*)((nint)h + 52)));
 	}
 
 	internal unsafe static void agyy(CProjectStatus* h, int A_0)
 	{
 		// The int is narrowed to a short, so values outside -32768 to 32767 wrap around.
-		amjz((CDPersistentProjectStatus*)ProjectStatusPointer_Get((ProjectStatusPointer*)((nint)h + 52)), (short)A_0);
+		amjz(ProjectStatusPointer_Get((ProjectStatusPointer*)((nint)h + 52)), (short)A_0);
 	}
 
 	internal unsafe static int CProjectStatus_Find(CProjectStatus* h, tagVARIANT* var)
@@ -1043,12 +1043,12 @@ internal partial class Module1
 
 	internal unsafe static int CProjectTransaction_GetTransactionId(CProjectTransaction* h)
 	{
-		return (int)CDPersistentProjectTransaction_GetTransactionId((CDPersistentProjectTransaction*)ProjectTransactionPointer_Get((ProjectTransactionPointer*)((nint)h + 52)));
+		return (int)CDPersistentProjectTransaction_GetTransactionId(ProjectTransactionPointer_Get((ProjectTransactionPointer*)((nint)h + 52)));
 	}
 
 	internal unsafe static int ahba(CProjectTransaction* h)
 	{
-		return (int)amlr((CDPersistentProjectTransaction*)ProjectTransactionPointer_Get((ProjectTransactionPointer*)((nint)h + 52)));
+		return (int)amlr(ProjectTransactionPointer_Get((ProjectTransactionPointer*)((nint)h + 52)));
 	}
 
 	internal unsafe static int ahbb(CProjectTransaction* h)
@@ -1058,7 +1058,7 @@ internal partial class Module1
 
 	internal unsafe static double CProjectTransaction_GetDate(CProjectTransaction* h)
 	{
-		return Line50DateToVariantDate(CDPersistentProjectTransaction_GetDate((CDPersistentProjectTransaction*)ProjectTransactionPointer_Get((ProjectTransactionPointer*)((nint)h + 52))));
+		return Line50DateToVariantDate(CDPersistentProjectTransaction_GetDate(ProjectTransactionPointer_Get((ProjectTransactionPointer*)((nint)h + 52))));
 	}
 
 	internal unsafe static double ahbh(CProjectTransaction* h)

@@ -646,7 +646,7 @@ internal partial class Module1
 		if (sByteLen == 0u) {
 			return null;
 		}
-		return (char*)SysAllocStringByteLen(*(int*)self, SysStringByteLen(sByteLen));
+		return SysAllocStringByteLen(*(int*)self, SysStringByteLen(sByteLen));
 	}
 	[SpecialName]
 	internal static unsafe ATL.CComVariant* CopyComVariant(ATL.CComVariant* self, ATL.CComVariant* varSrc) {
