@@ -290,7 +290,7 @@ internal partial class Module1 {
 		CCalendarEventLabel* ptr = CCalendarEventLabels_FindItem(h, varItem);
 		if (ptr == null)
 		{
-			ThrowSdoError((__MIDL___MIDL_itf_SdoEng_0001_0000_0009)1, 1u);
+			ThrowSdoError(__MIDL___MIDL_itf_SdoEng_0001_0000_0009.sdoItemNotFound, 1u);
 		}
 		return CCmdTarget_GetIDispatch((CCmdTarget*)ptr, 1);
 	}
@@ -379,7 +379,7 @@ internal partial class Module1 {
 		CCalendarEvent* ptr = CCalendarEvents_FindItem(h, varItem);
 		if (ptr == null)
 		{
-			ThrowSdoError((__MIDL___MIDL_itf_SdoEng_0001_0000_0009)1, 1u);
+			ThrowSdoError(__MIDL___MIDL_itf_SdoEng_0001_0000_0009.sdoItemNotFound, 1u);
 		}
 		return CCmdTarget_GetIDispatch((CCmdTarget*)ptr, 1);
 	}
@@ -693,7 +693,7 @@ internal partial class Module1 {
 		CCalendarRecurrencePattern* ptr = CCalendarRecurrencePatterns_FindItem(h, varItem);
 		if (ptr == null)
 		{
-			ThrowSdoError((__MIDL___MIDL_itf_SdoEng_0001_0000_0009)1, 1u);
+			ThrowSdoError(__MIDL___MIDL_itf_SdoEng_0001_0000_0009.sdoItemNotFound, 1u);
 		}
 		return CCmdTarget_GetIDispatch((CCmdTarget*)ptr, 1);
 	}

@@ -197,7 +197,7 @@ internal partial class Module1
         CChart* ptr = CCOAS_FindItem(h, varItem);
         if (ptr == null)
         {
-            ThrowSdoError(__MIDL___MIDL_itf_SdoEng_0001_0000_0009.SDOE_ItemNotInCollection, 1);
+            ThrowSdoError(__MIDL___MIDL_itf_SdoEng_0001_0000_0009.sdoItemNotFound, 1);
         }
 
         return CCmdTarget_GetIDispatch((CCmdTarget*)ptr, 1);
@@ -758,7 +758,7 @@ internal partial class Module1
         {
             // The not-in-collection error is raised before the conversion. The conversion is still
             // reached with a null pointer if the error routine returns.
-            ThrowSdoError(__MIDL___MIDL_itf_SdoEng_0001_0000_0009.SDOE_ItemNotInCollection, 1);
+            ThrowSdoError(__MIDL___MIDL_itf_SdoEng_0001_0000_0009.sdoItemNotFound, 1);
         }
 
         return CCmdTarget_GetIDispatch((CCmdTarget*)ptr, 1);
@@ -849,7 +849,7 @@ internal partial class Module1
         {
             // A missing subcontractor raises the not-in-collection error before the dispatch
             // conversion is attempted.
-            ThrowSdoError(__MIDL___MIDL_itf_SdoEng_0001_0000_0009.SDOE_ItemNotInCollection, 1);
+            ThrowSdoError(__MIDL___MIDL_itf_SdoEng_0001_0000_0009.sdoItemNotFound, 1);
         }
 
         return CCmdTarget_GetIDispatch((CCmdTarget*)ptr, 1);
@@ -1028,7 +1028,7 @@ internal partial class Module1
         CCisSubcontractorTaxHistory* ptr = CCisSubcontractorTaxHistorys_FindItem(h, var);
         if (ptr == null)
         {
-            ThrowSdoError(__MIDL___MIDL_itf_SdoEng_0001_0000_0009.SDOE_ItemNotInCollection, 1);
+            ThrowSdoError(__MIDL___MIDL_itf_SdoEng_0001_0000_0009.sdoItemNotFound, 1);
         }
 
         return CCmdTarget_GetIDispatch((CCmdTarget*)ptr, 1);

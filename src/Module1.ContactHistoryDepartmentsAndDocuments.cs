@@ -552,7 +552,7 @@ internal partial class Module1
     {
         var documentAddress = CDocumentAddresses_FindItem(h, varItem);
         if (documentAddress == null)
-            ThrowSdoError((__MIDL___MIDL_itf_SdoEng_0001_0000_0009)1, 1);
+            ThrowSdoError(__MIDL___MIDL_itf_SdoEng_0001_0000_0009.sdoItemNotFound, 1);
         return CCmdTarget_GetIDispatch((CCmdTarget*)documentAddress, 1);
     }
 

@@ -911,7 +911,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// When CInvoices_FindItem finds no match, ThrowSdoError is called with ItemNotFound. The invoice, which may be null,
+    /// When CInvoices_FindItem finds no match, ThrowSdoError is called with sdoItemNotFound. The invoice, which may be null,
     /// is then passed to CCmdTarget_GetIDispatch with 1.
     /// </summary>
     internal static IDispatch* Invoices_Item(CInvoices* h, tagVARIANT* varItem)
@@ -919,7 +919,7 @@ internal unsafe partial class Module1
         CInvoice* invoice = CInvoices_FindItem(h, varItem);
         if (invoice == null)
         {
-            ThrowSdoError(__MIDL___MIDL_itf_SdoEng_0001_0000_0009.ItemNotFound, 1);
+            ThrowSdoError(__MIDL___MIDL_itf_SdoEng_0001_0000_0009.sdoItemNotFound, 1);
         }
         return CCmdTarget_GetIDispatch((CCmdTarget*)invoice, 1);
     }

@@ -370,7 +370,7 @@ internal partial class Module1
 		if (ptr == null)
 		{
 			// This error call does not return, so a null pointer never reaches CCmdTarget_GetIDispatch below.
-			ThrowSdoError((__MIDL___MIDL_itf_SdoEng_0001_0000_0009)1, 1);
+			ThrowSdoError(__MIDL___MIDL_itf_SdoEng_0001_0000_0009.sdoItemNotFound, 1);
 		}
 		return CCmdTarget_GetIDispatch((CCmdTarget*)ptr, 1);
 	}
@@ -700,7 +700,7 @@ internal partial class Module1
 		CProjectResource* ptr = CProjectResources_FindItem(h, varItem);
 		if (ptr == null)
 		{
-			ThrowSdoError((__MIDL___MIDL_itf_SdoEng_0001_0000_0009)1, 1);
+			ThrowSdoError(__MIDL___MIDL_itf_SdoEng_0001_0000_0009.sdoItemNotFound, 1);
 		}
 		return CCmdTarget_GetIDispatch((CCmdTarget*)ptr, 1);
 	}
@@ -781,7 +781,7 @@ internal partial class Module1
 		CProject* ptr = CProjects_FindItem(h, varItem);
 		if (ptr == null)
 		{
-			ThrowSdoError((__MIDL___MIDL_itf_SdoEng_0001_0000_0009)1, 1);
+			ThrowSdoError(__MIDL___MIDL_itf_SdoEng_0001_0000_0009.sdoItemNotFound, 1);
 		}
 		return CCmdTarget_GetIDispatch((CCmdTarget*)ptr, 1);
 	}
@@ -969,7 +969,7 @@ internal partial class Module1
 		CProjectStatus* ptr = CProjectStatuses_FindItem(h, varItem);
 		if (ptr == null)
 		{
-			ThrowSdoError((__MIDL___MIDL_itf_SdoEng_0001_0000_0009)1, 1);
+			ThrowSdoError(__MIDL___MIDL_itf_SdoEng_0001_0000_0009.sdoItemNotFound, 1);
 		}
 		return CCmdTarget_GetIDispatch((CCmdTarget*)ptr, 1);
 	}
@@ -1187,7 +1187,7 @@ internal partial class Module1
 		CProjectTransaction* ptr = CProjectTransactions_FindItem(h, varItem);
 		if (ptr == null)
 		{
-			ThrowSdoError((__MIDL___MIDL_itf_SdoEng_0001_0000_0009)1, 1);
+			ThrowSdoError(__MIDL___MIDL_itf_SdoEng_0001_0000_0009.sdoItemNotFound, 1);
 		}
 		return CCmdTarget_GetIDispatch((CCmdTarget*)ptr, 1);
 	}

@@ -236,13 +236,10 @@ internal struct _Fake_proxy_ptr_impl { }
 internal struct _GUID { }
 internal struct _RTL_CRITICAL_SECTION { }
 internal struct _SYSTEMTIME { }
-// The engine's SDO error codes; item-not-found is the code the callers cast from 1, under each
-// name they spell it.
+// The engine's SDO error codes that the callers name.
 internal enum __MIDL___MIDL_itf_SdoEng_0001_0000_0009
 {
-	ItemNotFound = 1,
 	sdoItemNotFound = 1,
-	SDOE_ItemNotInCollection = 1,
 	sdoObjectCreateFailed = 2
 }
 internal enum __MIDL___MIDL_itf_SdoEng_0001_0000_0013 { }
