@@ -38,7 +38,7 @@ internal unsafe partial class Module1
 			// freed here and not by the caller.
 			if (!flag)
 			{
-				Module1.___CxxCallUnwindDelDtor(&FreeObject, (void*)ptr);
+				Module1.___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
 		return (CObject*)ptr3;
@@ -171,7 +171,7 @@ internal unsafe partial class Module1
 		{
 			if (!flag)
 			{
-				Module1.___CxxCallUnwindDelDtor(&FreeObject, (void*)ptr);
+				Module1.___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
 		return (CObject*)ptr3;
@@ -253,7 +253,7 @@ internal unsafe partial class Module1
 		{
 			if (!flag)
 			{
-				Module1.___CxxCallUnwindDelDtor(&FreeObject, (void*)ptr);
+				Module1.___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
 		return (CObject*)ptr3;
@@ -298,7 +298,7 @@ internal unsafe partial class Module1
 		{
 			if (!flag)
 			{
-				Module1.___CxxCallUnwindDelDtor(&FreeObject, (void*)ptr);
+				Module1.___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
 		return (CObject*)ptr3;
@@ -732,7 +732,7 @@ internal unsafe partial class Module1
 		{
 			if (!flag)
 			{
-				Module1.___CxxCallUnwindDelDtor(&FreeObject, (void*)ptr);
+				Module1.___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
 		return (CObject*)ptr3;
@@ -786,7 +786,7 @@ internal unsafe partial class Module1
 		{
 			if (!flag)
 			{
-				Module1.___CxxCallUnwindDelDtor(&FreeObject, (void*)ptr);
+				Module1.___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
 		return (CObject*)ptr3;
@@ -831,7 +831,7 @@ internal unsafe partial class Module1
 		{
 			if (!flag)
 			{
-				Module1.___CxxCallUnwindDelDtor(&FreeObject, (void*)ptr);
+				Module1.___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
 		return (CObject*)ptr3;
@@ -896,7 +896,7 @@ internal unsafe partial class Module1
 		{
 			if (!flag)
 			{
-				Module1.___CxxCallUnwindDelDtor(&FreeObject, (void*)ptr);
+				Module1.___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
 		return (CObject*)ptr3;
@@ -950,7 +950,7 @@ internal unsafe partial class Module1
 		{
 			if (!flag)
 			{
-				Module1.___CxxCallUnwindDelDtor(&FreeObject, (void*)ptr);
+				Module1.___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
 		return (CObject*)ptr3;
@@ -995,7 +995,7 @@ internal unsafe partial class Module1
 		{
 			if (!flag)
 			{
-				Module1.___CxxCallUnwindDelDtor(&FreeObject, (void*)ptr);
+				Module1.___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
 		return (CObject*)ptr3;
@@ -1151,7 +1151,7 @@ internal unsafe partial class Module1
 		{
 			if (!flag)
 			{
-				Module1.___CxxCallUnwindDelDtor(&FreeObject, (void*)ptr);
+				Module1.___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
 		return (CObject*)ptr3;
@@ -1247,7 +1247,7 @@ internal unsafe partial class Module1
 		{
 			if (!flag)
 			{
-				Module1.___CxxCallUnwindDelDtor(&FreeObject, (void*)ptr);
+				Module1.___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
 		return (CObject*)ptr3;
@@ -1292,7 +1292,7 @@ internal unsafe partial class Module1
 		{
 			if (!flag)
 			{
-				Module1.___CxxCallUnwindDelDtor(&FreeObject, (void*)ptr);
+				Module1.___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
 		return (CObject*)ptr3;
@@ -1337,7 +1337,7 @@ internal unsafe partial class Module1
 		{
 			if (!flag)
 			{
-				Module1.___CxxCallUnwindDelDtor(&FreeObject, (void*)ptr);
+				Module1.___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
 		return (CObject*)ptr3;
@@ -1391,7 +1391,7 @@ internal unsafe partial class Module1
 		{
 			if (!flag)
 			{
-				Module1.___CxxCallUnwindDelDtor(&FreeObject, (void*)ptr);
+				Module1.___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
 		return (CObject*)ptr3;
@@ -1436,7 +1436,7 @@ internal unsafe partial class Module1
 		{
 			if (!flag)
 			{
-				Module1.___CxxCallUnwindDelDtor(&FreeObject, (void*)ptr);
+				Module1.___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
 		return (CObject*)ptr3;
@@ -1481,7 +1481,7 @@ internal unsafe partial class Module1
 		{
 			if (!flag)
 			{
-				Module1.___CxxCallUnwindDelDtor(&FreeObject, (void*)ptr);
+				Module1.___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
 		return (CObject*)ptr3;
@@ -1550,7 +1550,7 @@ internal unsafe partial class Module1
 		{
 			if (!flag)
 			{
-				Module1.___CxxCallUnwindDelDtor(&FreeObject, (void*)ptr);
+				Module1.___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
 		return (CObject*)ptr3;

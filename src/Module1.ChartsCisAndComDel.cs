@@ -101,7 +101,7 @@ internal partial class Module1
             // follows this pattern.
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)ptr);
+                ___CxxCallUnwindDelDtor(&FreeObject, ptr);
             }
         }
 
@@ -156,7 +156,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)ptr);
+                ___CxxCallUnwindDelDtor(&FreeObject, ptr);
             }
         }
 
@@ -250,7 +250,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)ptr);
+                ___CxxCallUnwindDelDtor(&FreeObject, ptr);
             }
         }
 
@@ -422,7 +422,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)ptr);
+                ___CxxCallUnwindDelDtor(&FreeObject, ptr);
             }
         }
 
@@ -616,7 +616,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)ptr);
+                ___CxxCallUnwindDelDtor(&FreeObject, ptr);
             }
         }
 
@@ -729,7 +729,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)ptr);
+                ___CxxCallUnwindDelDtor(&FreeObject, ptr);
             }
         }
 
@@ -820,7 +820,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)ptr);
+                ___CxxCallUnwindDelDtor(&FreeObject, ptr);
             }
         }
 
@@ -911,7 +911,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)ptr);
+                ___CxxCallUnwindDelDtor(&FreeObject, ptr);
             }
         }
 
@@ -1001,7 +1001,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)ptr);
+                ___CxxCallUnwindDelDtor(&FreeObject, ptr);
             }
         }
 
@@ -1170,7 +1170,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)ptr);
+                ___CxxCallUnwindDelDtor(&FreeObject, ptr);
             }
         }
 
@@ -1215,7 +1215,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)ptr);
+                ___CxxCallUnwindDelDtor(&FreeObject, ptr);
             }
         }
 
@@ -1260,7 +1260,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)ptr);
+                ___CxxCallUnwindDelDtor(&FreeObject, ptr);
             }
         }
 

@@ -19,7 +19,7 @@ unsafe internal partial class Module1
         {
             // If the constructor throws, the raw block is freed before the exception is rethrown,
             // so a failed construction does not leak the allocation.
-            ___CxxCallUnwindDelDtor((delegate*<void*, void>)&FreeObject, memory);
+            ___CxxCallUnwindDelDtor(&FreeObject, memory);
             throw;
         }
 
@@ -464,7 +464,7 @@ unsafe internal partial class Module1
         }
         catch
         {
-            ___CxxCallUnwindDelDtor((delegate*<void*, void>)&FreeObject, memory);
+            ___CxxCallUnwindDelDtor(&FreeObject, memory);
             throw;
         }
 
@@ -535,7 +535,7 @@ unsafe internal partial class Module1
         }
         catch
         {
-            ___CxxCallUnwindDelDtor((delegate*<void*, void>)&FreeObject, memory);
+            ___CxxCallUnwindDelDtor(&FreeObject, memory);
             throw;
         }
 
@@ -666,7 +666,7 @@ unsafe internal partial class Module1
         }
         catch
         {
-            ___CxxCallUnwindDelDtor((delegate*<void*, void>)&FreeObject, memory);
+            ___CxxCallUnwindDelDtor(&FreeObject, memory);
             throw;
         }
 
@@ -934,7 +934,7 @@ unsafe internal partial class Module1
         }
         catch
         {
-            ___CxxCallUnwindDelDtor((delegate*<void*, void>)&FreeObject, memory);
+            ___CxxCallUnwindDelDtor(&FreeObject, memory);
             throw;
         }
 
@@ -969,7 +969,7 @@ unsafe internal partial class Module1
         }
         catch
         {
-            ___CxxCallUnwindDelDtor((delegate*<void*, void>)&FreeObject, memory);
+            ___CxxCallUnwindDelDtor(&FreeObject, memory);
             throw;
         }
 
@@ -1014,7 +1014,7 @@ unsafe internal partial class Module1
         }
         catch
         {
-            ___CxxCallUnwindDelDtor((delegate*<void*, void>)&FreeObject, memory);
+            ___CxxCallUnwindDelDtor(&FreeObject, memory);
             throw;
         }
 
@@ -1049,7 +1049,7 @@ unsafe internal partial class Module1
         }
         catch
         {
-            ___CxxCallUnwindDelDtor((delegate*<void*, void>)&FreeObject, memory);
+            ___CxxCallUnwindDelDtor(&FreeObject, memory);
             throw;
         }
 
@@ -1084,7 +1084,7 @@ unsafe internal partial class Module1
         }
         catch
         {
-            ___CxxCallUnwindDelDtor((delegate*<void*, void>)&FreeObject, memory);
+            ___CxxCallUnwindDelDtor(&FreeObject, memory);
             throw;
         }
 
@@ -1129,7 +1129,7 @@ unsafe internal partial class Module1
         }
         catch
         {
-            ___CxxCallUnwindDelDtor((delegate*<void*, void>)&FreeObject, memory);
+            ___CxxCallUnwindDelDtor(&FreeObject, memory);
             throw;
         }
 
@@ -1164,7 +1164,7 @@ unsafe internal partial class Module1
         }
         catch
         {
-            ___CxxCallUnwindDelDtor((delegate*<void*, void>)&FreeObject, memory);
+            ___CxxCallUnwindDelDtor(&FreeObject, memory);
             throw;
         }
 

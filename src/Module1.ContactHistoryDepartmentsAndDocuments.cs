@@ -306,7 +306,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
             }
         }
 
@@ -339,7 +339,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
             }
         }
 
@@ -365,7 +365,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
             }
         }
 
@@ -400,7 +400,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
             }
         }
 
@@ -434,7 +434,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
             }
         }
 
@@ -467,7 +467,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
             }
         }
 
@@ -536,7 +536,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
             }
         }
 
@@ -590,7 +590,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
             }
         }
 

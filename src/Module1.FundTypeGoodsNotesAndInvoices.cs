@@ -29,7 +29,7 @@ internal unsafe partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
             }
         }
         return (CObject*)result;
@@ -86,7 +86,7 @@ internal unsafe partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
             }
         }
         return (CObject*)result;
@@ -121,7 +121,7 @@ internal unsafe partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
             }
         }
         return (CObject*)result;
@@ -156,7 +156,7 @@ internal unsafe partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
             }
         }
         return (CObject*)result;
@@ -200,7 +200,7 @@ internal unsafe partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
             }
         }
         return (CObject*)result;
@@ -235,7 +235,7 @@ internal unsafe partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
             }
         }
         return (CObject*)result;
@@ -270,7 +270,7 @@ internal unsafe partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
             }
         }
         return (CObject*)result;
@@ -314,7 +314,7 @@ internal unsafe partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
             }
         }
         return (CObject*)result;
@@ -378,7 +378,7 @@ internal unsafe partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
             }
         }
         return (CObject*)result;
@@ -459,7 +459,7 @@ internal unsafe partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
             }
         }
         return (CObject*)result;
@@ -494,7 +494,7 @@ internal unsafe partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
             }
         }
         return (CObject*)result;
@@ -530,7 +530,7 @@ internal unsafe partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
             }
         }
         return (CObject*)result;
@@ -601,7 +601,7 @@ internal unsafe partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
             }
         }
         return (CObject*)result;
@@ -748,7 +748,7 @@ internal unsafe partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
             }
         }
         return (CObject*)result;
@@ -889,7 +889,7 @@ internal unsafe partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
             }
         }
         return (CObject*)result;
@@ -972,7 +972,7 @@ internal unsafe partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
             }
         }
         return (CObject*)result;
@@ -1031,7 +1031,7 @@ internal unsafe partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
             }
         }
         return (CObject*)result;

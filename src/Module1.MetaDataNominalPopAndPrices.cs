@@ -26,7 +26,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), instance);
+                ___CxxCallUnwindDelDtor(&FreeObject, instance);
             }
         }
         return (CObject*)result;
@@ -107,7 +107,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), instance);
+                ___CxxCallUnwindDelDtor(&FreeObject, instance);
             }
         }
         return (CObject*)result;
@@ -142,7 +142,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), instance);
+                ___CxxCallUnwindDelDtor(&FreeObject, instance);
             }
         }
         return (CObject*)result;
@@ -177,7 +177,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), instance);
+                ___CxxCallUnwindDelDtor(&FreeObject, instance);
             }
         }
         return (CObject*)result;
@@ -226,7 +226,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), instance);
+                ___CxxCallUnwindDelDtor(&FreeObject, instance);
             }
         }
         return (CObject*)result;
@@ -404,7 +404,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), instance);
+                ___CxxCallUnwindDelDtor(&FreeObject, instance);
             }
         }
         return (CObject*)result;
@@ -439,7 +439,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), instance);
+                ___CxxCallUnwindDelDtor(&FreeObject, instance);
             }
         }
         return (CObject*)result;
@@ -474,7 +474,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), instance);
+                ___CxxCallUnwindDelDtor(&FreeObject, instance);
             }
         }
         return (CObject*)result;
@@ -545,7 +545,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), instance);
+                ___CxxCallUnwindDelDtor(&FreeObject, instance);
             }
         }
         return (CObject*)result;
@@ -597,7 +597,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), instance);
+                ___CxxCallUnwindDelDtor(&FreeObject, instance);
             }
         }
         return (CObject*)result;
@@ -665,7 +665,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), instance);
+                ___CxxCallUnwindDelDtor(&FreeObject, instance);
             }
         }
         return (CObject*)result;
@@ -1107,7 +1107,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), instance);
+                ___CxxCallUnwindDelDtor(&FreeObject, instance);
             }
         }
         return (CObject*)result;
@@ -1151,7 +1151,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), instance);
+                ___CxxCallUnwindDelDtor(&FreeObject, instance);
             }
         }
         return (CObject*)result;
@@ -1195,7 +1195,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), instance);
+                ___CxxCallUnwindDelDtor(&FreeObject, instance);
             }
         }
         return (CObject*)result;
@@ -1230,7 +1230,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), instance);
+                ___CxxCallUnwindDelDtor(&FreeObject, instance);
             }
         }
         return (CObject*)result;
@@ -1265,7 +1265,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), instance);
+                ___CxxCallUnwindDelDtor(&FreeObject, instance);
             }
         }
         return (CObject*)result;
@@ -1309,7 +1309,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), instance);
+                ___CxxCallUnwindDelDtor(&FreeObject, instance);
             }
         }
         return (CObject*)result;
@@ -1357,7 +1357,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), instance);
+                ___CxxCallUnwindDelDtor(&FreeObject, instance);
             }
         }
         return (CObject*)result;
@@ -1392,7 +1392,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), instance);
+                ___CxxCallUnwindDelDtor(&FreeObject, instance);
             }
         }
         return (CObject*)result;
@@ -1446,7 +1446,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), instance);
+                ___CxxCallUnwindDelDtor(&FreeObject, instance);
             }
         }
         return (CObject*)result;
@@ -1495,7 +1495,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), instance);
+                ___CxxCallUnwindDelDtor(&FreeObject, instance);
             }
         }
         return (CObject*)result;

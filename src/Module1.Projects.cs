@@ -259,7 +259,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)ptr);
+				___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
 		return (CObject*)result;
@@ -339,7 +339,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)ptr);
+				___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
 		return (CObject*)result;
@@ -428,7 +428,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)ptr);
+				___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
 		return (CObject*)result;
@@ -567,7 +567,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)ptr);
+				___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
 		return (CObject*)result;
@@ -670,7 +670,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)ptr);
+				___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
 		return (CObject*)result;
@@ -751,7 +751,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)ptr);
+				___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
 		return (CObject*)result;
@@ -832,7 +832,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)ptr);
+				___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
 		return (CObject*)result;
@@ -939,7 +939,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)ptr);
+				___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
 		return (CObject*)result;
@@ -1020,7 +1020,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)ptr);
+				___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
 		return (CObject*)result;
@@ -1118,7 +1118,7 @@ internal partial class Module1
 				{
 					// The constructor threw, so the raw block is freed through the unwind helper
 					// rather than leaked; the exception still propagates.
-					___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)ptr);
+					___CxxCallUnwindDelDtor(&FreeObject, ptr);
 				}
 			}
 			*(int*)((nint)h + 84) = (int)ptr2;
@@ -1157,7 +1157,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)ptr);
+				___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
 		return (CObject*)result;

@@ -44,7 +44,7 @@ internal partial class Module1
             // helper then frees the 104-byte block so a failed construction does not leak it.
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
             }
         }
         return (CObject*)instance;
@@ -79,7 +79,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
             }
         }
         return (CObject*)instance;
@@ -114,7 +114,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
             }
         }
         return (CObject*)instance;
@@ -149,7 +149,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
             }
         }
         return (CObject*)instance;
@@ -184,7 +184,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
             }
         }
         return (CObject*)instance;
@@ -219,7 +219,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
             }
         }
         return (CObject*)instance;
@@ -263,7 +263,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
             }
         }
         return (CObject*)instance;
@@ -525,7 +525,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
             }
         }
         return (CObject*)instance;
@@ -560,7 +560,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
             }
         }
         return (CObject*)instance;
@@ -652,7 +652,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
             }
         }
         return (CObject*)instance;
@@ -696,7 +696,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
             }
         }
         return (CObject*)instance;
@@ -1108,7 +1108,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
             }
         }
         return (CObject*)instance;
@@ -1143,7 +1143,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
             }
         }
         return (CObject*)instance;
@@ -1178,7 +1178,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
             }
         }
         return (CObject*)instance;
@@ -1260,7 +1260,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
             }
         }
         return (CObject*)instance;
@@ -1295,7 +1295,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
             }
         }
         return (CObject*)instance;
@@ -1330,7 +1330,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
             }
         }
         return (CObject*)instance;

@@ -28,7 +28,7 @@ internal unsafe partial class Module1
         finally
         {
             if (!constructed)
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
         }
         return (CObject*)ptr;
     }
@@ -77,7 +77,7 @@ internal unsafe partial class Module1
         finally
         {
             if (!constructed)
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
         }
         return (CObject*)ptr;
     }
@@ -114,7 +114,7 @@ internal unsafe partial class Module1
         finally
         {
             if (!constructed)
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
         }
         return (CObject*)ptr;
     }
@@ -152,7 +152,7 @@ internal unsafe partial class Module1
         finally
         {
             if (!constructed)
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
         }
         return (CObject*)ptr;
     }
@@ -208,7 +208,7 @@ internal unsafe partial class Module1
         finally
         {
             if (!constructed)
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
         }
         return (CObject*)ptr;
     }
@@ -264,7 +264,7 @@ internal unsafe partial class Module1
         finally
         {
             if (!constructed)
-                ___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), memory);
+                ___CxxCallUnwindDelDtor(&FreeObject, memory);
         }
         return (CObject*)ptr;
     }

@@ -38,7 +38,7 @@ internal partial class Module1
 		}
 		finally {
 			if (!constructed) {
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)obj);
+				___CxxCallUnwindDelDtor(&FreeObject, obj);
 			}
 		}
 		return (CObject*)result;
@@ -107,7 +107,7 @@ internal partial class Module1
 		}
 		finally {
 			if (!constructed) {
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)obj);
+				___CxxCallUnwindDelDtor(&FreeObject, obj);
 			}
 		}
 		return (CObject*)result;
@@ -307,7 +307,7 @@ internal partial class Module1
 		}
 		finally {
 			if (!constructed) {
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)obj);
+				___CxxCallUnwindDelDtor(&FreeObject, obj);
 			}
 		}
 		return (CObject*)result;
@@ -355,7 +355,7 @@ internal partial class Module1
 		}
 		finally {
 			if (!constructed) {
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)obj);
+				___CxxCallUnwindDelDtor(&FreeObject, obj);
 			}
 		}
 		return (CObject*)result;
@@ -383,7 +383,7 @@ internal partial class Module1
 		}
 		finally {
 			if (!constructed) {
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)obj);
+				___CxxCallUnwindDelDtor(&FreeObject, obj);
 			}
 		}
 		return (CObject*)result;
@@ -411,7 +411,7 @@ internal partial class Module1
 		}
 		finally {
 			if (!constructed) {
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)obj);
+				___CxxCallUnwindDelDtor(&FreeObject, obj);
 			}
 		}
 		return (CObject*)result;
@@ -463,7 +463,7 @@ internal partial class Module1
 		}
 		finally {
 			if (!constructed) {
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)obj);
+				___CxxCallUnwindDelDtor(&FreeObject, obj);
 			}
 		}
 		return (CObject*)result;
@@ -502,7 +502,7 @@ internal partial class Module1
 		}
 		finally {
 			if (!constructed) {
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)obj);
+				___CxxCallUnwindDelDtor(&FreeObject, obj);
 			}
 		}
 		return (CObject*)result;
@@ -535,7 +535,7 @@ internal partial class Module1
 		}
 		finally {
 			if (!constructed) {
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)obj);
+				___CxxCallUnwindDelDtor(&FreeObject, obj);
 			}
 		}
 		return (CObject*)result;
@@ -999,7 +999,7 @@ internal partial class Module1
 		}
 		finally {
 			if (!constructed) {
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)obj);
+				___CxxCallUnwindDelDtor(&FreeObject, obj);
 			}
 		}
 		return (CObject*)result;
@@ -1027,7 +1027,7 @@ internal partial class Module1
 		}
 		finally {
 			if (!constructed) {
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeObject), (void*)obj);
+				___CxxCallUnwindDelDtor(&FreeObject, obj);
 			}
 		}
 		return (CObject*)result;
