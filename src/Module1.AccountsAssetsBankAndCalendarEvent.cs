@@ -16,21 +16,19 @@ internal unsafe partial class Module1
 		// null without throwing.
 		CAccessData* ptr = (CAccessData*)Module1.@new(88U);
 		bool flag = false;
-		CAccessData* ptr3;
+		CAccessData* result;
 		try
 		{
-			CAccessData* ptr2;
 			if (ptr != null)
 			{
-				ptr2 = CAccessData_new(ptr);
+				result = CAccessData_new(ptr);
 				flag = true;
 			}
 			else
 			{
-				ptr2 = null;
+				result = null;
 				flag = true;
 			}
-			ptr3 = ptr2;
 		}
 		finally
 		{
@@ -41,7 +39,7 @@ internal unsafe partial class Module1
 				Module1.___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
-		return (CObject*)ptr3;
+		return (CObject*)result;
 	}
 
 	internal unsafe static CRuntimeClass* AccessDataGetBaseClass()
@@ -151,21 +149,19 @@ internal unsafe partial class Module1
 	{
 		CAccrualData* ptr = (CAccrualData*)Module1.@new(88U);
 		bool flag = false;
-		CAccrualData* ptr3;
+		CAccrualData* result;
 		try
 		{
-			CAccrualData* ptr2;
 			if (ptr != null)
 			{
-				ptr2 = CAccrualData_new(ptr);
+				result = CAccrualData_new(ptr);
 				flag = true;
 			}
 			else
 			{
-				ptr2 = null;
+				result = null;
 				flag = true;
 			}
-			ptr3 = ptr2;
 		}
 		finally
 		{
@@ -174,7 +170,7 @@ internal unsafe partial class Module1
 				Module1.___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
-		return (CObject*)ptr3;
+		return (CObject*)result;
 	}
 
 	internal unsafe static CRuntimeClass* AccrualDataGetBaseClass()
@@ -233,21 +229,19 @@ internal unsafe partial class Module1
 	{
 		CAccountStatusData* ptr = (CAccountStatusData*)Module1.@new(88U);
 		bool flag = false;
-		CAccountStatusData* ptr3;
+		CAccountStatusData* result;
 		try
 		{
-			CAccountStatusData* ptr2;
 			if (ptr != null)
 			{
-				ptr2 = CAccountStatusData_new(ptr);
+				result = CAccountStatusData_new(ptr);
 				flag = true;
 			}
 			else
 			{
-				ptr2 = null;
+				result = null;
 				flag = true;
 			}
-			ptr3 = ptr2;
 		}
 		finally
 		{
@@ -256,7 +250,7 @@ internal unsafe partial class Module1
 				Module1.___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
-		return (CObject*)ptr3;
+		return (CObject*)result;
 	}
 
 	internal unsafe static CRuntimeClass* AccountStatusDataGetBaseClass()
@@ -278,21 +272,19 @@ internal unsafe partial class Module1
 	{
 		CAgedBalances* ptr = (CAgedBalances*)Module1.@new(56U);
 		bool flag = false;
-		CAgedBalances* ptr3;
+		CAgedBalances* result;
 		try
 		{
-			CAgedBalances* ptr2;
 			if (ptr != null)
 			{
-				ptr2 = CAgedBalances_new(ptr);
+				result = CAgedBalances_new(ptr);
 				flag = true;
 			}
 			else
 			{
-				ptr2 = null;
+				result = null;
 				flag = true;
 			}
-			ptr3 = ptr2;
 		}
 		finally
 		{
@@ -301,7 +293,7 @@ internal unsafe partial class Module1
 				Module1.___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
-		return (CObject*)ptr3;
+		return (CObject*)result;
 	}
 
 	internal unsafe static CRuntimeClass* AgedBalancesGetBaseClass()
@@ -712,21 +704,19 @@ internal unsafe partial class Module1
 	{
 		CAssetCategory* ptr = (CAssetCategory*)Module1.@new(88U);
 		bool flag = false;
-		CAssetCategory* ptr3;
+		CAssetCategory* result;
 		try
 		{
-			CAssetCategory* ptr2;
 			if (ptr != null)
 			{
-				ptr2 = CAssetCategory_new(ptr);
+				result = CAssetCategory_new(ptr);
 				flag = true;
 			}
 			else
 			{
-				ptr2 = null;
+				result = null;
 				flag = true;
 			}
-			ptr3 = ptr2;
 		}
 		finally
 		{
@@ -735,7 +725,7 @@ internal unsafe partial class Module1
 				Module1.___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
-		return (CObject*)ptr3;
+		return (CObject*)result;
 	}
 
 	internal unsafe static CRuntimeClass* AssetCategoryGetBaseClass()
@@ -766,21 +756,19 @@ internal unsafe partial class Module1
 	{
 		CAssetData* ptr = (CAssetData*)Module1.@new(88U);
 		bool flag = false;
-		CAssetData* ptr3;
+		CAssetData* result;
 		try
 		{
-			CAssetData* ptr2;
 			if (ptr != null)
 			{
-				ptr2 = CAssetData_new(ptr);
+				result = CAssetData_new(ptr);
 				flag = true;
 			}
 			else
 			{
-				ptr2 = null;
+				result = null;
 				flag = true;
 			}
-			ptr3 = ptr2;
 		}
 		finally
 		{
@@ -789,7 +777,7 @@ internal unsafe partial class Module1
 				Module1.___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
-		return (CObject*)ptr3;
+		return (CObject*)result;
 	}
 
 	internal unsafe static CRuntimeClass* AssetDataGetBaseClass()
@@ -811,21 +799,19 @@ internal unsafe partial class Module1
 	{
 		CAssetIndex* ptr = (CAssetIndex*)Module1.@new(104U);
 		bool flag = false;
-		CAssetIndex* ptr3;
+		CAssetIndex* result;
 		try
 		{
-			CAssetIndex* ptr2;
 			if (ptr != null)
 			{
-				ptr2 = CAssetIndex_new(ptr);
+				result = CAssetIndex_new(ptr);
 				flag = true;
 			}
 			else
 			{
-				ptr2 = null;
+				result = null;
 				flag = true;
 			}
-			ptr3 = ptr2;
 		}
 		finally
 		{
@@ -834,7 +820,7 @@ internal unsafe partial class Module1
 				Module1.___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
-		return (CObject*)ptr3;
+		return (CObject*)result;
 	}
 
 	internal unsafe static CRuntimeClass* AssetIndexGetBaseClass()
@@ -876,21 +862,19 @@ internal unsafe partial class Module1
 	{
 		CAssetRecord* ptr = (CAssetRecord*)Module1.@new(80U);
 		bool flag = false;
-		CAssetRecord* ptr3;
+		CAssetRecord* result;
 		try
 		{
-			CAssetRecord* ptr2;
 			if (ptr != null)
 			{
-				ptr2 = CAssetRecord_new(ptr);
+				result = CAssetRecord_new(ptr);
 				flag = true;
 			}
 			else
 			{
-				ptr2 = null;
+				result = null;
 				flag = true;
 			}
-			ptr3 = ptr2;
 		}
 		finally
 		{
@@ -899,7 +883,7 @@ internal unsafe partial class Module1
 				Module1.___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
-		return (CObject*)ptr3;
+		return (CObject*)result;
 	}
 
 	internal unsafe static CRuntimeClass* AssetRecordGetBaseClass()
@@ -930,21 +914,19 @@ internal unsafe partial class Module1
 	{
 		CBankHeaderData* ptr = (CBankHeaderData*)Module1.@new(128U);
 		bool flag = false;
-		CBankHeaderData* ptr3;
+		CBankHeaderData* result;
 		try
 		{
-			CBankHeaderData* ptr2;
 			if (ptr != null)
 			{
-				ptr2 = CBankHeaderData_new(ptr);
+				result = CBankHeaderData_new(ptr);
 				flag = true;
 			}
 			else
 			{
-				ptr2 = null;
+				result = null;
 				flag = true;
 			}
-			ptr3 = ptr2;
 		}
 		finally
 		{
@@ -953,7 +935,7 @@ internal unsafe partial class Module1
 				Module1.___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
-		return (CObject*)ptr3;
+		return (CObject*)result;
 	}
 
 	internal unsafe static CRuntimeClass* BankHeaderDataGetBaseClass()
@@ -975,21 +957,19 @@ internal unsafe partial class Module1
 	{
 		CBankReconciliationData* ptr = (CBankReconciliationData*)Module1.@new(56U);
 		bool flag = false;
-		CBankReconciliationData* ptr3;
+		CBankReconciliationData* result;
 		try
 		{
-			CBankReconciliationData* ptr2;
 			if (ptr != null)
 			{
-				ptr2 = CBankReconciliationData_new(ptr);
+				result = CBankReconciliationData_new(ptr);
 				flag = true;
 			}
 			else
 			{
-				ptr2 = null;
+				result = null;
 				flag = true;
 			}
-			ptr3 = ptr2;
 		}
 		finally
 		{
@@ -998,7 +978,7 @@ internal unsafe partial class Module1
 				Module1.___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
-		return (CObject*)ptr3;
+		return (CObject*)result;
 	}
 
 	internal unsafe static CRuntimeClass* BankReconciliationDataGetBaseClass()
@@ -1131,21 +1111,19 @@ internal unsafe partial class Module1
 	{
 		CBankReconciliations* ptr = (CBankReconciliations*)Module1.@new(60U);
 		bool flag = false;
-		CBankReconciliations* ptr3;
+		CBankReconciliations* result;
 		try
 		{
-			CBankReconciliations* ptr2;
 			if (ptr != null)
 			{
-				ptr2 = CBankReconciliations_new(ptr);
+				result = CBankReconciliations_new(ptr);
 				flag = true;
 			}
 			else
 			{
-				ptr2 = null;
+				result = null;
 				flag = true;
 			}
-			ptr3 = ptr2;
 		}
 		finally
 		{
@@ -1154,7 +1132,7 @@ internal unsafe partial class Module1
 				Module1.___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
-		return (CObject*)ptr3;
+		return (CObject*)result;
 	}
 
 	internal unsafe static CRuntimeClass* BankReconciliationsGetBaseClass()
@@ -1227,21 +1205,19 @@ internal unsafe partial class Module1
 	{
 		CBankRemittanceData* ptr = (CBankRemittanceData*)Module1.@new(88U);
 		bool flag = false;
-		CBankRemittanceData* ptr3;
+		CBankRemittanceData* result;
 		try
 		{
-			CBankRemittanceData* ptr2;
 			if (ptr != null)
 			{
-				ptr2 = CBankRemittanceData_new(ptr);
+				result = CBankRemittanceData_new(ptr);
 				flag = true;
 			}
 			else
 			{
-				ptr2 = null;
+				result = null;
 				flag = true;
 			}
-			ptr3 = ptr2;
 		}
 		finally
 		{
@@ -1250,7 +1226,7 @@ internal unsafe partial class Module1
 				Module1.___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
-		return (CObject*)ptr3;
+		return (CObject*)result;
 	}
 
 	internal unsafe static CRuntimeClass* BankRemittanceDataGetBaseClass()
@@ -1272,21 +1248,19 @@ internal unsafe partial class Module1
 	{
 		CBankRemittanceIndex* ptr = (CBankRemittanceIndex*)Module1.@new(104U);
 		bool flag = false;
-		CBankRemittanceIndex* ptr3;
+		CBankRemittanceIndex* result;
 		try
 		{
-			CBankRemittanceIndex* ptr2;
 			if (ptr != null)
 			{
-				ptr2 = CBankRemittanceIndex_new(ptr);
+				result = CBankRemittanceIndex_new(ptr);
 				flag = true;
 			}
 			else
 			{
-				ptr2 = null;
+				result = null;
 				flag = true;
 			}
-			ptr3 = ptr2;
 		}
 		finally
 		{
@@ -1295,7 +1269,7 @@ internal unsafe partial class Module1
 				Module1.___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
-		return (CObject*)ptr3;
+		return (CObject*)result;
 	}
 
 	internal unsafe static CRuntimeClass* BankRemittanceIndexGetBaseClass()
@@ -1317,21 +1291,19 @@ internal unsafe partial class Module1
 	{
 		CBankRemittanceRecord* ptr = (CBankRemittanceRecord*)Module1.@new(80U);
 		bool flag = false;
-		CBankRemittanceRecord* ptr3;
+		CBankRemittanceRecord* result;
 		try
 		{
-			CBankRemittanceRecord* ptr2;
 			if (ptr != null)
 			{
-				ptr2 = CBankRemittanceRecord_new(ptr);
+				result = CBankRemittanceRecord_new(ptr);
 				flag = true;
 			}
 			else
 			{
-				ptr2 = null;
+				result = null;
 				flag = true;
 			}
-			ptr3 = ptr2;
 		}
 		finally
 		{
@@ -1340,7 +1312,7 @@ internal unsafe partial class Module1
 				Module1.___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
-		return (CObject*)ptr3;
+		return (CObject*)result;
 	}
 
 	internal unsafe static CRuntimeClass* BankRemittanceRecordGetBaseClass()
@@ -1371,21 +1343,19 @@ internal unsafe partial class Module1
 	{
 		CBankData* ptr = (CBankData*)Module1.@new(88U);
 		bool flag = false;
-		CBankData* ptr3;
+		CBankData* result;
 		try
 		{
-			CBankData* ptr2;
 			if (ptr != null)
 			{
-				ptr2 = CBankData_new(ptr);
+				result = CBankData_new(ptr);
 				flag = true;
 			}
 			else
 			{
-				ptr2 = null;
+				result = null;
 				flag = true;
 			}
-			ptr3 = ptr2;
 		}
 		finally
 		{
@@ -1394,7 +1364,7 @@ internal unsafe partial class Module1
 				Module1.___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
-		return (CObject*)ptr3;
+		return (CObject*)result;
 	}
 
 	internal unsafe static CRuntimeClass* BankDataGetBaseClass()
@@ -1416,21 +1386,19 @@ internal unsafe partial class Module1
 	{
 		CBankIndex* ptr = (CBankIndex*)Module1.@new(104U);
 		bool flag = false;
-		CBankIndex* ptr3;
+		CBankIndex* result;
 		try
 		{
-			CBankIndex* ptr2;
 			if (ptr != null)
 			{
-				ptr2 = CBankIndex_new(ptr);
+				result = CBankIndex_new(ptr);
 				flag = true;
 			}
 			else
 			{
-				ptr2 = null;
+				result = null;
 				flag = true;
 			}
-			ptr3 = ptr2;
 		}
 		finally
 		{
@@ -1439,7 +1407,7 @@ internal unsafe partial class Module1
 				Module1.___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
-		return (CObject*)ptr3;
+		return (CObject*)result;
 	}
 
 	internal unsafe static CRuntimeClass* BankIndexGetBaseClass()
@@ -1461,21 +1429,19 @@ internal unsafe partial class Module1
 	{
 		CBankRecord* ptr = (CBankRecord*)Module1.@new(100U);
 		bool flag = false;
-		CBankRecord* ptr3;
+		CBankRecord* result;
 		try
 		{
-			CBankRecord* ptr2;
 			if (ptr != null)
 			{
-				ptr2 = CBankRecord_new(ptr);
+				result = CBankRecord_new(ptr);
 				flag = true;
 			}
 			else
 			{
-				ptr2 = null;
+				result = null;
 				flag = true;
 			}
-			ptr3 = ptr2;
 		}
 		finally
 		{
@@ -1484,7 +1450,7 @@ internal unsafe partial class Module1
 				Module1.___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
-		return (CObject*)ptr3;
+		return (CObject*)result;
 	}
 
 	internal unsafe static CRuntimeClass* BankRecordGetBaseClass()
@@ -1530,21 +1496,19 @@ internal unsafe partial class Module1
 	{
 		CCalendarEvent* ptr = (CCalendarEvent*)Module1.@new(72U);
 		bool flag = false;
-		CCalendarEvent* ptr3;
+		CCalendarEvent* result;
 		try
 		{
-			CCalendarEvent* ptr2;
 			if (ptr != null)
 			{
-				ptr2 = CCalendarEvent_new(ptr);
+				result = CCalendarEvent_new(ptr);
 				flag = true;
 			}
 			else
 			{
-				ptr2 = null;
+				result = null;
 				flag = true;
 			}
-			ptr3 = ptr2;
 		}
 		finally
 		{
@@ -1553,7 +1517,7 @@ internal unsafe partial class Module1
 				Module1.___CxxCallUnwindDelDtor(&FreeObject, ptr);
 			}
 		}
-		return (CObject*)ptr3;
+		return (CObject*)result;
 	}
 
 	internal unsafe static CRuntimeClass* CalendarEventGetBaseClass()

@@ -21,8 +21,7 @@ internal partial class Module1 {
 	internal unsafe static void CCalendarEvent_SetRecurrencePattern(CCalendarEvent* h, IDispatch* A_0)
 	{
 		CCalendarRecurrencePattern* ptr = (CCalendarRecurrencePattern*)CCmdTarget_FromIDispatch(A_0);
-		int num = CObject_IsKindOf((CObject*)ptr, CCalendarRecurrencePattern_GetThisClass());
-		if (num != 0)
+		if (CObject_IsKindOf((CObject*)ptr, CCalendarRecurrencePattern_GetThisClass()) != 0)
 		{
 			CDPersistentCalendarEvent_SetRecurrencePatternId(CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), (uint)CCalendarRecurrencePattern_GetUniqueId(ptr));
 		}
@@ -106,8 +105,7 @@ internal partial class Module1 {
 	internal unsafe static void CCalendarEvent_SetLabel(CCalendarEvent* h, IDispatch* A_0)
 	{
 		CCalendarEventLabel* ptr = (CCalendarEventLabel*)CCmdTarget_FromIDispatch(A_0);
-		int num = CObject_IsKindOf((CObject*)ptr, CCalendarEventLabel_GetThisClass());
-		if (num != 0)
+		if (CObject_IsKindOf((CObject*)ptr, CCalendarEventLabel_GetThisClass()) != 0)
 		{
 			CDPersistentCalendarEvent_SetLabelId(CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), CCalendarEventLabel_GetUniqueId(ptr));
 		}

@@ -67,12 +67,11 @@ namespace Sage.Managed.Utils
         /// <summary>Releases all resources that are used by this instance during Dispose.</summary>
         private unsafe void ReleaseLogger()
         {
-            CAppScopedLogger* scopedLogger;
-            scopedLogger = this.m_scopedLogger;
+            CAppScopedLogger* scopedLogger = this.m_scopedLogger;
             if (scopedLogger != null)
             {
                 Module1.CAppScopedLogger_Destruct(scopedLogger);
-                Module1.delete((void*)scopedLogger, 0x34U);
+                Module1.delete(scopedLogger, 0x34U);
             }
             // Clearing the pointer makes later calls skip the native close and free, so repeated
             // disposal releases the logger once.
