@@ -3,8 +3,8 @@ using System.Runtime.CompilerServices;
 internal partial class Module1 {
 	/// <summary>
 	/// Every event accessor works on the persistent record reached through offset 52 of the event
-	/// via CalendarEventPointer_Get. The enum casts between the automation type and the engine type assume the two
-	/// share numbering.
+	/// via CalendarEventPointer_Get. The enum casts between the automation type and the engine type
+	/// assume the two share numbering.
 	/// </summary>
 	internal unsafe static __MIDL___MIDL_itf_SdoEng_0001_0000_0046 CCalendarEvent_GetOccurrenceType(CCalendarEvent* h)
 	{
@@ -15,8 +15,9 @@ internal partial class Module1 {
 		CDPersistentCalendarEvent_SetOccurrenceType(CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), (eCalendarEventOccurrenceType.eCalendarEventOccurrenceType)A_0);
 	}
 	/// <summary>
-	/// The pattern is applied only if CObject_IsKindOf accepts the object against CCalendarRecurrencePattern_GetThisClass. Otherwise the call is
-	/// silently ignored. The value stored is the result of CCalendarRecurrencePattern_GetUniqueId on the pattern.
+	/// The pattern is applied only if CObject_IsKindOf accepts the object against
+	/// CCalendarRecurrencePattern_GetThisClass. Otherwise the call is silently ignored. The value
+	/// stored is the result of CCalendarRecurrencePattern_GetUniqueId on the pattern.
 	/// </summary>
 	internal unsafe static void CCalendarEvent_SetRecurrencePattern(CCalendarEvent* h, IDispatch* A_0)
 	{
@@ -99,8 +100,9 @@ internal partial class Module1 {
 		akof(CalendarEventPointer_Get((CalendarEventPointer*)((nint)h + 52)), A_0);
 	}
 	/// <summary>
-	/// The label is applied only when CObject_IsKindOf confirms the dispatch object's class against CCalendarEventLabel_GetThisClass. For
-	/// any other object the event is left unchanged and no error is raised.
+	/// The label is applied only when CObject_IsKindOf confirms the dispatch object's class against
+	/// CCalendarEventLabel_GetThisClass. For any other object the event is left unchanged and no
+	/// error is raised.
 	/// </summary>
 	internal unsafe static void CCalendarEvent_SetLabel(CCalendarEvent* h, IDispatch* A_0)
 	{
@@ -156,10 +158,13 @@ internal partial class Module1 {
 		return _Where;
 	}
 	/// <summary>
-	/// Allocates 56 bytes and runs the label constructor CCalendarEventLabel_new on them. If CCalendarEventLabel_new throws, flag stays
-	/// false and the finally block frees the raw memory through the unwind helper. If it returns
-	/// normally, ownership passes to the caller. A null allocation yields null without calling the
-	/// constructor. CCalendarEventLabels_CreateObject, CCalendarEvents_CreateObject, CCalendarRecurrencePattern_CreateObject, CCalendarRecurrencePatterns_CreateObject and CCategory_CreateObject follow the same pattern with their own sizes.
+	/// Allocates 56 bytes and runs the label constructor CCalendarEventLabel_new on them. If
+	/// CCalendarEventLabel_new throws, flag stays false and the finally block frees the raw memory
+	/// through the unwind helper. If it returns normally, ownership passes to the caller. A null
+	/// allocation yields null without calling the constructor. CCalendarEventLabels_CreateObject,
+	/// CCalendarEvents_CreateObject, CCalendarRecurrencePattern_CreateObject,
+	/// CCalendarRecurrencePatterns_CreateObject and CCategory_CreateObject follow the same pattern
+	/// with their own sizes.
 	/// </summary>
 	internal unsafe static CObject* CCalendarEventLabel_CreateObject()
 	{
@@ -279,9 +284,10 @@ internal partial class Module1 {
 		return CCalendarEventLabels_GetThisMessageMap();
 	}
 	/// <summary>
-	/// An item that cannot be found raises an error through ThrowSdoError before any dispatch pointer is
-	/// requested. CCmdTarget_GetIDispatch is still called afterwards with whatever CCalendarEventLabels_FindItem returned. CCalendarEvents_GetItem and CCalendarRecurrencePatterns_GetItem behave
-	/// the same way.
+	/// An item that cannot be found raises an error through ThrowSdoError before any dispatch
+	/// pointer is requested. CCmdTarget_GetIDispatch is still called afterwards with whatever
+	/// CCalendarEventLabels_FindItem returned. CCalendarEvents_GetItem and
+	/// CCalendarRecurrencePatterns_GetItem behave the same way.
 	/// </summary>
 	internal unsafe static IDispatch* CCalendarEventLabels_GetItem(CCalendarEventLabels* h, tagVARIANT* varItem)
 	{
@@ -812,8 +818,8 @@ internal partial class Module1 {
 	}
 	/// <summary>
 	/// Allocates room for _Count nodes of 24 bytes each. 178956970 is the largest count whose byte
-	/// size still fits in 32 bits (178956970 * 24 = 4294967280). Any larger count goes to ThrowBadArrayNewLength
-	/// instead of wrapping around.
+	/// size still fits in 32 bits (178956970 * 24 = 4294967280). Any larger count goes to
+	/// ThrowBadArrayNewLength instead of wrapping around.
 	/// </summary>
 	internal unsafe static std.zw* abov(std.zs* h, uint _Count)
 	{
@@ -823,9 +829,10 @@ internal partial class Module1 {
 		}
 		uint num = _Count * 24;
 		void* result;
-		// Blocks under 4096 bytes use plain operator new, and larger ones go through AllocateManuallyAligned. For
-		// example, 170 nodes need 4080 bytes and take the first path, while 171 nodes need 4104
-		// bytes and take the second. A size of zero returns null and allocates nothing.
+		// Blocks under 4096 bytes use plain operator new, and larger ones go through
+		// AllocateManuallyAligned. For example, 170 nodes need 4080 bytes and take the first path,
+		// while 171 nodes need 4104 bytes and take the second. A size of zero returns null and
+		// allocates nothing.
 		if (num < 4096)
 		{
 			if (num == 0)

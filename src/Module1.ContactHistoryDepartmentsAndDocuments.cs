@@ -74,9 +74,10 @@ internal partial class Module1
     internal static unsafe ContactOutcome* ContactOutcomeIterator_GetUnwrappedConst(std.ContactOutcomeIterator* _It) => (ContactOutcome*)*(int*)_It;
     internal static unsafe std.ContactOutcomeVectorValue* ContactOutcomeVectorValue_AddressOf(std.ContactOutcomeVectorValue* _Val) => _Val;
     /// <summary>
-    /// Replaces the contents with the range [_First, _Last). ContactOutcomeVector_ClearAndReserveGeometric is called only when the element
-    /// count exceeds the current capacity. The copy then starts at the first element, and the last
-    /// pointer is set to the end of the copied data.
+    /// Replaces the contents with the range [_First, _Last).
+    /// ContactOutcomeVector_ClearAndReserveGeometric is called only when the element count exceeds
+    /// the current capacity. The copy then starts at the first element, and the last pointer is set
+    /// to the end of the copied data.
     /// </summary>
     internal static unsafe void ContactOutcomeVector_AssignRange(std.ContactOutcomeVector* h, ContactOutcome* _First, ContactOutcome* _Last, std.forward_iterator_tag __unnamed002)
     {
@@ -226,8 +227,8 @@ internal partial class Module1
     internal static unsafe ContactOutcome* ContactOutcomeVector_Ucopy(std.ContactOutcomeVector* h, ContactOutcome* _First, ContactOutcome* _Last, ContactOutcome* _Dest) => ContactOutcome_UninitializedCopy(_First, _Last, _Dest, (std.ContactOutcomeAllocator*)h);
     internal static unsafe void ContactOutcomeConstIterator_SeekTo(std.ContactOutcomeConstIterator* h, ContactOutcome* _It) => *(int*)h = (int)_It;
     /// <summary>
-    /// Same search as ContactOutcome_FindUnchecked: the result is the first match or _Last, and an empty range returns
-    /// _First.
+    /// Same search as ContactOutcome_FindUnchecked: the result is the first match or _Last, and an
+    /// empty range returns _First.
     /// </summary>
     internal static unsafe ContactOutcome* ContactOutcome_FindUnchecked1(ContactOutcome* _First, ContactOutcome* _Last, ContactOutcome* _Val, std.FalseType __unnamed003)
     {
@@ -253,8 +254,8 @@ internal partial class Module1
     internal static unsafe ContactOutcome* ContactOutcome_UninitializedCopy(ContactOutcome* _First, ContactOutcome* _Last, ContactOutcome* _Dest, std.ContactOutcomeAllocator* _Al)
     {
         ContactOutcome_CopyMemmove(_First, _Last, _Dest);
-        // Returns the same end position as ContactOutcome_CopyMemmove, computed from the element count rather than the
-        // byte count.
+        // Returns the same end position as ContactOutcome_CopyMemmove, computed from the element
+        // count rather than the byte count.
         return (ContactOutcome*)(((nint)_Last - (nint)_First >> 2) * 4 + (nint)_Dest);
     }
     internal static unsafe ContactOutcome* ContactOutcomePointer_GetUnwrapped(ContactOutcome** _It) => (ContactOutcome*)*(int*)_It;
@@ -378,8 +379,8 @@ internal partial class Module1
     internal static unsafe int CDisputedReason_GetNumber(CDisputedReason* h)
     {
         var h2 = (CDisputedReason*)((nint)h + 52);
-        // Returns -1 when CDPersistentObject_IsNew reports true for the persistent record; otherwise it returns the
-        // stored value.
+        // Returns -1 when CDPersistentObject_IsNew reports true for the persistent record;
+        // otherwise it returns the stored value.
         return CDPersistentObject_IsNew((CDPersistentObject*)DisputedReasonPointer_Get((DisputedReasonPointer*)h2)) ? -1 : (int)CDPersistentObject_GetRecordNumber((CDPersistentObject*)DisputedReasonPointer_Get((DisputedReasonPointer*)h2));
     }
     internal static unsafe int CDisputedReason_Find(CDisputedReason* h, tagVARIANT* @var) => CDisputedReason_FindRecord(h, @var) ? 1 : 0;
@@ -485,8 +486,8 @@ internal partial class Module1
     internal static unsafe int CDocumentAddress_GetAddressNumber(CDocumentAddress* h) => CDPersistentCommunicationAddress_GetAddressNumber(CommunicationAddressPointer_Get((CommunicationAddressPointer*)((nint)h + 52)));
     internal static unsafe void CDocumentAddress_SetAddressNumber(CDocumentAddress* h, int A_0) => CDPersistentCommunicationAddress_SetAddressNumber(CommunicationAddressPointer_Get((CommunicationAddressPointer*)((nint)h + 52)), A_0);
     /// <summary>
-    /// Copies the value only when the dispatch object passes the CObject_IsKindOf check against CDocumentType_GetThisClass. Any other
-    /// object leaves the address unchanged.
+    /// Copies the value only when the dispatch object passes the CObject_IsKindOf check against
+    /// CDocumentType_GetThisClass. Any other object leaves the address unchanged.
     /// </summary>
     internal static unsafe void CDocumentAddress_SetDocumentType(CDocumentAddress* h, IDispatch* A_0)
     {
@@ -496,8 +497,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Objects that fail the CObject_IsKindOf check against CCustomerAddress_GetThisClass are ignored. Otherwise CDocumentAddress_SetCustomer is applied first,
-    /// and then the value from CCustomerAddress_GetAddressNumber is stored.
+    /// Objects that fail the CObject_IsKindOf check against CCustomerAddress_GetThisClass are
+    /// ignored. Otherwise CDocumentAddress_SetCustomer is applied first, and then the value from
+    /// CCustomerAddress_GetAddressNumber is stored.
     /// </summary>
     internal static unsafe void CDocumentAddress_SetCustomerAddress(CDocumentAddress* h, IDispatch* A_0)
     {
@@ -509,7 +511,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same pattern as CDocumentAddress_SetCustomerAddress, with the CSupplierAddress_GetThisClass check and the CSupplierAddress_GetAccountReference and CSupplierAddress_GetAddressNumber values.
+    /// Same pattern as CDocumentAddress_SetCustomerAddress, with the CSupplierAddress_GetThisClass
+    /// check and the CSupplierAddress_GetAccountReference and CSupplierAddress_GetAddressNumber
+    /// values.
     /// </summary>
     internal static unsafe void CDocumentAddress_SetSupplierAddress(CDocumentAddress* h, IDispatch* A_0)
     {
@@ -546,7 +550,8 @@ internal partial class Module1
     internal static unsafe void CDocumentAddresses_OnFinalRelease(CDocumentAddresses* h) => BusObjDestroy((CSDOBusObj*)h);
     internal static unsafe AFX_MSGMAP* CDocumentAddresses_GetMessageMap(CDocumentAddresses* h) => CDocumentAddresses_GetThisMessageMap();
     /// <summary>
-    /// When no address matches varItem, ThrowSdoError is called with code 1 before CCmdTarget_GetIDispatch is reached.
+    /// When no address matches varItem, ThrowSdoError is called with sdoItemNotFound before
+    /// CCmdTarget_GetIDispatch is reached.
     /// </summary>
     internal static unsafe IDispatch* CDocumentAddresses_GetItem(CDocumentAddresses* h, tagVARIANT* varItem)
     {

@@ -10,9 +10,9 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Allocates 56 bytes and constructs with CCharityFundType_new. If the constructor throws, constructed is still
-    /// false, so the finally block frees the memory through aaoj before the exception leaves. A
-    /// null allocation returns null without construction.
+    /// Allocates 56 bytes and constructs with CCharityFundType_new. If the constructor throws,
+    /// constructed is still false, so the finally block frees the memory through aaoj before the
+    /// exception leaves. A null allocation returns null without construction.
     /// </summary>
     internal static CObject* CharityFundType_CreateObject()
     {
@@ -413,8 +413,9 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Saves the row count (offset 92) and the value at offset 56, then runs CSDOIndexFile_MoveFirst. Returns 1 only
-    /// if CSDOIndexFile_MoveFirst left the row count unchanged.
+    /// Saves the row count (offset 92) and the value at offset 56, then runs
+    /// CSDOIndexFile_MoveFirst. Returns 1 only if CSDOIndexFile_MoveFirst left the row count
+    /// unchanged.
     /// </summary>
     internal static int SdoIndexFile_Refresh(CSDOIndexFile* h)
     {
@@ -428,8 +429,8 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Only positive counts are tried. Offsets 92 and 56 are set only after CSDOFile_GoToRecord returns nonzero,
-    /// so when it fails the stored counts stay as they were and 0 is returned.
+    /// Only positive counts are tried. Offsets 92 and 56 are set only after CSDOFile_GoToRecord
+    /// returns nonzero, so when it fails the stored counts stay as they were and 0 is returned.
     /// </summary>
     internal static int SdoIndexFile_SetRowCount(CSDOIndexFile* h, int lRows)
     {
@@ -679,7 +680,8 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// CDPersistentInvoiceBase_GetBreakpointTaxTotal2 plus the discharged total, so with CDPersistentInvoiceBase_GetBreakpointTaxTotal2 20 and discharged 5 the result is 25.
+    /// CDPersistentInvoiceBase_GetBreakpointTaxTotal2 plus the discharged total, so with
+    /// CDPersistentInvoiceBase_GetBreakpointTaxTotal2 20 and discharged 5 the result is 25.
     /// </summary>
     internal static double Invoice_GetBreakpointTaxTotal2(CInvoice* h)
     {
@@ -708,7 +710,8 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Invoice_GetBreakpointTaxTotal2 less CInvoice_GetTaxIncDischarged; with a total of 25 and CInvoice_GetTaxIncDischarged of 4 this gives 21.
+    /// Invoice_GetBreakpointTaxTotal2 less CInvoice_GetTaxIncDischarged; with a total of 25 and
+    /// CInvoice_GetTaxIncDischarged of 4 this gives 21.
     /// </summary>
     internal static double Invoice_GetNettTotalForInclusive(CInvoice* h)
     {
@@ -775,8 +778,9 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// The quantity from CDPersistentInvitemBase_GetQuantity times the per-unit figure from InvoiceLine_CalcCostPricePerUnit. With
-    /// CInvoiceLine_GetCostPrice at 40 and quantity 4, the result is 4 * 10 = 40.
+    /// The quantity from CDPersistentInvitemBase_GetQuantity times the per-unit figure from
+    /// InvoiceLine_CalcCostPricePerUnit. With CInvoiceLine_GetCostPrice at 40 and quantity 4, the
+    /// result is 4 * 10 = 40.
     /// </summary>
     internal static double InvoiceLine_GetCostPriceTotal(CInvoiceLine* h)
     {
@@ -793,8 +797,8 @@ internal unsafe partial class Module1
 
     internal static double InvoiceLine_CalcCostPricePerUnit(CInvoiceLine* h)
     {
-        // Value from CInvoiceLine_GetCostPrice divided by quantity; a quantity of zero or below gives 0 rather than a
-        // division. For example, 50 over 4 gives 12.5.
+        // Value from CInvoiceLine_GetCostPrice divided by quantity; a quantity of zero or below
+        // gives 0 rather than a division. For example, 50 over 4 gives 12.5.
         double value = CInvoiceLine_GetCostPrice(h);
         double quantity = CDPersistentInvitemBase_GetQuantity(InvitemPointer_Get((InvitemPointer*)((byte*)h + 52)));
         double result = 0d;
@@ -911,8 +915,8 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// When CInvoices_FindItem finds no match, ThrowSdoError is called with sdoItemNotFound. The invoice, which may be null,
-    /// is then passed to CCmdTarget_GetIDispatch with 1.
+    /// When CInvoices_FindItem finds no match, ThrowSdoError is called with sdoItemNotFound. The
+    /// invoice, which may be null, is then passed to CCmdTarget_GetIDispatch with 1.
     /// </summary>
     internal static IDispatch* Invoices_Item(CInvoices* h, tagVARIANT* varItem)
     {
@@ -1298,8 +1302,8 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Calls InvoicePointer_Destruct on each 4-byte slot from begin to end, then sets end back to begin. Capacity and
-    /// the buffer itself are kept.
+    /// Calls InvoicePointer_Destruct on each 4-byte slot from begin to end, then sets end back to
+    /// begin. Capacity and the buffer itself are kept.
     /// </summary>
     internal static void InvoiceList_Clear(std.InvoiceList* h)
     {
@@ -1328,8 +1332,9 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// When end has not reached capacity, InvoicePointer_newCopy writes the value at end and end moves up one slot.
-    /// When the buffer is full, InvoiceList_EmplaceReallocate is given the old end and handles the value.
+    /// When end has not reached capacity, InvoicePointer_newCopy writes the value at end and end
+    /// moves up one slot. When the buffer is full, InvoiceList_EmplaceReallocate is given the old
+    /// end and handles the value.
     /// </summary>
     internal static void InvoiceList_EmplaceBack(std.InvoiceList* h, InvoicePointer* _Val)
     {

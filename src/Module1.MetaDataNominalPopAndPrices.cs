@@ -330,8 +330,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Stores through the slot that CMapStringToOb_At returns for the key; the object previously held under that
-    /// key is not released here.
+    /// Stores through the slot that CMapStringToOb_At returns for the key; the object previously
+    /// held under that key is not released here.
     /// </summary>
     internal static unsafe void SetMapValue(CMapStringToOb* map, sbyte* key, CObject* newValue)
     {
@@ -740,8 +740,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Bit 0 of the flags decides whether the memory is freed after RemoteFileSdkControl_Destruct runs; without it only the
-    /// teardown happens.
+    /// Bit 0 of the flags decides whether the memory is freed after RemoteFileSdkControl_Destruct
+    /// runs; without it only the teardown happens.
     /// </summary>
     internal static unsafe void* DeleteRemoteFileControlScalar(RemoteFileSdkControl* control, uint A_0)
     {
@@ -982,9 +982,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Sizes of 4096 bytes or more go through AllocateManuallyAligned and smaller sizes through plain new, so the
-    /// matching release has to use the same size split or memory goes back to the wrong routine. A
-    /// count of zero allocates nothing and returns null.
+    /// Sizes of 4096 bytes or more go through AllocateManuallyAligned and smaller sizes through
+    /// plain new, so the matching release has to use the same size split or memory goes back to the
+    /// wrong routine. A count of zero allocates nothing and returns null.
     /// </summary>
     internal static unsafe sbyte* AllocateChars(std.CharAllocator* allocator, uint _Count)
     {

@@ -701,9 +701,9 @@ internal unsafe partial class Module1
     }
     internal static unsafe void TreeCheckGrowth(std.ErrorMapTree* self)
     {
-        // 178956970 is the largest node count. Reaching it makes ThrowTreeLengthError run before the tree can grow
-        // further. Worked: 178956970 × 24 = 4294967280, the largest multiple of 24 that fits in 32
-        // bits.
+        // 178956970 is the largest node count. Reaching it makes ThrowTreeLengthError run before
+        // the tree can grow further. Worked: 178956970 × 24 = 4294967280, the largest multiple of
+        // 24 that fits in 32 bits.
         if (178956970 == *(int*)((nint)self + 4))
         {
             ThrowTreeLengthError();
@@ -711,8 +711,8 @@ internal unsafe partial class Module1
     }
     internal static unsafe std.ErrorMapNode* NodeAllocate(std.ErrorMapNodeAllocator* self, uint _Count)
     {
-        // Counts above 178956970 call ThrowBadArrayNewLength before the multiply, so "_Count * 24" cannot overflow
-        // 32 bits.
+        // Counts above 178956970 call ThrowBadArrayNewLength before the multiply, so "_Count * 24"
+        // cannot overflow 32 bits.
         if (_Count > 178956970u)
         {
             ThrowBadArrayNewLength();
@@ -720,8 +720,8 @@ internal unsafe partial class Module1
 
         var byteCount = _Count * 24u;
         void* memory;
-        // Blocks of 4096 bytes or more go through AllocateManuallyAligned, smaller ones through @new, and a zero
-        // count gives null. One node is 24 bytes, so it takes the @new path.
+        // Blocks of 4096 bytes or more go through AllocateManuallyAligned, smaller ones through
+        // @new, and a zero count gives null. One node is 24 bytes, so it takes the @new path.
         if (byteCount >= 4096u)
         {
             memory = AllocateManuallyAligned(byteCount);
