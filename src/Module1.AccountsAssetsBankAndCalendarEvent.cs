@@ -376,12 +376,12 @@ internal unsafe partial class Module1
 		AgedBalancesRecord_Refresh(AgedBalancesPointer_Get((AgedBalancesPointer*)((byte*)h + 52)));
 	}
 
-	internal unsafe static void PqDestruct(AgedBalancePeriodVector* h)
+	internal unsafe static void AgedBalancePeriodVectorDestruct(AgedBalancePeriodVector* h)
 	{
 		AgedBalancePeriodVectorBase_Destruct((AgedBalancePeriodVectorBase*)h);
 	}
 
-	internal unsafe static AgedBalancePeriodVector* PqConstructCopy(AgedBalancePeriodVector* h, AgedBalancePeriodVector* A_0)
+	internal unsafe static AgedBalancePeriodVector* AgedBalancePeriodVectorConstructCopy(AgedBalancePeriodVector* h, AgedBalancePeriodVector* A_0)
 	{
 		AgedBalancePeriodVectorBase_newCopy((AgedBalancePeriodVectorBase*)h, (AgedBalancePeriodVectorBase*)A_0);
 		return h;
