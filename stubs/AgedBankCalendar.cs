@@ -41,7 +41,6 @@ internal unsafe partial class Module1
 		return (void*)*(int*)h;
 	}
 
-	/// <summary>CDPersistentBankReconciliation::GetNumber.</summary>
 	internal unsafe static uint CDPersistentBankReconciliation_GetNumber(CDPersistentBankReconciliation* h)
 	{
 		return HostRecords.Get<uint>(h, nameof(CDPersistentBankReconciliation_GetNumber));
@@ -59,13 +58,11 @@ internal unsafe partial class Module1
 		return HostRecords.Get<ushort>(h, nameof(CDPersistentBankReconciliation_GetReconcileDate));
 	}
 
-	/// <summary>CDPersistentBankReconciliation::GetStatementBalance.</summary>
 	internal unsafe static double CDPersistentBankReconciliation_GetStatementBalance(CDPersistentBankReconciliation* h)
 	{
 		return HostRecords.Get<double>(h, nameof(CDPersistentBankReconciliation_GetStatementBalance));
 	}
 
-	/// <summary>CDPersistentBankReconciliation::GetReconciledBalance.</summary>
 	internal unsafe static double CDPersistentBankReconciliation_GetReconciledBalance(CDPersistentBankReconciliation* h)
 	{
 		return HostRecords.Get<double>(h, nameof(CDPersistentBankReconciliation_GetReconciledBalance));

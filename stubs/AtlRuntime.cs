@@ -51,19 +51,16 @@ internal unsafe static class HostRuntime
 
 internal unsafe partial class Module1
 {
-	/// <summary>CSDOLinkedFile::OnFinalRelease.</summary>
 	internal unsafe static void CSDOLinkedFile_OnFinalRelease(CSDOLinkedFile* h)
 	{
 		DestroySdoFile((CSDOFile*)h);
 	}
 
-	/// <summary>CSDOLinkedSubFile::OnFinalRelease.</summary>
 	internal unsafe static void CSDOLinkedSubFile_OnFinalRelease(CSDOLinkedSubFile* h)
 	{
 		CSDOLinkedFile_OnFinalRelease((CSDOLinkedFile*)h);
 	}
 
-	/// <summary>CSDOIspPost::OnFinalRelease.</summary>
 	internal unsafe static void CSDOIspPost_OnFinalRelease(CSDOIspPost* h)
 	{
 		CCmdTarget_OnFinalRelease((CCmdTarget*)h);

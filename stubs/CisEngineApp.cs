@@ -42,10 +42,8 @@ internal unsafe static class HostEngine
 
 internal unsafe partial class Module1
 {
-	/// <summary>CATID_SafeForScripting.</summary>
 	internal static readonly _GUID CATID_SafeForScripting = HostEngine.MakeGuid("7DD95801-9882-11CF-9FA9-00AA006C42C4");
 
-	/// <summary>CATID_SafeForInitializing.</summary>
 	internal static readonly _GUID CATID_SafeForInitializing = HostEngine.MakeGuid("7DD95802-9882-11CF-9FA9-00AA006C42C4");
 
 	internal unsafe static double Line50DateToVariantDate(ushort date)
@@ -65,7 +63,6 @@ internal unsafe partial class Module1
 		throw new OverflowException("bad array new length");
 	}
 
-	/// <summary>AfxThrowInvalidArgException.</summary>
 	internal unsafe static void AfxThrowInvalidArgException()
 	{
 		throw new ArgumentException("Invalid argument.");

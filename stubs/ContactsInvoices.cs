@@ -450,7 +450,6 @@ internal unsafe partial class Module1
 		CSDOFile_GoToRecord((CSDOFile*)h, *(int*)((byte*)h + 56));
 	}
 
-	/// <summary>CSDOFileFactory::OnFinalRelease.</summary>
 	internal unsafe static void CSDOFileFactory_OnFinalRelease(CSDOFileFactory* h)
 	{
 		CCmdTarget_OnFinalRelease((CCmdTarget*)h);

@@ -203,7 +203,6 @@ internal unsafe partial class Module1
 		return HostFileObjects.Position((void*)(nint)index);
 	}
 
-	/// <summary>CSDOIndexFile::MoveLast.</summary>
 	internal unsafe static int CSDOIndexFile_MoveLast(uint index)
 	{
 		return HostFileObjects.Go((void*)(nint)index, HostFileObjects.Count((void*)(nint)index));

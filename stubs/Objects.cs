@@ -172,7 +172,6 @@ internal unsafe partial class Module1
 		return (int)HostObjects.FromDispatch(A_0);
 	}
 
-	/// <summary>CObject::IsKindOf.</summary>
 	internal unsafe static int CObject_IsKindOf(CObject* h, CRuntimeClass* A_0)
 	{
 		return HostObjects.IsKindOf(h, A_0) ? 1 : 0;
